@@ -1,0 +1,7 @@
+namespace Privora.IO.Contract.Services.DataFile
+{
+    public interface IDataFileExporterService
+    {
+        void Save(string filePath);
+    }
+}

@@ -1,0 +1,11 @@
+namespace Core.Contract.Credential
+{
+    /// <summary>
+    /// Identifies each stored credential. Every value names one saved login.
+    /// </summary>
+    public enum CredentialTargetsEnum
+    {
+        DataCutter,
+        Sso,
+    }
+}

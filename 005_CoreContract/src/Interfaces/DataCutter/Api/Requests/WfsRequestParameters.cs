@@ -1,0 +1,178 @@
+using System;
+using System.Text;
+using NetTopologySuite.Geometries;
+
+namespace Core.Contract.Interfaces.DataCutter.Api.Requests
+{
+    /// <summary>
+    /// Builds the query string for a feature service request; Service and Version default to WFS
+    /// 2.0.0.
+    /// </summary>
+    public class WfsRequestParameters
+    {
+        public string Service { get; set; } = "WFS";
+
+        public string Version { get; set; } = "2.0.0";
+
+        public WfsRequestEnum Request { get; set; }
+
+        public DataCutterTypeNameEnum? TypeNames { get; set; }
+
+        public string SrsName { get; set; }
+
+        public ResultTypeEnum? ResultType { get; set; }
+
+        public OutputFormatEnum? OutputFormat { get; set; }
+
+        public int? Count { get; set; }
+
+        public int? StartIndex { get; set; }
+
+        public string SortBy { get; set; }
+
+        public string PropertyName { get; set; }
+
+        public string BBox { get; set; }
+
+        public string Filter { get; set; }
+
+        public string WithinBoundary { get; set; }
+
+        private Geometry _intersectionBoundary;
+
+        public Geometry IntersectionBoundary
+        {
+            get => _intersectionBoundary;
+            // Only geometries with SRID 4326 are accepted, because the filter text embeds the SRID
+            // as is.
+            set
+            {
+                if (value != null && value.SRID != 4326)
+                {
+                    throw new InvalidOperationException("Only accept the WGS84 projection.");
+                }
+
+                _intersectionBoundary = value;
+            }
+        }
+
+        public string Section { get; set; }
+
+        /// <summary>
+        /// Has a side effect: each call appends the boundary clause to Filter again, so calling it
+        /// twice duplicates that clause.
+        /// </summary>
+        public string GetUrl()
+        {
+            // Values are appended without URL encoding, so Filter, SortBy and similar strings must
+            // already be encoded to be safe in a URL.
+            StringBuilder sb = new StringBuilder($"Wfs?Service={Service}&Version={Version}&Request={Request}");
+
+            // Must run before Filter is appended below, or the boundary clause would be left out.
+            ApplyIntersectionBoundaryFilter();
+
+            if (TypeNames.HasValue)
+            {
+                sb.Append("&TypeNames=" + GetTypeNames());
+            }
+
+            if (!string.IsNullOrEmpty(SrsName))
+            {
+                sb.Append("&SRSName=" + SrsName);
+            }
+
+            if (ResultType.HasValue)
+            {
+                // Enums are written by their member name.
+                sb.Append($"&ResultType={ResultType}");
+            }
+
+            if (OutputFormat.HasValue)
+            {
+                sb.Append($"&OutputFormat={OutputFormat}");
+            }
+
+            if (Count.HasValue)
+            {
+                sb.Append($"&Count={Count}");
+            }
+
+            if (StartIndex.HasValue)
+            {
+                sb.Append($"&StartIndex={StartIndex}");
+            }
+
+            if (!string.IsNullOrEmpty(SortBy))
+            {
+                sb.Append("&SortBy=" + SortBy);
+            }
+
+            if (!string.IsNullOrEmpty(PropertyName))
+            {
+                sb.Append("&PropertyName=" + PropertyName);
+            }
+
+            if (!string.IsNullOrEmpty(BBox))
+            {
+                sb.Append("&BBox=" + BBox);
+            }
+
+            if (!string.IsNullOrEmpty(Filter))
+            {
+                sb.Append("&Filter=" + Filter);
+            }
+
+            if (!string.IsNullOrEmpty(WithinBoundary))
+            {
+                sb.Append($"&WithinBoundary=" + WithinBoundary);
+            }
+
+            if (!string.IsNullOrEmpty(Section))
+            {
+                sb.Append("&Section=" + Section);
+            }
+
+            // Added on every request.
+            sb.Append($"&Users=1");
+
+            return sb.ToString();
+        }
+
+        /// <summary>
+        /// Maps the type enum to the service's layer name; an unmapped value throws.
+        /// </summary>
+        private string GetTypeNames() => TypeNames switch
+        {
+            DataCutterTypeNameEnum.PublicTransport => "Privora:PublicTransport",
+            DataCutterTypeNameEnum.OsmRoads => "OSM:Roads",
+            DataCutterTypeNameEnum.OsOpenRoads => "OS:OpenRoads",
+            DataCutterTypeNameEnum.OsMrn => "OS:MRN",
+            DataCutterTypeNameEnum.OsmPoi => "OSM:POI",
+            _ => throw new ArgumentOutOfRangeException(nameof(TypeNames), TypeNames, null)
+        };
+
+        private void ApplyIntersectionBoundaryFilter()
+        {
+            if (IntersectionBoundary == null)
+            {
+                return;
+            }
+
+            Filter ??= string.Empty;
+
+            // Public transport layers are filtered on StopLocations; every other layer uses
+            // Location.
+            string geometry = TypeNames == DataCutterTypeNameEnum.PublicTransport ? "StopLocations" : "Location";
+
+            // Ties the boundary test to any existing filter with AND; with no existing filter the
+            // clause stands alone.
+            if (!string.IsNullOrEmpty(Filter))
+            {
+                Filter += " AND ";
+            }
+
+            // Gives for example Location INTERSECTS "SRID=4326;POLYGON ((...))".
+            Filter += $"{geometry} INTERSECTS \"SRID={IntersectionBoundary.SRID};{IntersectionBoundary.AsText()}\"";
+        }
+    }
+}

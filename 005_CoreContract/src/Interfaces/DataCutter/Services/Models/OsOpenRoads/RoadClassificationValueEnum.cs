@@ -1,0 +1,24 @@
+using System.Xml.Serialization;
+
+namespace Core.Contract.Interfaces.DataCutter.Services.Models.OsOpenRoads
+{
+    /// <summary>
+    /// XmlEnum gives the text in the XML; members without it use their own name.
+    /// </summary>
+    public enum RoadClassificationValueEnum
+    {
+        [XmlEnum("")]
+        None,
+        Motorway,
+        [XmlEnum("A Road")]
+        ARoad,
+        [XmlEnum("B Road")]
+        BRoad,
+        [XmlEnum("Classified Unnumbered")]
+        ClassifiedUnnumbered,
+        Unclassified,
+        [XmlEnum("Not Classified")]
+        NotClassified,
+        Unknown
+    }
+}

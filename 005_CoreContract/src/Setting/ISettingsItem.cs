@@ -1,0 +1,7 @@
+namespace Core.Contract.Setting
+{
+    public interface ISettingsItem
+    {
+        void EnsureInitialized();
+    }
+}

@@ -1,0 +1,11 @@
+namespace Core.Contract.Spitfire.PVRCostService
+{
+    /// <summary>
+    /// SingleTrip is 0 and is therefore the default calculation type.
+    /// </summary>
+    public enum PVRCalculationType
+    {
+        SingleTrip,
+        PairTrip
+    }
+}

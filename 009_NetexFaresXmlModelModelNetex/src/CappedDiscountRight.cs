@@ -1,0 +1,15 @@
+namespace NetexFares.XmlModel.Model.Netex
+{
+    using System;
+    using System.Xml.Serialization;
+
+    /// <summary>
+    /// Provides a discount that is subject to a cap on its total value over a specified period. Where the total value of a journey is determined by adding up the value of the discounts that have been applied to all its legs.
+    /// </summary>
+    [Serializable()]
+    [XmlType("CappedDiscountRight", Namespace = "http://www.netex.org.uk/netex")]
+    [XmlRoot("CappedDiscountRight", Namespace = "http://www.netex.org.uk/netex")]
+    public class CappedDiscountRight : CappedDiscountRight_VersionStructure
+    {
+    }
+}

@@ -1,0 +1,20 @@
+using System;
+using System.Xml.Serialization;
+using NetexFares.XmlModel.Model;
+using NetexFares.XmlModel.Model.Netex;
+using System.Linq.Expressions;
+
+
+namespace NetexFares.XmlModel.Model.Netex
+{
+    /// <summary>
+    /// Concrete CheckConstraintThroughput element, usable as a document root.
+    /// </summary>
+    [System.Serializable()]
+    [System.Xml.Serialization.XmlTypeAttribute("CheckConstraintThroughput", Namespace = "http://www.netex.org.uk/netex")]
+    [System.Xml.Serialization.XmlRootAttribute("CheckConstraintThroughput", Namespace = "http://www.netex.org.uk/netex")]
+    public class CheckConstraintThroughput : CheckConstraintThroughput_VersionStructure
+    {
+    }
+
+}

@@ -1,0 +1,19 @@
+using System;
+using System.ComponentModel.DataAnnotations;
+using System.Runtime.CompilerServices;
+using System.Xml.Serialization;
+# pragma warning disable 1591
+
+namespace NetexFares.XmlModel.Model.Netex
+{
+    /// <summary>
+    ///Type for a  reference to a FareStructureElement.
+    /// </summary>
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute("FareStructureElementRefStructure", Namespace="http://www.netex.org.uk/netex")]
+    [System.Xml.Serialization.XmlRootAttribute("FareStructureElementRef", Namespace="http://www.netex.org.uk/netex")]
+    public class FareStructureElementRefStructure : PriceableObjectRefStructure
+    {
+    }
+}
+#pragma warning restore 1591

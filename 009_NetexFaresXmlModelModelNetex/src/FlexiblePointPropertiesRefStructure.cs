@@ -1,0 +1,13 @@
+using System.Xml.Serialization;
+
+namespace NetexFares.XmlModel.Model.Netex {
+#pragma warning disable 1591 // Don't warn about missing XML comments in generated code
+
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlType("FlexiblePointPropertiesRefStructure", Namespace="http://www.netex.org.uk/netex")]
+    [System.Xml.Serialization.XmlRootAttribute("FlexiblePointPropertiesRef", Namespace="http://www.netex.org.uk/netex")]
+    public partial class FlexiblePointPropertiesRefStructure : VersionOfObjectRefStructure {
+    }
+
+#pragma warning restore 1591
+}

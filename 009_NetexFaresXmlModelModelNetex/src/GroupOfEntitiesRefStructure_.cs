@@ -1,0 +1,135 @@
+using System;
+using System.Xml;
+using System.Xml.Serialization;
+
+namespace NetexFares.XmlModel.Model.Netex
+{
+	// XmlInclude applies to the type it is placed on, so declaring the list on this class lets a
+	// property typed as GroupOfEntitiesRefStructure_ carry any listed reference. It also covers
+	// VersionOfObjectRefStructure-typed properties reached through this class. This list matches
+	// the one on GroupOfEntitiesRefStructure with that class added, and the two lists must stay in
+	// step for subtypes to be found from either level. The trailing underscore in the XmlType name
+	// keeps it distinct from the type emitted by GroupOfEntitiesRefStructure. Two XmlType
+	// declarations with the same name in the same namespace would make XmlSerializer reject the
+	// mapping when it builds the serializer. The class is abstract, so an instance is always one
+	// of the listed types and is written with an xsi:type attribute naming it.
+	[Serializable]
+	[XmlInclude(typeof(AccessSpaceRefStructure))]
+	[XmlInclude(typeof(AccessZoneRefStructure))]
+	[XmlInclude(typeof(AddressRefStructure))]
+	[XmlInclude(typeof(AddressablePlaceRefStructure))]
+	[XmlInclude(typeof(AdministrativeZoneRef))]
+	[XmlInclude(typeof(AdministrativeZoneRefStructure))]
+	[XmlInclude(typeof(BoardingPositionRefStructure))]
+	[XmlInclude(typeof(ComplexFeatureRefStructure))]
+	[XmlInclude(typeof(CrewBaseRefStructure))]
+	[XmlInclude(typeof(DistributionChannelGroupDistributionGroupRef))]
+	[XmlInclude(typeof(EntranceRefStructure))]
+	[XmlInclude(typeof(EquipmentPlaceRefStructure))]
+	[XmlInclude(typeof(EquipmentPositionRefStructure))]
+	[XmlInclude(typeof(FareTableRefStructure))]
+	[XmlInclude(typeof(FareZoneRefStructure))]
+	[XmlInclude(typeof(FleetRefStructure))]
+	[XmlInclude(typeof(FlexibleAreaRefStructure))]
+	[XmlInclude(typeof(FlexibleQuayRefStructure))]
+	[XmlInclude(typeof(FlexibleStopPlaceRefStructure))]
+	[XmlInclude(typeof(GarageRefStructure))]
+	[XmlInclude(typeof(GeneralGroupOfEntitiesRefStructure))]
+	[XmlInclude(typeof(GroupOfCustomerPurchasePackagesRefStructure))]
+	[XmlInclude(typeof(GroupOfDistanceMatrixElementsRefStructureElement))]
+	[XmlInclude(typeof(GroupOfDistributionChannelsRefStructure))]
+	[XmlInclude(typeof(GroupOfEntitiesRef))]
+	[XmlInclude(typeof(GroupOfEntitiesRefStructure))]
+	[XmlInclude(typeof(GroupOfLinesRefStructure))]
+	[XmlInclude(typeof(GroupOfLinkSequencesRef))]
+	[XmlInclude(typeof(GroupOfLinkSequencesRefStructure))]
+	[XmlInclude(typeof(GroupOfOperatorsRefStructure))]
+	[XmlInclude(typeof(GroupOfPlacesRefStructure))]
+	[XmlInclude(typeof(GroupOfPointsRef))]
+	[XmlInclude(typeof(GroupOfPointsRef_))]
+	[XmlInclude(typeof(GroupOfPointsRefStructure))]
+	[XmlInclude(typeof(GroupOfSalesOfferPackagesRefStructure))]
+	[XmlInclude(typeof(GroupOfServicesRefStructure))]
+	[XmlInclude(typeof(GroupOfSingleJourneysRefStructure))]
+	[XmlInclude(typeof(GroupOfStopPlacesRefStructure))]
+	[XmlInclude(typeof(GroupOfTimebandsRefStructure))]
+	[XmlInclude(typeof(GroupOfTimingLinksRefStructure))]
+	[XmlInclude(typeof(HailAndRideAreaRefStructure))]
+	[XmlInclude(typeof(HeadwayJourneyGroupRefStructure))]
+	[XmlInclude(typeof(JourneyFrequencyGroupRefStructure))]
+	[XmlInclude(typeof(JourneyPartRefStructure))]
+	[XmlInclude(typeof(LayerRefStructure))]
+	[XmlInclude(typeof(LogRefStructure))]
+	[XmlInclude(typeof(MobilityServiceConstraintZoneRef))]
+	[XmlInclude(typeof(MobilityServiceConstraintZoneRefStructure))]
+	[XmlInclude(typeof(MonitoredVehicleSharingParkingBayRefStructure))]
+	[XmlInclude(typeof(NetworkRefStructure))]
+	[XmlInclude(typeof(ParkingAreaRefStructure))]
+	[XmlInclude(typeof(ParkingBayRefStructure))]
+	[XmlInclude(typeof(ParkingEntranceForVehiclesRefStructure))]
+	[XmlInclude(typeof(ParkingEntranceRefStructure))]
+	[XmlInclude(typeof(ParkingPassengerEntranceRef))]
+	[XmlInclude(typeof(ParkingPassengerEntranceRefStructure))]
+	[XmlInclude(typeof(ParkingRefStructure))]
+	[XmlInclude(typeof(PathJunctionRefStructure))]
+	[XmlInclude(typeof(PlaceRef))]
+	[XmlInclude(typeof(PlaceRefStructure))]
+	[XmlInclude(typeof(PointOfInterestEntranceRefStructure))]
+	[XmlInclude(typeof(PointOfInterestHierarchyRefStructure))]
+	[XmlInclude(typeof(PointOfInterestRefStructure))]
+	[XmlInclude(typeof(PointOfInterestSpaceRefStructure))]
+	[XmlInclude(typeof(PointOfInterestVehicleEntranceRefStructure))]
+	[XmlInclude(typeof(PoolOfVehiclesRef))]
+	[XmlInclude(typeof(PoolOfVehiclesRefStructure))]
+	[XmlInclude(typeof(PostalAddressRefStructure))]
+	[XmlInclude(typeof(PriceGroupRefStructure))]
+	[XmlInclude(typeof(QuayRefStructure))]
+	[XmlInclude(typeof(RhythmicalJourneyGroupRefStructure))]
+	[XmlInclude(typeof(RoadAddressRefStructure))]
+	[XmlInclude(typeof(RoutingConstraintZoneRefStructure))]
+	[XmlInclude(typeof(ServiceSiteRefStructure))]
+	[XmlInclude(typeof(SimpleFeatureRefStructure))]
+	[XmlInclude(typeof(SiteComponentRefStructure))]
+	[XmlInclude(typeof(SiteElementRefStructure))]
+	[XmlInclude(typeof(SiteRefStructure))]
+	[XmlInclude(typeof(StandardFareTableRefStructure))]
+	[XmlInclude(typeof(StopAreaRefStructure))]
+	[XmlInclude(typeof(StopPlaceEntranceRefStructure))]
+	[XmlInclude(typeof(StopPlaceRefStructure))]
+	[XmlInclude(typeof(StopPlaceSpaceRefStructure))]
+	[XmlInclude(typeof(StopPlaceVehicleEntranceRefStructure))]
+	[XmlInclude(typeof(TariffZoneRef))]
+	[XmlInclude(typeof(TariffZoneRef_))]
+	[XmlInclude(typeof(TariffZoneRefStructure))]
+	[XmlInclude(typeof(TaxiParkingAreaRefStructure))]
+	[XmlInclude(typeof(TaxiRankRefStructure))]
+	[XmlInclude(typeof(TaxiStandRefStructure))]
+	[XmlInclude(typeof(TopographicPlaceRefStructure))]
+	[XmlInclude(typeof(TransportAdministrativeZoneRef))]
+	[XmlInclude(typeof(TransportAdministrativeZoneRefStructure))]
+	[XmlInclude(typeof(VehicleEntranceRefStructure))]
+	[XmlInclude(typeof(VehicleMeetingPlaceRefStructure))]
+	[XmlInclude(typeof(VehiclePoolingMeetingPlaceRefStructure))]
+	[XmlInclude(typeof(VehiclePoolingParkingAreaRefStructure))]
+	[XmlInclude(typeof(VehiclePoolingParkingBayRefStructure))]
+	[XmlInclude(typeof(VehicleSharingParkingAreaRefStructure))]
+	[XmlInclude(typeof(VehicleSharingParkingBayRefStructure))]
+	[XmlInclude(typeof(VehicleStoppingPlaceRefStructure))]
+	[XmlInclude(typeof(VehicleStoppingPositionRefStructure))]
+	[XmlInclude(typeof(VehicleTypeZoneRestrictionRef))]
+	[XmlInclude(typeof(VehicleTypeZoneRestrictionRefStructure))]
+	[XmlInclude(typeof(ZoneRef))]
+	[XmlInclude(typeof(ZoneRefStructure))]
+	[XmlType("GroupOfEntitiesRefStructure_", Namespace="http://www.netex.org.uk/netex")]
+	public abstract class GroupOfEntitiesRefStructure_ : VersionOfObjectRefStructure
+	{
+		// This is written as an XML attribute, not a child element, and only when the value is
+		// non-null. A null value is left out of the output, and a document without the attribute
+		// reads back as null. The property is a plain string with no check, so any text, including
+		// an empty string, is accepted and round-tripped unchanged. All subtypes inherit it, so
+		// changing the attribute name changes it for every reference kind listed above.
+		[XmlAttribute("nameOfMemberClass")]
+		public string NameOfMemberClass { get; set; }
+	}
+
+}

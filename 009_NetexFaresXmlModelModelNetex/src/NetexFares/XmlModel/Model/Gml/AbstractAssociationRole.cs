@@ -1,0 +1,12 @@
+namespace NetexFares.XmlModel.Model.Gml {
+    using System.Xml.Serialization;
+    
+    
+    /// <summary>
+    /// Root element form of AssociationRoleType, adding no members.
+    /// </summary>
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlRootAttribute("abstractAssociationRole", Namespace="http://www.opengis.net/gml/3.2")]
+    public class AbstractAssociationRole : AssociationRoleType {
+    }
+}

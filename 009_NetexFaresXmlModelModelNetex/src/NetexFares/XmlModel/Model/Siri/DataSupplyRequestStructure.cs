@@ -1,0 +1,42 @@
+using System;
+using System.ComponentModel;
+using System.Xml.Serialization;
+
+namespace NetexFares.XmlModel.Model.Siri
+{
+    /// <summary>
+    /// NotificationRef and AllData follow the inherited endpoint head members in the output.
+    /// </summary>
+    [Serializable]
+    [XmlType("DataSupplyRequestStructure", Namespace = "http://www.siri.org.uk/siri")]
+    [XmlRoot("DataSupplyRequest", Namespace = "http://www.siri.org.uk/siri")]
+    public class DataSupplyRequestStructure : ConsumerRequestEndpointStructure
+    {
+        [XmlIgnore]
+        private bool _allData;
+
+        [XmlElement("NotificationRef")]
+        public MessageRefStructure NotificationRef
+        {
+            get;
+            set;
+        }
+
+        /// <summary>
+        /// False is omitted on output and also the value read when the element is absent.
+        /// </summary>
+        [DefaultValue(false)]
+        [XmlElement("AllData")]
+        public bool AllData
+        {
+            get
+            {
+                return _allData;
+            }
+            set
+            {
+                _allData = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,19 @@
+using System;
+
+namespace NetexFares.XmlModel.Model.Siri
+{
+	[System.Serializable()]
+	[System.Xml.Serialization.XmlTypeAttribute("SubscriptionQualifierStructure", Namespace = "http://www.siri.org.uk/siri")]
+	public class SubscriptionQualifierStructure
+	{
+		/// <summary>
+		/// Serialized as the element's text content rather than as a child element.
+		/// </summary>
+		[System.Xml.Serialization.XmlText()]
+		public string Value
+		{
+			get;
+			set;
+		}
+	}
+}

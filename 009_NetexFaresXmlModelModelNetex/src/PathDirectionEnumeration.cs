@@ -1,0 +1,19 @@
+namespace NetexFares.XmlModel.Model.Netex
+{
+    using System;
+    using System.Xml.Serialization;
+
+    /// <remarks/>
+    [Serializable]
+    [XmlType(Namespace="http://www.netex.org.uk/netex")]
+    public enum PathDirectionEnumeration {
+
+        /// <remarks/>
+        [XmlEnum("oneWay")]
+        OneWay,
+
+        /// <remarks/>
+        [XmlEnum("twoWay")]
+        TwoWay,
+    }
+}

@@ -1,0 +1,15 @@
+namespace NetexFares.XmlModel.Model.Netex
+{
+    using System;
+    using System.Xml.Schema;
+    using System.Xml.Serialization;
+
+    /// <remarks/>
+    [System.Serializable]
+    [System.Xml.Serialization.XmlTypeAttribute("PointOnLinkRefStructure", Namespace = "http://www.netex.org.uk/netex")]
+    [System.Xml.Serialization.XmlRootAttribute("PointOnLinkRef", Namespace = "http://www.netex.org.uk/netex")]
+    public class PointOnLinkRefStructure : PointOnLinkRefStructure_
+    {
+
+    }
+}

@@ -1,0 +1,15 @@
+using System;
+using System.Xml.Serialization;
+
+namespace NetexFares.XmlModel.Model.Netex
+{
+    /// <summary>
+    /// Concrete element class; content comes from the version structure.
+    /// </summary>
+    [Serializable()]
+    [System.Xml.Serialization.XmlType("RentalAvailability", Namespace = "http://www.netex.org.uk/netex")]
+    [System.Xml.Serialization.XmlRoot("RentalAvailability", Namespace = "http://www.netex.org.uk/netex")]
+    public class RentalAvailability : RentalAvailability_VersionStructure
+    {
+    }
+}

@@ -1,0 +1,17 @@
+namespace NetexFares.XmlModel.Model.Netex
+{
+    using System;
+    using System.ComponentModel;
+    using System.Diagnostics;
+    using System.Xml.Serialization;
+    
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.0.30319.33440")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlRootAttribute("TariffZoneRef_", Namespace="http://www.netex.org.uk/netex")]
+    public class TariffZoneRef_ : ZoneRefStructure {
+    }
+}

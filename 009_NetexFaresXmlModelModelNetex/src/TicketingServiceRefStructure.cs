@@ -1,0 +1,16 @@
+using System;
+using System.Xml.Serialization;
+
+
+namespace NetexFares.XmlModel.Model.Netex
+{
+///<remarks>
+    ///<b>XSD Source:</b> NeTEx_publication.xsd
+    ///</remarks>
+    [XmlTypeAttribute("TicketingServiceRefStructure", Namespace = "http://www.netex.org.uk/netex")]
+    [XmlRoot("TicketingServiceRef", Namespace = "http://www.netex.org.uk/netex")]
+    [Serializable()]
+    public class TicketingServiceRefStructure : LocalServiceRefStructure 
+    {
+    }
+}

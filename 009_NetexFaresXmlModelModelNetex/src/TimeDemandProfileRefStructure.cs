@@ -1,0 +1,16 @@
+using System;
+using System.Xml.Serialization;
+
+
+namespace NetexFares.XmlModel.Model.Netex
+{
+    ///<remarks>
+    ///<b>XSD Source:</b> NeTEx_publication.xsd
+    ///</remarks>
+    [XmlTypeAttribute("TimeDemandProfileRefStructure", Namespace = "http://www.netex.org.uk/netex")]
+    [XmlRoot("TimeDemandProfileRef", Namespace = "http://www.netex.org.uk/netex")]
+    [Serializable()]
+    public class TimeDemandProfileRefStructure : VersionOfObjectRefStructure 
+    {
+    }
+}

@@ -1,0 +1,17 @@
+using System;
+using System.CodeDom.Compiler;
+using System.Xml.Serialization;
+using NetexFares.XmlModel.CustomXmlType;
+
+namespace NetexFares.XmlModel.Model.Netex
+{
+    /// <summary>
+    /// Type for reference to a TimetableFrame. It is based on a ValidBetweenDatedVersionOfObjectRef with Id plus version optional. *Change in V2.0:* Context-specific name like FrameRef_.
+    /// </summary>
+    [Serializable()]
+    [XmlType("TimetableFrameRefStructure", Namespace="http://www.netex.org.uk/netex")]
+    [XmlRoot("TimetableFrameRef", Namespace="http://www.netex.org.uk/netex")]
+    public partial class TimetableFrameRefStructure : VersionFrameRefStructure
+    {
+    }
+}

@@ -1,0 +1,113 @@
+namespace NetexFares.XmlModel.Model.Netex
+{
+    using System.Xml;
+    using System.Xml.Serialization;
+
+    // Base for every classifying "type of" entity in this model. XmlSerializer resolves derived
+    // types only through the XmlInclude list below, so a new subtype that is not added here cannot
+    // be read from or written to an xsi:type on a TypeOfEntity element. Some listed types, such as
+    // TypeOfFareTable, TypeOfFleet and TypeOfService, are not shown deriving from this class; an
+    // XmlInclude for a type that does not derive from this one makes the serializer reject the
+    // type mapping when it is built. Both the concrete element class and its _ValueStructure or
+    // _VersionStructure base are listed so that either xsi:type name maps back to a class. The
+    // XmlType names must keep matching the schema type names exactly, because renaming one changes
+    // the xsi:type text written to and expected in documents.
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute("TypeOfEntity_VersionStructure", Namespace="http://www.netex.org.uk/netex")]
+    [System.Xml.Serialization.XmlRootAttribute("TypeOfEntity", Namespace="http://www.netex.org.uk/netex")]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(CustomerAccountStatus))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(CustomerAccountStatus_VersionStructure))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(TypeOfAccessRightAssignment))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(TypeOfAccessRightAssignment_VersionStructure))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(TypeOfActivation))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(TypeOfActivation_ValueStructure))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(TypeOfBatteryChemistry))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(TypeOfBatteryChemistry_ValueStructure))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(TypeOfCongestion))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(TypeOfCongestion_ValueStructure))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(TypeOfCustomerAccount))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(TypeOfCustomerAccount_VersionStructure))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(TypeOfDeliveryVariant))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(TypeOfDeliveryVariant_ValueStructure))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(TypeOfEquipment))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(TypeOfEquipment_ValueStructure))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(TypeOfFacility))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(TypeOfFacility_VersionStructure))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(TypeOfFareContract))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(TypeOfFareContract_VersionStructure))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(TypeOfFareContractEntry))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(TypeOfFareContractEntry_VersionStructure))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(TypeOfFareProduct))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(TypeOfFareProduct_VersionStructure))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(TypeOfFareStructureElement))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(TypeOfFareStructureElement_VersionStructure))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(TypeOfFareStructureFactor))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(TypeOfFareStructureFactor_VersionStructure))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(TypeOfFeature))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(TypeOfFeature_ValueStructure))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(TypeOfFlexibleService))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(TypeOfFlexibleService_ValueStructure))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(TypeOfFrame))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(TypeOfFrame_ValueStructure))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(TypeOfJourneyPattern))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(TypeOfJourneyPattern_ValueStructure))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(TypeOfLine))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(TypeOfLine_ValueStructure))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(TypeOfLink))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(TypeOfLink_ValueStructure))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(TypeOfLinkSequence))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(TypeOfLinkSequence_ValueStructure))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(TypeOfMobilityService))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(TypeOfMobilityService_ValueStructure))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(TypeOfModeOfOperation))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(TypeOfModeOfOperation_ValueStructure))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(TypeOfNotice))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(TypeOfNotice_ValueStructure))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(TypeOfOperation))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(TypeOfOperation_ValueStructure))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(TypeOfOrganisation))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(TypeOfOrganisation_ValueStructure))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(TypeOfOrganisationPart))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(TypeOfOrganisationPart_ValueStructure))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(TypeOfPassengerInformationEquipment))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(TypeOfPassengerInformationEquipment_ValueStructure))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(TypeOfPlace))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(TypeOfPlace_ValueStructure))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(TypeOfPlug))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(TypeOfPlug_ValueStructure))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(TypeOfPoint))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(TypeOfPoint_ValueStructure))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(TypeOfProductCategory))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(TypeOfProductCategoryStructure))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(TypeOfProjection))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(TypeOfProjection_ValueStructure))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(TypeOfResponsibilityRole))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(TypeOfResponsibilityRole_ValueStructure))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(TypeOfRetailDevice))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(TypeOfRetailDevice_VersionStructure))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(TypeOfSalesOfferPackage))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(TypeOfSalesOfferPackage_VersionStructure))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(TypeOfSecurityList))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(TypeOfSecurityList_VersionStructure))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(TypeOfService))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(TypeOfServiceFeature))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(TypeOfServiceFeature_ValueStructure))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(TypeOfServiceStructure))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(TypeOfTariff))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(TypeOfTariff_ValueStructure))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(TypeOfTimeDemandType))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(TypeOfTimeDemandTypeStructure))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(TypeOfTransfer))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(TypeOfTransfer_ValueStructure))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(TypeOfTravelDocument))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(TypeOfTravelDocument_VersionStructure))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(TypeOfZone))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(TypeOfZone_ValueStructure))]
+    public class TypeOfEntity_VersionStructure : TypeOfValue_VersionStructure {
+
+        // Written as the XML attribute nameOfClassifiedEntityClass. A null value omits the
+        // attribute on write, and an absent attribute reads back as null.
+        [System.Xml.Serialization.XmlAttributeAttribute("nameOfClassifiedEntityClass")]
+        public string NameOfClassifiedEntityClass { get; set; }
+    }
+}

@@ -1,0 +1,28 @@
+using System.Data.Entity.ModelConfiguration;
+using System.Data.Entity.Spatial;
+using GARLELIO.Services.Data.Entities;
+
+namespace GARLELIO.Services.Data.Entities
+{
+    public class CatchmentConfiguration : EntityTypeConfiguration<Catchment>
+    {
+        /// <summary>
+        /// Stops point back through the same two key columns. Cascade delete is off, so a catchment
+        /// that still has stops cannot be deleted.
+        /// </summary>
+        public CatchmentConfiguration()
+        {
+            //-- Table Implementation
+            ToTable("dbo.Catchment");
+
+            //-- Primary Key
+            HasKey(x => new { x.PTNetworkId, x.RouteHeaderId });
+
+            //-- Properties
+            Property(x => x.SelectedCensusField).HasMaxLength(200);
+
+            //-- Create FK Constraints
+            HasMany(x => x.CatchmentAreaStops).WithRequired(x => x.Catchment).HasForeignKey(x => new { x.PTNetworkId, x.RouteHeaderId }).WillCascadeOnDelete(false);
+        }
+    }
+}
