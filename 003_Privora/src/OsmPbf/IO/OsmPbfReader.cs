@@ -231,7 +231,7 @@ namespace OsmPbf.IO
 
                 for (int i = 0; i < decodedIds.Length; i++)
                     members[i] = new RelationMember(decodedIds[i],
-                        ReadString(relation.RolesSid[i], primitiveBlock.Stringtable), relation.Types_[i]);
+                        ReadString(relation.RolesSid[i], primitiveBlock.Stringtable), (OsmGeoType)relation.Types_[i]);
 
                 yield return new Relation
                 {

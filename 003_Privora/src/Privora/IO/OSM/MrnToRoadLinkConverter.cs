@@ -9,6 +9,7 @@ using Privora.IO.OSM.Interfaces;
 using Privora.IO.OSM.Interfaces.MRN;
 using Privora.IO.OSM.Models.MRN;
 using Privora.IO.OSM.Models.Output;
+using RoadLink = Privora.IO.OSM.Models.MRN.RoadLink;
 using NetTopologySuite.Geometries;
 using OsmPbf.IO;
 using OsmSharp.Tags;

@@ -171,12 +171,12 @@ namespace Privora.IO.OSM
             var osmRestrictionRelation = new OsmRestrictionRelation()
             {
                 Id = relation.Id.Value,
-                RestrictionType = System.Enum.TryParse<RestrictionTypeEnum>(tagValue, true, out var restrictionType) ? restrictionType : RestrictionTypeEnum.None
+                RestrictionType = System.Enum.TryParse<RestrictionTypeEnum>(tagValue, true, out var restrictionType) ? restrictionType : RestrictionTypeEnum.Unknown
             };
 
             // An unknown restriction value goes to the error list, but parsing carries on with
-            // type None.
-            if (osmRestrictionRelation.RestrictionType == RestrictionTypeEnum.None)
+            // type Unknown.
+            if (osmRestrictionRelation.RestrictionType == RestrictionTypeEnum.Unknown)
             {
                 _logger.Error($"Unexpected restriction type '{tagValue}' in Relation {relation.Id}.", _loggerRefrenceHeader);
             }
@@ -269,8 +269,8 @@ namespace Privora.IO.OSM
         }
 
         /// <summary>
-        /// Takes the first run of digits and an optional letter unit. "50" gives 50 kph and "30
-        /// mph" gives 30 mph; any other letters give knot. Text without digits gives null.
+        /// Takes the first run of digits and an optional letter unit. "50" gives 50 Kmh and "30
+        /// mph" gives 30 Mph; any other letters give Knot. Text without digits gives null.
         /// </summary>
         private OsmSpeed? ReadSpeed(OsmSharp.Way way, string speedTag)
         {
@@ -282,7 +282,7 @@ namespace Privora.IO.OSM
             {
                 var speedValue = double.Parse(match.Groups[1].Value);
                 var unitString = match.Groups[2].Value;
-                return new OsmSpeed(speedValue, string.IsNullOrEmpty(unitString) ? SpeedUnitEnum.kph : (unitString == "mph" ? SpeedUnitEnum.mph : SpeedUnitEnum.knot));
+                return new OsmSpeed(speedValue, string.IsNullOrEmpty(unitString) ? SpeedUnitEnum.Kmh : (unitString == "mph" ? SpeedUnitEnum.Mph : SpeedUnitEnum.Knot));
             }
             return null;
         }

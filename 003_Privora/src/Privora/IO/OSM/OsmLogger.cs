@@ -23,8 +23,8 @@ namespace Privora.IO.OSM
         /// </returns>
         public IReadOnlyList<LogEntry> GetLogEntries()
         {
-            // Returns the live list, not a copy, so later entries and Clear show through it.
-            return _logEntries;
+            // Returns a copy, so a caller that keeps it still has the entries after Clear.
+            return new List<LogEntry>(_logEntries);
         }
         
         /// <summary>
@@ -33,8 +33,8 @@ namespace Privora.IO.OSM
         /// <returns>An IReadOnlyList of LogEntry objects representing the error log entries.</returns>
         public IReadOnlyList<LogEntry> GetErrors()
         {
-            // Like the log list, this is live and emptied by Clear.
-            return _errorEntries;
+            // A copy, like the log list, so Clear does not empty what a caller kept.
+            return new List<LogEntry>(_errorEntries);
         }
 
         /// <summary>

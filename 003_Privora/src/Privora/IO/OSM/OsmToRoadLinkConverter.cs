@@ -169,10 +169,10 @@ namespace Privora.IO.OSM
                 // Each SplitNodes entry is a list of indexes into osmWay.Nodes.
                 var splitNodes = osmWay.SplitNodes[i].Select(x => osmWay.Nodes[x]).ToArray();
                 EffectedHeadEnum? effectHead = null;
-                // The first part gets Tail, the last Head, and middle parts null. A way with a
+                // The first part gets Start, the last End, and middle parts null. A way with a
                 // single part counts it as first.
-                if (i == 0) effectHead = EffectedHeadEnum.Tail;
-                else if (i == osmWay.SplitNodes.Count - 1) effectHead = EffectedHeadEnum.Head;
+                if (i == 0) effectHead = EffectedHeadEnum.Start;
+                else if (i == osmWay.SplitNodes.Count - 1) effectHead = EffectedHeadEnum.End;
 
                 var linkGeometry = _converterHelperService.GetRoadGeometry(splitNodes);
 

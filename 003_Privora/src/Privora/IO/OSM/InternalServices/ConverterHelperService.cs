@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using System.Linq;
-using Privora.IO.OSM.Extensions;
 using Privora.IO.OSM.Interfaces;
 using Privora.IO.OSM.Models;
 using NetTopologySuite.Geometries;

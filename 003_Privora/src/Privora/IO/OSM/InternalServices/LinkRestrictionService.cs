@@ -186,8 +186,8 @@ namespace Privora.IO.OSM.InternalServices
                     return RestrictionInstructionEnum.MandatoryTurn;
                 case RestrictionTypeEnum.only_u_turn:
                     return RestrictionInstructionEnum.MandatoryTurn;
-                // An invalid type is treated as a no-entry restriction.
-                case RestrictionTypeEnum.invalid:
+                // An unknown type is treated as a no-entry restriction.
+                case RestrictionTypeEnum.Unknown:
                     return RestrictionInstructionEnum.NoEntry;
                 default:
                     throw new ArgumentOutOfRangeException(nameof(restrictionType));

@@ -1,7 +1,6 @@
 #region
 
 using global::System;
-using Privora.IO.OSM.Enums;
 
 #endregion
 

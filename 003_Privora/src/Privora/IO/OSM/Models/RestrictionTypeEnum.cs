@@ -5,7 +5,7 @@ namespace Privora.IO.OSM.Models
         /// <summary>
         /// Values are stored as numbers, so none may be renumbered.
         /// </summary>
-        invalid = 0,
+        Unknown = 0,
         no_left_turn = 1,
         no_right_turn = 2,
         no_u_turn = 3,

@@ -6,7 +6,9 @@ namespace Privora.IO.OSM.Models
         /// Used when a speed has no stated unit.
         /// </summary>
         NotSpecified,
-        MilesPerHour,
-        KilometersPerHour
+        Mph,
+        Kmh,
+        MetersPerSec,
+        Knot
     }
 }
