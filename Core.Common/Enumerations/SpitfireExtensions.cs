@@ -1,0 +1,9 @@
+namespace Core.Common.Enumerations
+{
+    /// <summary>
+    /// Kind of calculation item (header) a project holds.
+    /// </summary>
+    public enum SpitfireExtensions
+    {
+    }
+}

@@ -1,0 +1,10 @@
+namespace Core.Common.Enumerations
+{
+    /// <summary>
+    /// Delimiter of a text file export.
+    /// </summary>
+    public enum TextDelimeter
+    {
+        Comma
+    }
+}

@@ -1,0 +1,9 @@
+// Stand-in for DateTimeProviders' IDateTimeProvider (the library is not served by the NuGet
+// registry this project uses). 013 registers it but nothing resolves or calls it, so it declares no
+// member.
+namespace DateTimeProviders
+{
+    public interface IDateTimeProvider
+    {
+    }
+}

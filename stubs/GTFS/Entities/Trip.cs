@@ -1,0 +1,17 @@
+// Stand-in for the GTFS library's Trip (trips.txt row; the library is not served by the NuGet
+// registry this project uses).
+namespace GTFS.Entities
+{
+    public class Trip : GTFSEntity
+    {
+        /// <summary>
+        /// trip_id.
+        /// </summary>
+        public string Id { get; set; }
+
+        /// <summary>
+        /// route_id of the route the trip runs on.
+        /// </summary>
+        public string RouteId { get; set; }
+    }
+}

@@ -1,0 +1,33 @@
+// Stand-in for the GTFS library's GTFSFeed (not served by the NuGet registry this project uses):
+// an in-memory feed holding the entity collections that the parts read and change.
+using System.Collections.Generic;
+using GTFS.Entities;
+using GTFS.Entities.Collections;
+
+namespace GTFS
+{
+    /// <summary>
+    /// An in-memory GTFS feed; every collection starts empty.
+    /// </summary>
+    public class GTFSFeed
+    {
+        public GTFSFeed()
+        {
+            this.Routes = new UniqueEntityListCollection<Route>(new List<Route>(), (e, id) => e.Id == id);
+            this.Trips = new UniqueEntityListCollection<Trip>(new List<Trip>(), (e, id) => e.Id == id);
+            this.StopTimes = new StopTimeListCollection(new List<StopTime>());
+            this.FareAttributes = new EntityListCollection<FareAttribute>(new List<FareAttribute>(), (e, id) => e.FareId == id);
+            this.FareRules = new EntityListCollection<FareRule>(new List<FareRule>(), (e, id) => e.FareId == id);
+        }
+
+        public IUniqueEntityCollection<Route> Routes { get; private set; }
+
+        public IUniqueEntityCollection<Trip> Trips { get; private set; }
+
+        public IStopTimeCollection StopTimes { get; private set; }
+
+        public IEntityCollection<FareAttribute> FareAttributes { get; private set; }
+
+        public IEntityCollection<FareRule> FareRules { get; private set; }
+    }
+}
