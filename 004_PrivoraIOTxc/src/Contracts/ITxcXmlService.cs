@@ -19,6 +19,9 @@ namespace Privora.IO.Txc.Contracts
         IEnumerable<ValidationOutput> SchemaChecker(TransXChange transXChange);
     }
     
+    /// <summary>
+    /// TransXChange schema versions that the toolkit handles.
+    /// </summary>
     public enum TxcVersion
     {
         V21,

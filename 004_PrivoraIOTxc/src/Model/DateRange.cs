@@ -83,8 +83,8 @@ namespace Privora.IO.Txc.Model
         public DateRange(
           DateTime start,
           DateTime end,
-          string note,
-          string description)
+          string note = null,
+          string description = null)
         {
             this.StartDate = start != DateTime.MaxValue ? start.ToString("yyyy-MM-dd") : "2099-12-31";
             this.EndDate = end != DateTime.MaxValue ? end.ToString("yyyy-MM-dd") : "2099-12-31";
@@ -95,8 +95,8 @@ namespace Privora.IO.Txc.Model
         public DateRange(
           string start,
           string end,
-          string note,
-          string description)
+          string note = null,
+          string description = null)
         {
             this.StartDate = start;
             this.EndDate = end;

@@ -38,5 +38,21 @@ namespace Privora.IO.Txc.Model
         /// <remarks/>
         [System.Xml.Serialization.XmlAttributeAttribute("id")]
         public string Id { get; set; }
+
+        private static readonly XmlSerializer s_serializer = new XmlSerializer(typeof(JourneyPatternTimingLink));
+
+        /// <summary>
+        /// A deep copy through the serialiser, so the copy's From and To entries can change
+        /// without touching this link.
+        /// </summary>
+        public JourneyPatternTimingLink Clone()
+        {
+            using (var stream = new System.IO.MemoryStream())
+            {
+                s_serializer.Serialize(stream, this);
+                stream.Position = 0;
+                return (JourneyPatternTimingLink)s_serializer.Deserialize(stream);
+            }
+        }
     }
 }

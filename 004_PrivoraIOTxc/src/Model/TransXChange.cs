@@ -45,6 +45,16 @@ namespace Privora.IO.Txc.Model
         [XmlArrayItem("VehicleJourney", IsNullable = false, Type = typeof(VehicleJourney))]
         public List<VehicleJourney> VehicleJourneys { get; set; }
 
+        /// <summary>
+        /// The serialiser makes empty lists for absent wrapper elements on reading and never runs
+        /// OnSerializing callbacks; these keep the empty lists from being written back.
+        /// </summary>
+        public bool ShouldSerializeRouteSections() => RouteSections.IsNotNullOrEmpty();
+        public bool ShouldSerializeRoutes() => Routes.IsNotNullOrEmpty();
+        public bool ShouldSerializeJourneyPatternSections() => JourneyPatternSections.IsNotNullOrEmpty();
+        public bool ShouldSerializeServices() => Services.IsNotNullOrEmpty();
+        public bool ShouldSerializeVehicleJourneys() => VehicleJourneys.IsNotNullOrEmpty();
+
         [XmlIgnore]
         public Dictionary<string, RouteSection> RouteSectionDictionary
         {
@@ -105,7 +115,7 @@ namespace Privora.IO.Txc.Model
 
             codes.AddRange(JourneyPatternSections.Select(j => j.JourneyPatternTimingLinks)
                 .SelectMany(jptLinks => jptLinks, (jptLinks, jptLink) => new { jptLinks, jptLink })
-                .SelectMany(d => d.jptLink.Froms, (d, from) => from.StopPointRef)
+                .SelectMany(d => d.jptLink.Tos, (d, to) => to.StopPointRef)
                 );
 
             codes.AddRange(

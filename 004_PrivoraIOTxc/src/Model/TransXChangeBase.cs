@@ -46,6 +46,13 @@ namespace Privora.IO.Txc.Model
         [System.Xml.Serialization.XmlAttribute]
         public string RegistrationDocument { get; set; }
 
+        /// <summary>
+        /// The serialiser makes empty lists for absent wrapper elements on reading and never runs
+        /// OnSerializing callbacks; these keep the empty lists from being written back.
+        /// </summary>
+        public bool ShouldSerializeServicedOrganisations() => ServicedOrganisations.IsNotNullOrEmpty();
+        public bool ShouldSerializeServiceCalendars() => ServiceCalendars.IsNotNullOrEmpty();
+
         protected void ReadVjWeekDays(Model.VehicleJourney journey, ref bool vjMo, ref bool vjTu, ref bool vjWe,
             ref bool vjTh, ref bool vjFr, ref bool vjSa, ref bool vjSu)
         {
@@ -67,38 +74,38 @@ namespace Privora.IO.Txc.Model
             }
             
             var weekDays = journey.OperatingProfiles.First().RegularDayTypes.First().DaysOfWeek.First();
-            vjMo = string.IsNullOrEmpty(weekDays.Monday) ||
-                     string.IsNullOrEmpty(weekDays.MondayToFriday) ||
-                     string.IsNullOrEmpty(weekDays.MondayToSaturday) ||
-                     string.IsNullOrEmpty(weekDays.MondayToSunday);
+            vjMo = weekDays.Monday != null ||
+                     weekDays.MondayToFriday != null ||
+                     weekDays.MondayToSaturday != null ||
+                     weekDays.MondayToSunday != null;
 
-            vjTu = string.IsNullOrEmpty(weekDays.Tuesday) ||
-                     string.IsNullOrEmpty(weekDays.MondayToFriday) ||
-                     string.IsNullOrEmpty(weekDays.MondayToSaturday) ||
-                     string.IsNullOrEmpty(weekDays.MondayToSunday);
+            vjTu = weekDays.Tuesday != null ||
+                     weekDays.MondayToFriday != null ||
+                     weekDays.MondayToSaturday != null ||
+                     weekDays.MondayToSunday != null;
 
-            vjWe = string.IsNullOrEmpty(weekDays.Wednesday) ||
-                     string.IsNullOrEmpty(weekDays.MondayToFriday) ||
-                     string.IsNullOrEmpty(weekDays.MondayToSaturday) ||
-                     string.IsNullOrEmpty(weekDays.MondayToSunday);
+            vjWe = weekDays.Wednesday != null ||
+                     weekDays.MondayToFriday != null ||
+                     weekDays.MondayToSaturday != null ||
+                     weekDays.MondayToSunday != null;
 
-            vjTh = string.IsNullOrEmpty(weekDays.Thursday) ||
-                     string.IsNullOrEmpty(weekDays.MondayToFriday) ||
-                     string.IsNullOrEmpty(weekDays.MondayToSaturday) ||
-                     string.IsNullOrEmpty(weekDays.MondayToSunday);
+            vjTh = weekDays.Thursday != null ||
+                     weekDays.MondayToFriday != null ||
+                     weekDays.MondayToSaturday != null ||
+                     weekDays.MondayToSunday != null;
 
-            vjFr = string.IsNullOrEmpty(weekDays.Friday) ||
-                     string.IsNullOrEmpty(weekDays.MondayToFriday) ||
-                     string.IsNullOrEmpty(weekDays.MondayToSaturday) ||
-                     string.IsNullOrEmpty(weekDays.MondayToSunday);
+            vjFr = weekDays.Friday != null ||
+                     weekDays.MondayToFriday != null ||
+                     weekDays.MondayToSaturday != null ||
+                     weekDays.MondayToSunday != null;
 
-            vjSa = string.IsNullOrEmpty(weekDays.Saturday) ||
-                     string.IsNullOrEmpty(weekDays.MondayToSaturday) ||
-                     string.IsNullOrEmpty(weekDays.Weekend);
+            vjSa = weekDays.Saturday != null ||
+                     weekDays.MondayToSaturday != null ||
+                     weekDays.Weekend != null;
 
-            vjSu = string.IsNullOrEmpty(weekDays.Sunday) ||
-                     string.IsNullOrEmpty(weekDays.MondayToSunday) ||
-                     string.IsNullOrEmpty(weekDays.Weekend);
+            vjSu = weekDays.Sunday != null ||
+                     weekDays.MondayToSunday != null ||
+                     weekDays.Weekend != null;
         }
     }
 }

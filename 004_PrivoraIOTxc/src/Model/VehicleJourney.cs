@@ -43,6 +43,13 @@ namespace Privora.IO.Txc.Model
         [System.Xml.Serialization.XmlArrayItemAttribute("ShortWorking", typeof(ShortWorking), IsNullable = false)]
         public List<ShortWorking> EndDeadRun { get; set; }
 
+        /// <summary>
+        /// The serialiser makes empty lists for absent wrapper elements on reading and never runs
+        /// OnSerializing callbacks; these keep the empty lists from being written back.
+        /// </summary>
+        public bool ShouldSerializeStartDeadRun() => StartDeadRun.IsNotNullOrEmpty();
+        public bool ShouldSerializeEndDeadRun() => EndDeadRun.IsNotNullOrEmpty();
+
         [System.Xml.Serialization.XmlElementAttribute("Note")]
         public List<Note> Notes { get; set; }
 
