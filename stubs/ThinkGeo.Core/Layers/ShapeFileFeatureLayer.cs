@@ -99,7 +99,12 @@ namespace ThinkGeo.Core
 
         private IEnumerable<string> Values(string columnName)
         {
-            return FeatureSource.GetAllFeatures(ReturningColumnsType.AllColumns).Select(f => f.ColumnValues[columnName]);
+            if (!FeatureSource.IsOpen)
+            {
+                throw new InvalidOperationException("The FeatureSource is not open. Call Open() first.");
+            }
+
+            return ((ShapeFileFeatureSource)FeatureSource).Records.Select(r => r.Values[columnName]);
         }
 
         private IEnumerable<double> NumericValues(string columnName)
@@ -232,7 +237,7 @@ namespace ThinkGeo.Core
             for (var i = 0; i < Records.Count; i++)
             {
                 var values = names.Where(Records[i].Values.ContainsKey).ToDictionary(n => n, n => Records[i].Values[n]);
-                features.Add(new Feature(BaseShape.FromGeometry(Records[i].Geometry), (i + 1).ToString(CultureInfo.InvariantCulture), values));
+                features.Add(new Feature(BaseShape.FromGeometry(SinglePartAsItself(Records[i].Geometry)), (i + 1).ToString(CultureInfo.InvariantCulture), values));
             }
 
             return features;
@@ -241,6 +246,12 @@ namespace ThinkGeo.Core
         protected override long GetCountCore()
         {
             return Records.Count;
+        }
+
+        /// <summary>A polyline or polygon record of one part is a line or polygon, not a collection of one.</summary>
+        private static Geometry SinglePartAsItself(Geometry geometry)
+        {
+            return (geometry is MultiLineString || geometry is MultiPolygon) && geometry.NumGeometries == 1 ? geometry.GetGeometryN(0) : geometry;
         }
 
         /// <summary>

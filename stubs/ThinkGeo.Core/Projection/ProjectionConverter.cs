@@ -7,7 +7,6 @@ using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.Linq;
 using NetTopologySuite.Geometries;
-using ProjNet.CoordinateSystems;
 using ProjNet.CoordinateSystems.Transformations;
 
 namespace ThinkGeo.Core
@@ -73,27 +72,25 @@ namespace ThinkGeo.Core
             return ConvertToExternalProjectionCore(image, imageExtent, targetExtent, width, height);
         }
 
-        /// <summary>Prepares the ProjNET transforms between the two projections' coordinate systems.</summary>
+        /// <summary>
+        /// Forgets the transforms of an earlier opening; the ProjNET transforms are made when vertices are first
+        /// converted, so a subclass that converts them itself needs none.
+        /// </summary>
         protected virtual void OpenCore()
         {
-            if (SameProjection())
-            {
-                return;
-            }
-
-            var transformation = new CoordinateTransformationFactory().CreateFromCoordinateSystems(
-                EpsgDefinitions.CoordinateSystemOf(InternalProjection), EpsgDefinitions.CoordinateSystemOf(ExternalProjection));
-            _toExternal = transformation.MathTransform;
-            _toInternal = transformation.MathTransform.Inverse();
+            _toExternal = null;
+            _toInternal = null;
         }
 
         protected virtual Collection<Vertex> ConvertToExternalProjectionCore(IEnumerable<Vertex> vertices)
         {
+            PrepareTransforms();
             return Transform(_toExternal, vertices);
         }
 
         protected virtual Collection<Vertex> ConvertToInternalProjectionCore(IEnumerable<Vertex> vertices)
         {
+            PrepareTransforms();
             return Transform(_toInternal, vertices);
         }
 
@@ -133,6 +130,19 @@ namespace ThinkGeo.Core
             }));
             geometry.GeometryChanged();
             return BaseShape.FromGeometry(geometry);
+        }
+
+        private void PrepareTransforms()
+        {
+            if (_toExternal != null || SameProjection())
+            {
+                return;
+            }
+
+            var transformation = new CoordinateTransformationFactory().CreateFromCoordinateSystems(
+                EpsgDefinitions.CoordinateSystemOf(InternalProjection), EpsgDefinitions.CoordinateSystemOf(ExternalProjection));
+            _toInternal = transformation.MathTransform.Inverse();
+            _toExternal = transformation.MathTransform;
         }
 
         private bool SameProjection()
