@@ -27,6 +27,10 @@ namespace NetexFares.XmlModel.Model.Netex {
 		Agency,
 		[System.Xml.Serialization.XmlEnum("tourOperator")]
 		TourOperator,
+		[System.Xml.Serialization.XmlEnum("vendingMachine")]
+		VendingMachine,
+		[System.Xml.Serialization.XmlEnum("externalParty")]
+		ExternalParty,
 		/// <summary>
 		/// Other maps to "other"; None below does not.
 		/// </summary>

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Xml;
 using System.Xml.Schema;
 using System.Xml.Serialization;
-using System.Xml.Serialization.Advanced;
 using NetexFares.XmlModel.Exceptions;
 
 namespace NetexFares.XmlModel.Model.Netex;

@@ -5,8 +5,6 @@ using System.Xml.Serialization;
 // ReSharper disable InconsistentNaming
 namespace NetexFares.XmlModel.Model.Netex
 {
-    [Serializable]
-    [XmlType("entityInVersionInFrame_RelStructure", Namespace = "http://www.netex.org.uk/netex")]
     public partial class EntityInVersionInFrame_RelStructure : ContainmentAggregationStructure
     {
         /// <summary>

@@ -152,6 +152,8 @@ namespace NetexFares.XmlModel.Model.Netex {
 		Period,
 		[XmlEnum("free")]
 		Free,
+		[XmlEnum("resource")]
+		Resource,
 		[XmlEnum("other")]
 		Other,
 	}

@@ -20,5 +20,9 @@ namespace NetexFares.XmlModel.Model.Netex {
 		TwiceADay,
 		[System.Xml.Serialization.XmlEnum("single")]
 		Single,
+		[System.Xml.Serialization.XmlEnum("oneway")]
+		Oneway,
+		[System.Xml.Serialization.XmlEnum("oneroundtrip")]
+		Oneroundtrip,
 	}
 }

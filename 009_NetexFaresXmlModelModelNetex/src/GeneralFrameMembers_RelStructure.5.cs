@@ -4,8 +4,6 @@ namespace NetexFares.XmlModel.Model.Netex
     using System.Collections.Generic;
     
     
-    [System.SerializableAttribute()]
-    [System.Xml.Serialization.XmlTypeAttribute("generalFrameMembers_RelStructure", Namespace = "http://www.netex.org.uk/netex")]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(GeneralFrameGroupMembers))]
     public partial class GeneralFrameMembers_RelStructure : ContainmentAggregationStructure {
 

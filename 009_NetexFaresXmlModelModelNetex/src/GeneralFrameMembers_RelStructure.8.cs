@@ -9,8 +9,6 @@ namespace NetexFares.XmlModel.Model.Netex
 /// A container for a list of netex resources that make up a generalframe.
 /// </summary>
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(GeneralFrameGroupMembers))]
-    [System.SerializableAttribute()]
-    [System.Xml.Serialization.XmlTypeAttribute("generalFrameMembers_RelStructure", Namespace="http://www.netex.org.uk/netex")]
     public partial class GeneralFrameMembers_RelStructure : ContainmentAggregationStructure
     {
 

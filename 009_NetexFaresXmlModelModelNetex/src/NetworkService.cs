@@ -121,7 +121,7 @@ namespace NetexFares.XmlModel.Model.Netex
         ///     Gets or sets Extensions
         /// </summary>
         [XmlElement("Extensions", Namespace="http://www.siri.org.uk/siri")]
-        public Siri.ExtensionsStructure Extensions { get; set; }
+        public Model.Siri.ExtensionsStructure Extensions { get; set; }
     }
 
 
@@ -373,7 +373,7 @@ namespace NetexFares.XmlModel.Model.Netex
         ///     Gets or sets Extensions
         /// </summary>
         [XmlElement("Extensions", Namespace="http://www.siri.org.uk/siri")]
-        public Siri.ExtensionsStructure Extensions { get; set; }
+        public Model.Siri.ExtensionsStructure Extensions { get; set; }
     }
 
 

@@ -9,8 +9,6 @@ namespace NetexFares.XmlModel.Model.Netex
     using System.Collections.Generic;
     
     
-    [System.SerializableAttribute()]
-    [System.Xml.Serialization.XmlTypeAttribute("ObjectByValueGroupObjectReferences", Namespace="http://www.netex.org.uk/netex", AnonymousType=true)]
     public partial class ObjectByValueGroupObjectReferences
     {
         /// <summary>

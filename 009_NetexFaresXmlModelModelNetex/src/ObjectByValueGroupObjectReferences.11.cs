@@ -8,70 +8,8 @@ namespace NetexFares.XmlModel.Model.Netex
     /// Anonymous type: the serializer writes these members inline under the parent's element, with
     /// no xsi:type naming this class.
     /// </summary>
-    [XmlType("ObjectByValueGroupObjectReferences", AnonymousType=true, Namespace="http://www.netex.org.uk/netex")]
-    [Serializable()]
-    public class ObjectByValueGroupObjectReferences
+    public partial class ObjectByValueGroupObjectReferences
     {
-        /// <summary>
-        /// The private fields carry XmlIgnore so only the public properties below decide what is
-        /// read and written. Each field is null until a setter assigns it or the serializer fills
-        /// it while reading.
-        /// </summary>
-        [XmlIgnore]
-        private List<DisplayAssignmentRefStructure> _displayAssignmentRef;
-        [XmlIgnore]
-        private List<DistributionAssignmentRefStructure> _distributionAssignmentRef;
-        [XmlIgnore]
-        private List<DynamicStopAssignmentRefStructure> _dynamicStopAssignmentRef;
-        [XmlIgnore]
-        private List<DynamicVehicleMeetingPointAssignmentRefStructure> _dynamicVehicleMeetingPointAssignmentRef;
-        [XmlIgnore]
-        private List<FlexibleServiceAssignmentRefStructure> _flexibleServiceAssignmentRef;
-        [XmlIgnore]
-        private List<JourneyAccountingRefStructure> _journeyAccountingRef;
-        [XmlIgnore]
-        private List<ParkingAreaCapacityAssignmentRefStructure> _parkingAreaCapacityAssignmentRef;
-        [XmlIgnore]
-        private List<PassengerStopAssignmentRefStructure> _passengerStopAssignmentRef;
-        [XmlIgnore]
-        private List<PathAssignmentRefStructure> _pathAssignmentRef;
-        [XmlIgnore]
-        private List<SalesOfferPackageSubstitutionRefStructure> _salesOfferPackageSubstitutionRef;
-        [XmlIgnore]
-        private List<ServiceExclusionRefStructure> _serviceExclusionRef;
-        [XmlIgnore]
-        private List<StopAssignmentRefStructure> _stopAssignmentRef;
-        [XmlIgnore]
-        private List<TaxiServicePlaceAssignmentRefStructure> _taxiServicePlaceAssignmentRef;
-        [XmlIgnore]
-        private List<TimeDemandTypeAssigmentRefStructure> _timeDemandTypeAssigmentRef;
-        [XmlIgnore]
-        private List<TrainComponentLabelAssignmentRefStructure> _trainComponentLabelAssignmentRef;
-        [XmlIgnore]
-        private List<TrainStopAssignmentRefStructure> _trainStopAssignmentRef;
-        [XmlIgnore]
-        private List<TransferRestrictionRefStructure> _transferRestrictionRef;
-        [XmlIgnore]
-        private List<VehicleAccessCredentialsAssignmentRefStructure> _vehicleAccessCredentialsAssignmentRef;
-        [XmlIgnore]
-        private List<VehicleJourneyStopAssignmentRefStructure> _vehicleJourneyStopAssignmentRef;
-        [XmlIgnore]
-        private List<VehicleMeetingPointAssignmentRefStructure> _vehicleMeetingPointAssignmentRef;
-        [XmlIgnore]
-        private List<VehiclePoolingPlaceAssignmentRefStructure> _vehiclePoolingPlaceAssignmentRef;
-        [XmlIgnore]
-        private List<VehicleServicePlaceAssignmentRefStructure> _vehicleServicePlaceAssignmentRef;
-        [XmlIgnore]
-        private List<VehicleSharingPlaceAssignmentRefStructure> _vehicleSharingPlaceAssignmentRef;
-        [XmlIgnore]
-        private List<VehicleTypeStopAssignmentRefStructure> _vehicleTypeStopAssignmentRef;
-        /// <summary>
-        /// Members are serialized in declaration order because no Order is given, so this element
-        /// comes first and the rest follow in the sequence below. Reordering the properties changes
-        /// the element order in the output.
-        /// </summary>
-        [XmlElement("OvertakingPossibilityRef")]
-        public List<OvertakingPossibilityRefStructure> OvertakingPossibilityRef { get; set; }
         /// <summary>
         /// The serializer checks a public bool named &lt;Member&gt;Specified before writing
         /// &lt;Member&gt;. When it returns false, no element is emitted. With no setter, reading

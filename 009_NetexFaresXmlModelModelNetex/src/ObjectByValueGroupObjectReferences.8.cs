@@ -7,8 +7,6 @@ namespace NetexFares.XmlModel.Model.Netex
     /// <summary>
     /// Group of objects.
     /// </summary>
-    [System.Serializable()]
-    [System.Xml.Serialization.XmlType("ObjectByValueGroupObjectReferences", Namespace="http://www.netex.org.uk/netex", AnonymousType=true)]
     public partial class ObjectByValueGroupObjectReferences {
         
         /// <remarks/>

@@ -1,7 +1,5 @@
 namespace NetexFares.XmlModel.Model.Netex;
 
-[System.SerializableAttribute()]
-[System.Xml.Serialization.XmlTypeAttribute("objectRefs_RelStructure", Namespace = "http://www.netex.org.uk/netex")]
 public partial class ObjectRefs_RelStructure : OneToManyRelationshipStructure {
     /// <summary>
     /// Every reference list in this type follows the same pattern. XmlElementAttribute with no

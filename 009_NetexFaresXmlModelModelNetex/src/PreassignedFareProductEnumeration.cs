@@ -44,6 +44,22 @@ namespace NetexFares.XmlModel.Model.Netex
         [XmlEnum("supplement")]
         Supplement,
 
+        /// <summary>
+        /// Single tickets priced by a stop or zone matrix; the ticket reader reads only these.
+        /// </summary>
+        [XmlEnum("multiple")]
+        Multiple,
+
+        /// <summary>
+        /// Passes; the pass reader reads these and ECounts.
+        /// </summary>
+        [XmlEnum("forfaittranspo")]
+        Forfaittranspo,
+
+        /// <remarks/>
+        [XmlEnum("eCounts")]
+        ECounts,
+
         /// <remarks/>
         [XmlEnum("other")]
         Other,

@@ -8,8 +8,6 @@ namespace NetexFares.XmlModel.Model.Netex
     /// <summary>
     /// A collection of containment of any number of member classes of version dependent frame.
     /// </summary>
-    [System.Serializable()]
-    [System.Xml.Serialization.XmlTypeAttribute("versionFrameMembers_RelStructure", Namespace = "http://www.netex.org.uk/netex")]
     public partial class VersionFrameMembers_RelStructure : ContainmentAggregationStructure
     {
         /// <summary>

@@ -5,8 +5,6 @@ using System.Xml.Serialization;
 
 namespace NetexFares.XmlModel.Model.Netex
 {
-    [Serializable]
-    [XmlType(Namespace = "http://www.netex.org.uk/netex", TypeName = "versionFrameMembers_RelStructure")]
 	public partial class VersionFrameMembers_RelStructure : ContainmentAggregationStructure
 	{
         #region TimingLink

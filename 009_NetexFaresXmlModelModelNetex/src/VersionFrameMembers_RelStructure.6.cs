@@ -3,8 +3,6 @@ using System.Collections.Generic;
 using System.Xml.Serialization;
 using NetexFares.XmlModel.Model.Base;
 namespace NetexFares.XmlModel.Model.Netex {
-[Serializable()]
-[XmlType("versionFrameMembers_RelStructure", Namespace="http://www.netex.org.uk/netex")]
 public partial class VersionFrameMembers_RelStructure : ContainmentAggregationStructure {
 /// <summary>
 /// OpenTransportModeSpecified, like every other XxxSpecified property here, follows the
@@ -20,12 +18,6 @@ public bool OpenTransportModeSpecified {
                     && (0 != this.OpenTransportMode.Count));
     }
 }
-
-/// <summary>
-/// Every list field starts as null, and nothing in this class creates the lists. Callers must
-/// assign a list before adding items, or rely on deserialization to fill one in.
-/// </summary>
-private System.Collections.Generic.List<Submode> _submode;
 
 /// <summary>
 /// The XmlElement name fixes the tag written and read for this list. Each item becomes its own
@@ -56,13 +48,6 @@ public bool SubmodeSpecified {
     }
 }
 
-/// <summary>
-/// XmlSerializer emits elements in the order the properties are declared. Moving a property block
-/// changes where its elements appear in the output, which matters wherever the schema fixes the
-/// order.
-/// </summary>
-private System.Collections.Generic.List<TypeOfFleet> _typeOfFleet;
-
 [XmlElement("TypeOfFleet")]
 public System.Collections.Generic.List<TypeOfFleet> TypeOfFleet {
     get {
@@ -85,8 +70,6 @@ public bool TypeOfFleetSpecified {
     }
 }
 
-private System.Collections.Generic.List<TypeOfSecurityList> _typeOfSecurityList;
-
 [XmlElement("TypeOfSecurityList")]
 public System.Collections.Generic.List<TypeOfSecurityList> TypeOfSecurityList {
     get {
@@ -104,8 +87,6 @@ public bool TypeOfSecurityListSpecified {
                     && (0 != this.TypeOfSecurityList.Count));
     }
 }
-
-private System.Collections.Generic.List<ClassOfUse> _classOfUse;
 
 [XmlElement("ClassOfUse")]
 public System.Collections.Generic.List<ClassOfUse> ClassOfUse {
@@ -125,8 +106,6 @@ public bool ClassOfUseSpecified {
     }
 }
 
-private System.Collections.Generic.List<TypeOfPaymentMethod> _typeOfPaymentMethod;
-
 [XmlElement("TypeOfPaymentMethod")]
 public System.Collections.Generic.List<TypeOfPaymentMethod> TypeOfPaymentMethod {
     get {
@@ -144,8 +123,6 @@ public bool TypeOfPaymentMethodSpecified {
                     && (0 != this.TypeOfPaymentMethod.Count));
     }
 }
-
-private System.Collections.Generic.List<TypeOfProductCategory> _typeOfProductCategory;
 
 [XmlElement("TypeOfProductCategory")]
 public System.Collections.Generic.List<TypeOfProductCategory> TypeOfProductCategory {
@@ -165,8 +142,6 @@ public bool TypeOfProductCategorySpecified {
     }
 }
 
-private System.Collections.Generic.List<PurposeOfEquipmentProfile> _purposeOfEquipmentProfile;
-
 [XmlElement("PurposeOfEquipmentProfile")]
 public System.Collections.Generic.List<PurposeOfEquipmentProfile> PurposeOfEquipmentProfile {
     get {
@@ -184,12 +159,6 @@ public bool PurposeOfEquipmentProfileSpecified {
                     && (0 != this.PurposeOfEquipmentProfile.Count));
     }
 }
-
-/// <summary>
-/// This follows the same field, property and Specified-flag pattern as the lists above. The list is
-/// written only when it is non-null and non-empty.
-/// </summary>
-private System.Collections.Generic.List<TypeOfParking> _typeOfParking;
 
 [XmlElement("TypeOfParking")]
 public System.Collections.Generic.List<TypeOfParking> TypeOfParking {
@@ -209,8 +178,6 @@ public bool TypeOfParkingSpecified {
     }
 }
 
-private System.Collections.Generic.List<PointOfInterestClassification> _pointOfInterestClassification;
-
 [XmlElement("PointOfInterestClassification")]
 public System.Collections.Generic.List<PointOfInterestClassification> PointOfInterestClassification {
     get {
@@ -228,8 +195,6 @@ public bool PointOfInterestClassificationSpecified {
                     && (0 != this.PointOfInterestClassification.Count));
     }
 }
-
-private System.Collections.Generic.List<TypeOfServiceFeature> _typeOfServiceFeature;
 
 [XmlElement("TypeOfServiceFeature")]
 public System.Collections.Generic.List<TypeOfServiceFeature> TypeOfServiceFeature {
@@ -249,8 +214,6 @@ public bool TypeOfServiceFeatureSpecified {
     }
 }
 
-private System.Collections.Generic.List<Direction> _direction;
-
 [XmlElement("Direction")]
 public System.Collections.Generic.List<Direction> Direction {
     get {
@@ -268,8 +231,6 @@ public bool DirectionSpecified {
                     && (0 != this.Direction.Count));
     }
 }
-
-private System.Collections.Generic.List<PurposeOfJourneyPartition> _purposeOfJourneyPartition;
 
 [XmlElement("PurposeOfJourneyPartition")]
 public System.Collections.Generic.List<PurposeOfJourneyPartition> PurposeOfJourneyPartition {
@@ -289,8 +250,6 @@ public bool PurposeOfJourneyPartitionSpecified {
     }
 }
 
-private System.Collections.Generic.List<TimingAlgorithmType> _timingAlgorithmType;
-
 [XmlElement("TimingAlgorithmType")]
 public System.Collections.Generic.List<TimingAlgorithmType> TimingAlgorithmType {
     get {
@@ -308,8 +267,6 @@ public bool TimingAlgorithmTypeSpecified {
                     && (0 != this.TimingAlgorithmType.Count));
     }
 }
-
-private System.Collections.Generic.List<PriceUnit> _priceUnit;
 
 [XmlElement("PriceUnit")]
 public System.Collections.Generic.List<PriceUnit> PriceUnit {
@@ -329,8 +286,6 @@ public bool PriceUnitSpecified {
     }
 }
 
-private System.Collections.Generic.List<TypeOfPricingRule> _typeOfPricingRule;
-
 [XmlElement("TypeOfPricingRule")]
 public System.Collections.Generic.List<TypeOfPricingRule> TypeOfPricingRule {
     get {
@@ -348,8 +303,6 @@ public bool TypeOfPricingRuleSpecified {
                     && (0 != this.TypeOfPricingRule.Count));
     }
 }
-
-private System.Collections.Generic.List<ChargingMoment> _chargingMoment;
 
 [XmlElement("ChargingMoment")]
 public System.Collections.Generic.List<ChargingMoment> ChargingMoment {
@@ -369,8 +322,6 @@ public bool ChargingMomentSpecified {
     }
 }
 
-private System.Collections.Generic.List<TypeOfFareTable> _typeOfFareTable;
-
 [XmlElement("TypeOfFareTable")]
 public System.Collections.Generic.List<TypeOfFareTable> TypeOfFareTable {
     get {
@@ -388,8 +339,6 @@ public bool TypeOfFareTableSpecified {
                     && (0 != this.TypeOfFareTable.Count));
     }
 }
-
-private System.Collections.Generic.List<TypeOfMachineReadability> _typeOfMachineReadability;
 
 [XmlElement("TypeOfMachineReadability")]
 public System.Collections.Generic.List<TypeOfMachineReadability> TypeOfMachineReadability {
@@ -409,8 +358,6 @@ public bool TypeOfMachineReadabilitySpecified {
     }
 }
 
-private System.Collections.Generic.List<TypeOfConcession> _typeOfConcession;
-
 [XmlElement("TypeOfConcession")]
 public System.Collections.Generic.List<TypeOfConcession> TypeOfConcession {
     get {
@@ -428,8 +375,6 @@ public bool TypeOfConcessionSpecified {
                     && (0 != this.TypeOfConcession.Count));
     }
 }
-
-private System.Collections.Generic.List<TypeOfProof> _typeOfProof;
 
 [XmlElement("TypeOfProof")]
 public System.Collections.Generic.List<TypeOfProof> TypeOfProof {
@@ -449,8 +394,6 @@ public bool TypeOfProofSpecified {
     }
 }
 
-private System.Collections.Generic.List<TypeOfUsageParameter> _typeOfUsageParameter;
-
 [XmlElement("TypeOfUsageParameter")]
 public System.Collections.Generic.List<TypeOfUsageParameter> TypeOfUsageParameter {
     get {
@@ -468,8 +411,6 @@ public bool TypeOfUsageParameterSpecified {
                     && (0 != this.TypeOfUsageParameter.Count));
     }
 }
-
-private System.Collections.Generic.List<TypeOfMediumAccessDevice> _typeOfMediumAccessDevice;
 
 [XmlElement("TypeOfMediumAccessDevice")]
 public System.Collections.Generic.List<TypeOfMediumAccessDevice> TypeOfMediumAccessDevice {
@@ -489,8 +430,6 @@ public bool TypeOfMediumAccessDeviceSpecified {
     }
 }
 
-private System.Collections.Generic.List<ParkingBayStatus> _parkingBayStatus;
-
 [XmlElement("ParkingBayStatus")]
 public System.Collections.Generic.List<ParkingBayStatus> ParkingBayStatus {
     get {
@@ -508,8 +447,6 @@ public bool ParkingBayStatusSpecified {
                     && (0 != this.ParkingBayStatus.Count));
     }
 }
-
-private System.Collections.Generic.List<ValueSet> _valueSet;
 
 [XmlElement("ValueSet")]
 public System.Collections.Generic.List<ValueSet> ValueSet {
@@ -529,12 +466,6 @@ public bool ValueSetSpecified {
     }
 }
 
-/// <summary>
-/// ValidityCondition_ and ValidityCondition, declared next, map to two different element names.
-/// They are separate lists, so items placed in one are never written under the other's tag.
-/// </summary>
-private System.Collections.Generic.List<ValidityCondition_> _validityCondition_;
-
 [XmlElement("ValidityCondition_")]
 public System.Collections.Generic.List<ValidityCondition_> ValidityCondition_ {
     get {
@@ -552,12 +483,6 @@ public bool ValidityCondition_Specified {
                     && (0 != this.ValidityCondition_.Count));
     }
 }
-
-/// <summary>
-/// This list is independent of ValidityCondition_ above, even though the names differ only by the
-/// trailing underscore.
-/// </summary>
-private System.Collections.Generic.List<ValidityCondition> _validityCondition;
 
 [XmlElement("ValidityCondition")]
 public System.Collections.Generic.List<ValidityCondition> ValidityCondition {
@@ -577,8 +502,6 @@ public bool ValidityConditionSpecified {
     }
 }
 
-private System.Collections.Generic.List<ValidityTrigger> _validityTrigger;
-
 [XmlElement("ValidityTrigger")]
 public System.Collections.Generic.List<ValidityTrigger> ValidityTrigger {
     get {
@@ -596,8 +519,6 @@ public bool ValidityTriggerSpecified {
                     && (0 != this.ValidityTrigger.Count));
     }
 }
-
-private System.Collections.Generic.List<ValidityRuleParameter> _validityRuleParameter;
 
 [XmlElement("ValidityRuleParameter")]
 public System.Collections.Generic.List<ValidityRuleParameter> ValidityRuleParameter {
@@ -617,8 +538,6 @@ public bool ValidityRuleParameterSpecified {
     }
 }
 
-private System.Collections.Generic.List<AvailabilityCondition> _availabilityCondition;
-
 [XmlElement("AvailabilityCondition")]
 public System.Collections.Generic.List<AvailabilityCondition> AvailabilityCondition {
     get {
@@ -636,8 +555,6 @@ public bool AvailabilityConditionSpecified {
                     && (0 != this.AvailabilityCondition.Count));
     }
 }
-
-private System.Collections.Generic.List<ValidDuring> _validDuring;
 
 [XmlElement("ValidDuring")]
 public System.Collections.Generic.List<ValidDuring> ValidDuring {
@@ -657,8 +574,6 @@ public bool ValidDuringSpecified {
     }
 }
 
-private System.Collections.Generic.List<SimpleAvailabilityCondition> _simpleAvailabilityCondition;
-
 [XmlElement("SimpleAvailabilityCondition")]
 public System.Collections.Generic.List<SimpleAvailabilityCondition> SimpleAvailabilityCondition {
     get {
@@ -676,12 +591,6 @@ public bool SimpleAvailabilityConditionSpecified {
                     && (0 != this.SimpleAvailabilityCondition.Count));
     }
 }
-
-/// <summary>
-/// The element name VersionFrame differs from the item type VersionFrame_VersionStructure. The tag
-/// comes from the attribute, not the type name, so renaming the type leaves documents unaffected.
-/// </summary>
-private System.Collections.Generic.List<VersionFrame_VersionStructure> _versionFrame;
 
 [XmlElement("VersionFrame")]
 public System.Collections.Generic.List<VersionFrame_VersionStructure> VersionFrame {
@@ -701,12 +610,6 @@ public bool VersionFrameSpecified {
     }
 }
 
-/// <summary>
-/// The CommonFrame tag is bound to items of type Common_VersionFrameStructure. As with
-/// VersionFrame, the XML name and the CLR type name are set independently.
-/// </summary>
-private System.Collections.Generic.List<Common_VersionFrameStructure> _commonFrame;
-
 [XmlElement("CommonFrame")]
 public System.Collections.Generic.List<Common_VersionFrameStructure> CommonFrame {
     get {
@@ -724,8 +627,6 @@ public bool CommonFrameSpecified {
                     && (0 != this.CommonFrame.Count));
     }
 }
-
-private System.Collections.Generic.List<GeneralFrame> _generalFrame;
 
 [XmlElement("GeneralFrame")]
 public System.Collections.Generic.List<GeneralFrame> GeneralFrame {
@@ -745,8 +646,6 @@ public bool GeneralFrameSpecified {
     }
 }
 
-private System.Collections.Generic.List<ResourceFrame> _resourceFrame;
-
 [XmlElement("ResourceFrame")]
 public System.Collections.Generic.List<ResourceFrame> ResourceFrame {
     get {
@@ -764,8 +663,6 @@ public bool ResourceFrameSpecified {
                     && (0 != this.ResourceFrame.Count));
     }
 }
-
-private System.Collections.Generic.List<ServiceCalendarFrame> _serviceCalendarFrame;
 
 [XmlElement("ServiceCalendarFrame")]
 public System.Collections.Generic.List<ServiceCalendarFrame> ServiceCalendarFrame {
@@ -785,8 +682,6 @@ public bool ServiceCalendarFrameSpecified {
     }
 }
 
-private System.Collections.Generic.List<InfrastructureFrame> _infrastructureFrame;
-
 [XmlElement("InfrastructureFrame")]
 public System.Collections.Generic.List<InfrastructureFrame> InfrastructureFrame {
     get {
@@ -804,8 +699,6 @@ public bool InfrastructureFrameSpecified {
                     && (0 != this.InfrastructureFrame.Count));
     }
 }
-
-private System.Collections.Generic.List<SiteFrame> _siteFrame;
 
 [XmlElement("SiteFrame")]
 public System.Collections.Generic.List<SiteFrame> SiteFrame {
@@ -825,8 +718,6 @@ public bool SiteFrameSpecified {
     }
 }
 
-private System.Collections.Generic.List<DriverScheduleFrame> _driverScheduleFrame;
-
 [XmlElement("DriverScheduleFrame")]
 public System.Collections.Generic.List<DriverScheduleFrame> DriverScheduleFrame {
     get {
@@ -844,8 +735,6 @@ public bool DriverScheduleFrameSpecified {
                     && (0 != this.DriverScheduleFrame.Count));
     }
 }
-
-private System.Collections.Generic.List<ServiceFrame> _serviceFrame;
 
 [XmlElement("ServiceFrame")]
 public System.Collections.Generic.List<ServiceFrame> ServiceFrame {
@@ -865,8 +754,6 @@ public bool ServiceFrameSpecified {
     }
 }
 
-private System.Collections.Generic.List<TimetableFrame> _timetableFrame;
-
 [XmlElement("TimetableFrame")]
 public System.Collections.Generic.List<TimetableFrame> TimetableFrame {
     get {
@@ -884,8 +771,6 @@ public bool TimetableFrameSpecified {
                     && (0 != this.TimetableFrame.Count));
     }
 }
-
-private System.Collections.Generic.List<VehicleScheduleFrame> _vehicleScheduleFrame;
 
 [XmlElement("VehicleScheduleFrame")]
 public System.Collections.Generic.List<VehicleScheduleFrame> VehicleScheduleFrame {
@@ -905,12 +790,6 @@ public bool VehicleScheduleFrameSpecified {
     }
 }
 
-/// <summary>
-/// Fare frames are stored like every other member kind. An empty FareFrame list is omitted from the
-/// output rather than written as an empty element.
-/// </summary>
-private System.Collections.Generic.List<FareFrame> _fareFrame;
-
 [XmlElement("FareFrame")]
 public System.Collections.Generic.List<FareFrame> FareFrame {
     get {
@@ -928,8 +807,6 @@ public bool FareFrameSpecified {
                     && (0 != this.FareFrame.Count));
     }
 }
-
-private System.Collections.Generic.List<SalesTransactionFrame> _salesTransactionFrame;
 
 [XmlElement("SalesTransactionFrame")]
 public System.Collections.Generic.List<SalesTransactionFrame> SalesTransactionFrame {
@@ -949,8 +826,6 @@ public bool SalesTransactionFrameSpecified {
     }
 }
 
-private System.Collections.Generic.List<MobilityJourneyFrame> _mobilityJourneyFrame;
-
 [XmlElement("MobilityJourneyFrame")]
 public System.Collections.Generic.List<MobilityJourneyFrame> MobilityJourneyFrame {
     get {
@@ -968,8 +843,6 @@ public bool MobilityJourneyFrameSpecified {
                     && (0 != this.MobilityJourneyFrame.Count));
     }
 }
-
-private System.Collections.Generic.List<MobilityServiceFrame> _mobilityServiceFrame;
 
 [XmlElement("MobilityServiceFrame")]
 public System.Collections.Generic.List<MobilityServiceFrame> MobilityServiceFrame {
@@ -989,12 +862,6 @@ public bool MobilityServiceFrameSpecified {
     }
 }
 
-/// <summary>
-/// CompositeFrame is one more list in the same container as the other frame kinds. Each list is
-/// written only when it has at least one item.
-/// </summary>
-private System.Collections.Generic.List<CompositeFrame> _compositeFrame;
-
 [XmlElement("CompositeFrame")]
 public System.Collections.Generic.List<CompositeFrame> CompositeFrame {
     get {
@@ -1012,8 +879,6 @@ public bool CompositeFrameSpecified {
                     && (0 != this.CompositeFrame.Count));
     }
 }
-
-private System.Collections.Generic.List<Version> _version;
 
 [XmlElement("Version")]
 public System.Collections.Generic.List<Version> Version {
@@ -1033,12 +898,6 @@ public bool VersionSpecified {
     }
 }
 
-/// <summary>
-/// DayType_ and DayType, declared next, are two distinct element names with separate lists, the
-/// same pairing as ValidityCondition_ and ValidityCondition.
-/// </summary>
-private System.Collections.Generic.List<DayType_> _dayType_;
-
 [XmlElement("DayType_")]
 public System.Collections.Generic.List<DayType_> DayType_ {
     get {
@@ -1056,12 +915,6 @@ public bool DayType_Specified {
                     && (0 != this.DayType_.Count));
     }
 }
-
-/// <summary>
-/// This list is independent of DayType_ above. An item must go into the list whose element name it
-/// should be written under.
-/// </summary>
-private System.Collections.Generic.List<DayType> _dayType;
 
 [XmlElement("DayType")]
 public System.Collections.Generic.List<DayType> DayType {
@@ -1081,8 +934,6 @@ public bool DayTypeSpecified {
     }
 }
 
-private System.Collections.Generic.List<OrganisationDayType> _organisationDayType;
-
 [XmlElement("OrganisationDayType")]
 public System.Collections.Generic.List<OrganisationDayType> OrganisationDayType {
     get {
@@ -1100,8 +951,6 @@ public bool OrganisationDayTypeSpecified {
                     && (0 != this.OrganisationDayType.Count));
     }
 }
-
-private System.Collections.Generic.List<FareDayType> _fareDayType;
 
 [XmlElement("FareDayType")]
 public System.Collections.Generic.List<FareDayType> FareDayType {
@@ -1121,12 +970,6 @@ public bool FareDayTypeSpecified {
     }
 }
 
-/// <summary>
-/// Timeband items are written as repeated Timeband elements in list order. The serializer preserves
-/// the order of items within the list.
-/// </summary>
-private System.Collections.Generic.List<Timeband> _timeband;
-
 [XmlElement("Timeband")]
 public System.Collections.Generic.List<Timeband> Timeband {
     get {
@@ -1144,8 +987,6 @@ public bool TimebandSpecified {
                     && (0 != this.Timeband.Count));
     }
 }
-
-private System.Collections.Generic.List<GroupOfTimebands> _groupOfTimebands;
 
 [XmlElement("GroupOfTimebands")]
 public System.Collections.Generic.List<GroupOfTimebands> GroupOfTimebands {
@@ -1165,8 +1006,6 @@ public bool GroupOfTimebandsSpecified {
     }
 }
 
-private System.Collections.Generic.List<EquipmentPosition> _equipmentPosition;
-
 [XmlElement("EquipmentPosition")]
 public System.Collections.Generic.List<EquipmentPosition> EquipmentPosition {
     get {
@@ -1184,12 +1023,6 @@ public bool EquipmentPositionSpecified {
                     && (0 != this.EquipmentPosition.Count));
     }
 }
-
-/// <summary>
-/// The Equipment list sits alongside the more specific equipment lists that follow. Each list is
-/// serialized under its own tag, regardless of any type relationship between the items.
-/// </summary>
-private System.Collections.Generic.List<Equipment> _equipment;
 
 [XmlElement("Equipment")]
 public System.Collections.Generic.List<Equipment> Equipment {
@@ -1209,13 +1042,6 @@ public bool EquipmentSpecified {
     }
 }
 
-/// <summary>
-/// This property writes InstalledEquipment elements whose items are
-/// InstalledEquipment_VersionStructure. The element name and the type name are decoupled, as with
-/// the frame lists.
-/// </summary>
-private System.Collections.Generic.List<InstalledEquipment_VersionStructure> _installedEquipment;
-
 [XmlElement("InstalledEquipment")]
 public System.Collections.Generic.List<InstalledEquipment_VersionStructure> InstalledEquipment {
     get {
@@ -1233,12 +1059,6 @@ public bool InstalledEquipmentSpecified {
                     && (0 != this.InstalledEquipment.Count));
     }
 }
-
-/// <summary>
-/// PassengerEquipment elements carry PassengerEquipment_VersionStructure items. The attribute
-/// string, not the type, sets the tag.
-/// </summary>
-private System.Collections.Generic.List<PassengerEquipment_VersionStructure> _passengerEquipment;
 
 [XmlElement("PassengerEquipment")]
 public System.Collections.Generic.List<PassengerEquipment_VersionStructure> PassengerEquipment {
@@ -1258,12 +1078,6 @@ public bool PassengerEquipmentSpecified {
     }
 }
 
-/// <summary>
-/// ActualVehicleEquipment elements carry ActualVehicleEquipment_VersionStructure items. Changing
-/// the attribute string would change the tag read and written.
-/// </summary>
-private System.Collections.Generic.List<ActualVehicleEquipment_VersionStructure> _actualVehicleEquipment;
-
 [XmlElement("ActualVehicleEquipment")]
 public System.Collections.Generic.List<ActualVehicleEquipment_VersionStructure> ActualVehicleEquipment {
     get {
@@ -1281,8 +1095,6 @@ public bool ActualVehicleEquipmentSpecified {
                     && (0 != this.ActualVehicleEquipment.Count));
     }
 }
-
-private System.Collections.Generic.List<AccessVehicleEquipment> _accessVehicleEquipment;
 
 [XmlElement("AccessVehicleEquipment")]
 public System.Collections.Generic.List<AccessVehicleEquipment> AccessVehicleEquipment {
@@ -1302,8 +1114,6 @@ public bool AccessVehicleEquipmentSpecified {
     }
 }
 
-private System.Collections.Generic.List<WheelchairVehicleEquipment> _wheelchairVehicleEquipment;
-
 [XmlElement("WheelchairVehicleEquipment")]
 public System.Collections.Generic.List<WheelchairVehicleEquipment> WheelchairVehicleEquipment {
     get {
@@ -1321,8 +1131,6 @@ public bool WheelchairVehicleEquipmentSpecified {
                     && (0 != this.WheelchairVehicleEquipment.Count));
     }
 }
-
-private System.Collections.Generic.List<SanitaryEquipment> _sanitaryEquipment;
 
 [XmlElement("SanitaryEquipment")]
 public System.Collections.Generic.List<SanitaryEquipment> SanitaryEquipment {
@@ -1342,8 +1150,6 @@ public bool SanitaryEquipmentSpecified {
     }
 }
 
-private System.Collections.Generic.List<PassengerSafetyEquipment> _passengerSafetyEquipment;
-
 [XmlElement("PassengerSafetyEquipment")]
 public System.Collections.Generic.List<PassengerSafetyEquipment> PassengerSafetyEquipment {
     get {
@@ -1361,8 +1167,6 @@ public bool PassengerSafetyEquipmentSpecified {
                     && (0 != this.PassengerSafetyEquipment.Count));
     }
 }
-
-private System.Collections.Generic.List<HelpPointEquipment> _helpPointEquipment;
 
 [XmlElement("HelpPointEquipment")]
 public System.Collections.Generic.List<HelpPointEquipment> HelpPointEquipment {
@@ -1382,8 +1186,6 @@ public bool HelpPointEquipmentSpecified {
     }
 }
 
-private System.Collections.Generic.List<RubbishDisposalEquipment> _rubbishDisposalEquipment;
-
 [XmlElement("RubbishDisposalEquipment")]
 public System.Collections.Generic.List<RubbishDisposalEquipment> RubbishDisposalEquipment {
     get {
@@ -1401,8 +1203,6 @@ public bool RubbishDisposalEquipmentSpecified {
                     && (0 != this.RubbishDisposalEquipment.Count));
     }
 }
-
-private System.Collections.Generic.List<TicketingEquipment> _ticketingEquipment;
 
 [XmlElement("TicketingEquipment")]
 public System.Collections.Generic.List<TicketingEquipment> TicketingEquipment {
@@ -1422,8 +1222,6 @@ public bool TicketingEquipmentSpecified {
     }
 }
 
-private System.Collections.Generic.List<TicketValidatorEquipment> _ticketValidatorEquipment;
-
 [XmlElement("TicketValidatorEquipment")]
 public System.Collections.Generic.List<TicketValidatorEquipment> TicketValidatorEquipment {
     get {
@@ -1441,12 +1239,6 @@ public bool TicketValidatorEquipmentSpecified {
                     && (0 != this.TicketValidatorEquipment.Count));
     }
 }
-
-/// <summary>
-/// Items in this list are written as PassengerInformationEquipment elements, one element per entry
-/// in the list.
-/// </summary>
-private System.Collections.Generic.List<PassengerInformationEquipment> _passengerInformationEquipment;
 
 [XmlElement("PassengerInformationEquipment")]
 public System.Collections.Generic.List<PassengerInformationEquipment> PassengerInformationEquipment {

@@ -3,8 +3,6 @@ using System.Xml.Serialization;
 
 namespace NetexFares.XmlModel.Model.Netex
 {
-    [System.Serializable]
-    [System.Xml.Serialization.XmlTypeAttribute("versionFrameMembers_RelStructure", Namespace = "http://www.netex.org.uk/netex")]
     public partial class VersionFrameMembers_RelStructure : ContainmentAggregationStructure {
 
         /// <summary>

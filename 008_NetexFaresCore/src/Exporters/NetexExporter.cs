@@ -76,7 +76,7 @@ public class NetexExporter : INetexExporter
       Id = $"{baseOrgRef}:ServiceFrame_Common:op",
       TypeOfFrameRef = new TypeOfFrameRefStructure { Ref = "fxc:UK:DFT:TypeOfFrame_UK_PI_FARE_NETWORK:FXCP", Version = "fxc:v1.0" },
       Version = AnyVersion,
-      Name = string.Format("Stops and lines for {0}", faresModel.OperatorCodes.First().Value),
+      Name = string.Format("Stops and lines for {0}", faresModel.OperatorCodes.First().Value.Name),
       Prerequisites = new VersionFrameRefs_RelStructure
       {
         ResourceFrameRef = new List<ResourceFrameRefStructure> { new ResourceFrameRefStructure { Ref = resourceFrame.Id } },

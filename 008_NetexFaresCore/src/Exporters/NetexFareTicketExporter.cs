@@ -22,11 +22,10 @@ namespace NetexFares.Core.Exporters
         {
             _netexExporter = netexTicketExporter;
             _operatorId = netexTicketExporter.OperatorId;
-            // Keyed by stop Id; every start or end id used later must be present or the lookups
-            // throw KeyNotFoundException. Two stops with the same Id also throw here.
+            // Keyed by the stop's key in the model, which the export writes as the stop's Id; every
+            // start or end id used later must be present or the lookups throw KeyNotFoundException.
             _stopsIdNameDic = faresModel.Stops
-                .Values
-                .ToDictionary(s => s.Id, s => s.Name.Value.ToIdString());
+                .ToDictionary(s => s.Key, s => s.Value.Name.Value.ToIdString());
 
             var tariffs = new List<Tariff>();
             var preassignedFareProducts = new List<PreassignedFareProduct>();

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using NetexFares.Core.Contract;
 using NetexFares.Core.Model;
 using NetexFares.XmlModel.Model;
 using NetexFares.XmlModel.Model.Netex;
@@ -146,7 +147,7 @@ namespace NetexFares.Core.Exporters
         }
 
         internal (Tariff tariff, UserProfile userProfile) GetTariff(string simplifyName, IFareBaseModel ticket, 
-            List<DistanceMatrixElement> distanceMatrixElements, List<TimeInterval> timeIntervals)
+            List<DistanceMatrixElement> distanceMatrixElements = null, List<TimeInterval> timeIntervals = null)
         {
             // Passes are described as zonal tariffs on a resource basis with time intervals. Every
             // other ticket is point to point on a distance basis.
@@ -198,7 +199,7 @@ namespace NetexFares.Core.Exporters
                     Version = "fxc:v1.0",
                 },
 
-                TariffBasis = needTimeIntervals ? TariffBasisEnumeration.resource : TariffBasisEnumeration.distance,
+                TariffBasis = needTimeIntervals ? TariffBasisEnumeration.Resource : TariffBasisEnumeration.Distance,
                 FareStructureElements = new FareStructureElements_RelStructure
                 {
                     FareStructureElement = fareStructureElements
@@ -233,6 +234,50 @@ namespace NetexFares.Core.Exporters
             }
 
             return (tariff, userProfile);
+        }
+
+        internal PreassignedFareProduct GetPreassignedFareProduct(string simplifyName, IFareBaseModel ticket, Tariff tariff)
+        {
+            // The readers tell the kinds apart by ProductType (user tickets are Multiple, passes
+            // Forfaittranspo) and reach a pass's lines through the fare structure elements that the
+            // validable element refers to, so it refers to every element of the tariff.
+            var idPattern = $"{OperatorId}:Trip@{simplifyName}";
+            var fareStructureElementRefs = new List<FareStructureElementRefStructure>();
+            foreach (var fareStructureElement in tariff.FareStructureElements.FareStructureElement)
+            {
+                fareStructureElementRefs.AddRef(fareStructureElement);
+            }
+
+            return new PreassignedFareProduct
+            {
+                Id = GetId<PreassignedFareProduct>(idPattern),
+                Version = AnyVersion,
+
+                Name = ticket.Name,
+                ChargingMomentRef = new ChargingMomentRefStructure
+                {
+                    Ref = NetexMetadataKey.ChargingMomentRef.Prepayment,
+                    Version = NetexMetadataKey.VersionFxc,
+                },
+                ValidableElements = new ValidableElements_RelStructure
+                {
+                    ValidableElement = new List<ValidableElement>
+                    {
+                        new ValidableElement
+                        {
+                            Id = GetId<ValidableElement>(idPattern + "@travel"),
+                            Version = AnyVersion,
+
+                            FareStructureElements = new FareStructureElementRefs_RelStructure
+                            {
+                                FareStructureElementRef = fareStructureElementRefs
+                            },
+                        }
+                    }
+                },
+                ProductType = ticket is FarePassModel ? PreassignedFareProductEnumeration.Forfaittranspo : PreassignedFareProductEnumeration.Multiple,
+                ProductTypeSpecified = true,
+            };
         }
 
         internal SalesOfferPackage GetSalesOfferPackage(string simplifyName, IFareBaseModel ticket,
@@ -387,7 +432,7 @@ namespace NetexFares.Core.Exporters
                         Ref = "fxc:can_access",
                         Version = "fxc:v1.0"
                     },
-                    ValidityParameterGroupingType = LogicalOperationEnumeration.and
+                    ValidityParameterGroupingType = LogicalOperationEnumeration.AND
                 }
             };
             
@@ -449,7 +494,7 @@ namespace NetexFares.Core.Exporters
                         Ref = "fxc:eligible",
                         Version = "fxc:v1.0",
                     },
-                    ValidityParameterGroupingType = LogicalOperationEnumeration.and,
+                    ValidityParameterGroupingType = LogicalOperationEnumeration.AND,
                     Limitations = new UsageParameters_RelStructure
                     {
                         UserProfile = new List<UserProfile> { userProfile },
@@ -495,11 +540,11 @@ namespace NetexFares.Core.Exporters
             var elementId = OperatorId + ":FSE:ConditionOfTravel@" + simplifyName;
             // Tickets count as one-way use unless they are user tickets, which count as one round
             // trip with a single-type trip entry.
-            var counting = FrequencyOfUseTypeEnumeration.oneway;
+            var counting = FrequencyOfUseTypeEnumeration.Oneway;
 
             if (ticket is FareUserTicketModel)
             {
-                counting = FrequencyOfUseTypeEnumeration.oneroundtrip;
+                counting = FrequencyOfUseTypeEnumeration.Oneroundtrip;
                 roundTrips = new List<RoundTrip>
                 {
                     new RoundTrip
@@ -507,7 +552,7 @@ namespace NetexFares.Core.Exporters
                         Id = GetId<RoundTrip>(elementId + "@RoundTrip"),
                         Version = AnyVersion,
 
-                        TripType = RoundTripTypeEnumeration.single
+                        TripType = RoundTripTypeEnumeration.Single
                     }
                 };
             }
@@ -565,7 +610,7 @@ namespace NetexFares.Core.Exporters
                 }
             }
 
-            return UserTypeEnumeration.other;
+            return UserTypeEnumeration.Other;
         }
 
         /// <summary>
@@ -584,7 +629,7 @@ namespace NetexFares.Core.Exporters
                 }
             }
 
-            return DistributionChannelTypeEnumeration.other;
+            return DistributionChannelTypeEnumeration.Other;
         }
 
         /// <summary>
@@ -603,7 +648,7 @@ namespace NetexFares.Core.Exporters
 
             if (!payMethods.Any())
             {
-                payMethods.Add(PaymentMethodEnumeration.other.ToXmlString());
+                payMethods.Add(PaymentMethodEnumeration.Other.ToXmlString());
             }
 
             return payMethods;

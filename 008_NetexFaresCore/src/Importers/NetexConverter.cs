@@ -56,8 +56,9 @@ namespace NetexFares.Core.Importers
             List<FaresModel> fares = new List<FaresModel> { fareModel };
 
 
-            // If either part is missing, its side is empty but the " - " separator is still kept.
-            fareModel.Description = compositeFrame.Name?.Value + " - " + compositeFrame.Description?.Value;
+            // The " - " separator is written only between two parts, so a frame with only a
+            // description (as the exporter writes it) keeps that description as it is.
+            fareModel.Description = string.Join(" - ", new[] { compositeFrame.Name?.Value, compositeFrame.Description?.Value }.Where(s => !string.IsNullOrEmpty(s)));
 
             // The currency set on the composite frame wins. A resource frame's default currency is
             // only used when the composite frame gives none.

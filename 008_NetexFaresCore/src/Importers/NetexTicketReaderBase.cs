@@ -151,7 +151,7 @@ namespace NetexFares.Core.Importers
                 return defaultUserProfileStr;
             }
 
-            if (userProfile.UserType == UserTypeEnumeration.other)
+            if (userProfile.UserType == UserTypeEnumeration.Other)
             {
                 if (!string.IsNullOrEmpty(userProfile.Name))
                 {
@@ -187,8 +187,8 @@ namespace NetexFares.Core.Importers
             // Vending machine and external party channels are not labelled by channel type and
             // fall through to the package name instead.
             if (distributionAssignment != null
-                && distributionAssignment.DistributionChannelType != DistributionChannelTypeEnumeration.vendingMachine
-                && distributionAssignment.DistributionChannelType != DistributionChannelTypeEnumeration.externalParty)
+                && distributionAssignment.DistributionChannelType != DistributionChannelTypeEnumeration.VendingMachine
+                && distributionAssignment.DistributionChannelType != DistributionChannelTypeEnumeration.ExternalParty)
             {
                 if (distributionAssignment.PaymentMethods.IsNullOrEmpty())
                 {

@@ -14,7 +14,7 @@ namespace NetexFares.XmlModel
 		/// </summary>
 		PublicationDeliveryStructure Deserialize(string filename);
 
-		(IEnumerable<Exception>, IEnumerable<Exception>) SchemaChecker(string fileName);
+		(IEnumerable<Exception> Errors, IEnumerable<Exception> Warnings) SchemaChecker(string fileName);
 
 		/// <summary>
 		/// Writes netexMode to filename.
