@@ -6,12 +6,14 @@ namespace Privora.IO.Contract
     /// </summary>
     public enum CiftoTXCConvertStage
     {
-        StopPoints,
-        Operators,
+        SetServicedOrganizations,
+        Stop,
+        SetOperators,
         RouteLinks,
-        JourneyPatterns,
+        SequenceNumbers,
         JourneyPatternTimingLinks,
-        Services,
-        VehicleJourneys
+        SetService,
+        ScheduleFilter,
+        SetVehicleJourney
     }
 }

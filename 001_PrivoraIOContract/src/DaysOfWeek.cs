@@ -23,8 +23,8 @@ namespace Privora.IO.Contract
         MondayToFriday = Monday | Tuesday | Wednesday | Thursday | Friday,
         MondayToSaturday = MondayToFriday | Saturday,
         /// <summary>
-        /// MondayToSunday equals 0x7F, all seven day bits set.
+        /// AllDays equals 0x7F, all seven day bits set.
         /// </summary>
-        MondayToSunday = MondayToSaturday | Sunday
+        AllDays = MondayToSaturday | Sunday
     }
 }

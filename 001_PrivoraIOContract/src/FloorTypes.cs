@@ -1,12 +1,12 @@
 namespace Privora.IO.Contract
 {
     /// <summary>
-    /// None is the fallback when a vehicle has neither of the two floor types.
+    /// NotSet is the fallback when a vehicle has neither of the two floor types.
     /// </summary>
     public enum FloorTypes
     {
         HF,
-        LF,
-        None
+        Low,
+        NotSet
     }
 }

@@ -103,7 +103,7 @@ namespace Privora.IO.Contract
                 }
                 catch
                 {
-                    return CIFLineType.Uk;
+                    return CIFLineType.Unknown;
                 }
             }
             set => this.ChangeLineByIndex(0, value.ToString(), 2);
@@ -595,7 +595,7 @@ namespace Privora.IO.Contract
             PublishedDepartureTime = PublishedDepartureTime;
         }
 
-        public QILine(string location, DateTime publishedArrivalTime, DateTime publishedDepartureTime, CIFActivity activity, string bayNumber, CIFTimingPointIndicator timingPointIndicator, CIFFareStageIndicator fareStageIndicator) : base(CIFLineType.QI, location, bayNumber, timingPointIndicator, fareStageIndicator)
+        public QILine(string location, DateTime publishedArrivalTime, DateTime publishedDepartureTime, CIFActivity activity = CIFActivity.B, string bayNumber = "   ", CIFTimingPointIndicator timingPointIndicator = CIFTimingPointIndicator.T1, CIFFareStageIndicator fareStageIndicator = CIFFareStageIndicator.F0) : base(CIFLineType.QI, location, bayNumber, timingPointIndicator, fareStageIndicator)
         {
             PublishedArrivalTime = publishedArrivalTime;
             PublishedDepartureTime = publishedDepartureTime;
@@ -713,8 +713,8 @@ namespace Privora.IO.Contract
         {
         }
 
-        public QOLine(string location, DateTime publishedDepartureTime, string bayNumber, CIFTimingPointIndicator timingPointIndicator,
-            CIFFareStageIndicator fareStageIndicator) : base(CIFLineType.QO, location, bayNumber, timingPointIndicator, fareStageIndicator)
+        public QOLine(string location, DateTime publishedDepartureTime, string bayNumber = "   ", CIFTimingPointIndicator timingPointIndicator = CIFTimingPointIndicator.T1,
+            CIFFareStageIndicator fareStageIndicator = CIFFareStageIndicator.F0) : base(CIFLineType.QO, location, bayNumber, timingPointIndicator, fareStageIndicator)
         {
             PublishedDepartureTime = publishedDepartureTime;
         }

@@ -48,7 +48,7 @@ namespace Privora.IO.Contract
         /// <param name="bayNumber">BayNumber</param>
         /// <param name="timingPointIndicator">TimingPointIndicator</param>
         /// <param name="fareStageIndicator">FareStageIndicator</param>
-        public QTLine(string location, System.DateTime publishedArrivalTime, string bayNumber, CIFTimingPointIndicator timingPointIndicator, CIFFareStageIndicator fareStageIndicator) : base(CIFLineType.QT, location, bayNumber, timingPointIndicator, fareStageIndicator)
+        public QTLine(string location, System.DateTime publishedArrivalTime, string bayNumber = "   ", CIFTimingPointIndicator timingPointIndicator = CIFTimingPointIndicator.T1, CIFFareStageIndicator fareStageIndicator = CIFFareStageIndicator.F0) : base(CIFLineType.QT, location, bayNumber, timingPointIndicator, fareStageIndicator)
         {
             PublishedArrivalTime = publishedArrivalTime;
         }

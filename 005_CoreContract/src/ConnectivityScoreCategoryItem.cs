@@ -1,4 +1,3 @@
-using Core.Common.Interfaces;
 using System;
 using System.Xml.Serialization;
 using Core.Common;

@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using Core.Contract.Settings;
 using GalaSoft.MvvmLight;
 
 namespace Core.Contract

@@ -17,8 +17,8 @@ namespace GARLELIO.Services.Data.Migrations
                         RoadNetworkId = c.Int(nullable: false),
                         RoadFeatureId = c.Int(nullable: false),
                         SpeedColumnId = c.Int(nullable: false),
-                        Meters = c.Double(nullable: false),
-                        Value = c.Double(nullable: false),
+                        SpeedA = c.Double(nullable: false),
+                        SpeedB = c.Double(nullable: false),
                     })
                 .PrimaryKey(t => new { t.RoadNetworkId, t.RoadFeatureId, t.SpeedColumnId })
                 .ForeignKey("dbo.RoadNetwork", t => t.RoadNetworkId)
@@ -28,16 +28,15 @@ namespace GARLELIO.Services.Data.Migrations
                 .Index(t => new { t.RoadNetworkId, t.SpeedColumnId })
                 .Index(t => new { t.RoadNetworkId, t.RoadFeatureId });
             
-            // Meters is a byte here, so a column holds only 0 to 255, while speed rows store
-            // Meters as a double.
+            // TransportationType is stored as a byte, the underlying type of TransportationTypeEnum.
             CreateTable(
                 "dbo.RoadNetworkFeatureSpeedColumn",
                 c => new
                     {
                         RoadNetworkId = c.Int(nullable: false),
                         SpeedColumnId = c.Int(nullable: false),
-                        Meters = c.Byte(nullable: false),
-                        Name = c.String(maxLength: 256),
+                        TransportationType = c.Byte(nullable: false),
+                        Title = c.String(maxLength: 256),
                     })
                 .PrimaryKey(t => new { t.RoadNetworkId, t.SpeedColumnId })
                 .ForeignKey("dbo.RoadNetwork", t => t.RoadNetworkId, cascadeDelete: true)

@@ -36,12 +36,12 @@ namespace GARLELIO.Services.Data.Migrations
                         PtNetworkId = c.Int(nullable: false),
                         ServiceId = c.Int(nullable: false),
                         RouteHeaderId = c.Int(nullable: false),
-                        OriginStopId = c.Int(nullable: false),
-                        CatchmentType = c.Int(nullable: false),
-                        DistanceRuleKind = c.Byte(nullable: false),
-                        FromTime = c.Int(nullable: false),
-                        Timespan = c.Double(nullable: false),
-                        Transfers = c.Double(nullable: false),
+                        TimeCatchment = c.Int(nullable: false),
+                        DistanceCatchment = c.Int(nullable: false),
+                        RoadOption = c.Byte(nullable: false),
+                        RoadNetworkHeaderId = c.Int(nullable: false),
+                        WalkSpeed = c.Double(nullable: false),
+                        WalkVariance = c.Double(nullable: false),
                     })
                 .PrimaryKey(t => t.CatchmentId)
                 .Index(t => new { t.PtNetworkId, t.ServiceId, t.RouteHeaderId });

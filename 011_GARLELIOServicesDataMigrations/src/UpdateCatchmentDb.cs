@@ -32,7 +32,7 @@ namespace GARLELIO.Services.Data.Migrations
                         PTNetworkId = c.Int(nullable: false),
                         RouteStopId = c.Int(nullable: false),
                         RouteHeaderId = c.Int(nullable: false),
-                        StopArea = c.Geometry(),
+                        CoverageBoundary = c.Geometry(),
                     })
                 .PrimaryKey(t => new { t.PTNetworkId, t.RouteStopId })
                 .ForeignKey("dbo.Catchment", t => new { t.PTNetworkId, t.RouteHeaderId })

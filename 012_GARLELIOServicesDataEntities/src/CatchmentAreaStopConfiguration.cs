@@ -15,6 +15,9 @@ namespace GARLELIO.Services.Data.Entities
             // A non-unique index on the catchment's two columns, so loading one catchment's stops
             // does not scan the table.
             HasIndex(x => new { x.PTNetworkId, x.RouteHeaderId });
+            // The key is also the link to the route stop, so a stop has one boundary. Deleting the
+            // route stop deletes its boundary.
+            HasRequired(x => x.RouteStop).WithOptional().WillCascadeOnDelete(true);
         }
     }
 }

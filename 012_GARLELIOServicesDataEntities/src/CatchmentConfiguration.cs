@@ -23,6 +23,9 @@ namespace GARLELIO.Services.Data.Entities
 
             //-- Create FK Constraints
             HasMany(x => x.CatchmentAreaStops).WithRequired(x => x.Catchment).HasForeignKey(x => new { x.PTNetworkId, x.RouteHeaderId }).WillCascadeOnDelete(false);
+            // The key is also the link to the route header, so a route has at most one catchment.
+            // Deleting the route header deletes its catchment.
+            HasRequired(x => x.RouteHeader).WithOptional().WillCascadeOnDelete(true);
         }
     }
 }

@@ -28,13 +28,13 @@ namespace GARLELIO.Services.Mapping
         /// <summary>
         /// Reads the boxed source directly; the unboxing cast needs a byte or null.
         /// </summary>
-        public StopFrequencyTypeEnum? Convert(ResolutionContext context)
+        public StopFrequencyTypeEnum? Convert(object sourceValue)
         {
-            if(context.SourceValue == null)
+            if(sourceValue == null)
             {
                 return null;
             }
-            return (StopFrequencyTypeEnum)(byte)context.SourceValue;
+            return (StopFrequencyTypeEnum)(byte)sourceValue;
         }
     }
 }

@@ -24,14 +24,14 @@ namespace GARLELIO.Services.Mapping
             }
         }
     
-        public byte? Convert(ResolutionContext context)
+        public byte? Convert(object sourceValue)
         {
-            if(context.SourceValue == null)
+            if(sourceValue == null)
             {
                 return null;
             }
             // Unboxing fails unless the source is exactly this enum.
-            return (byte)(StopFrequencyTypeEnum)context.SourceValue;
+            return (byte)(StopFrequencyTypeEnum)sourceValue;
         }
     }
 }

@@ -94,7 +94,7 @@ namespace Privora.IO.Core.Helper
 
                 // add the trip to log
                 var finalLog = string.Format(LogFormat, route.RouteHeaderId, route.Code, string.Join(",", mergedTrips));
-                ptNetwork.AddLog(LogType.Warning, finalLog);
+                ptNetwork.AddLog(LogType.Warnings, finalLog);
 
                 log = true;
             }

@@ -126,7 +126,7 @@ namespace Privora.IO.Core.Helper
                 if (deleteBankHolidayOnly)
                 {
                     // When set, only journeys that run regardless of bank holidays are kept.
-                    qsVehicleJourneys = (from j in qsVehicleJourneys where j.Header.BankHoliday == CIFBankHolidayType.OperatesRegardlessOfBankHoliday select j).ToList();
+                    qsVehicleJourneys = (from j in qsVehicleJourneys where j.Header.BankHoliday == CIFBankHolidayType.Blank select j).ToList();
                 }
 
                 // One output file per mapped vehicle type within each size group, so the same type

@@ -1,3 +1,4 @@
+using Core.Contract.Spitfire.ObservableObjects;
 using Core.Contract.Controls.Notification;
 
 namespace Core.Contract.Data

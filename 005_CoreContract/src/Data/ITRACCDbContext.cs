@@ -83,7 +83,7 @@ namespace Core.Contract.Data
 
         DbSet<ServiceAssistanceService> ServiceAssistanceServices { get; set; }
 
-        DbSet<Service> Services { get; set; }
+        DbSet<GARLELIO.Services.Data.Entities.Service> Services { get; set; }
 
         DbSet<ServiceServiceFacilitySet> ServiceServiceFacilitySets { get; set; }
 

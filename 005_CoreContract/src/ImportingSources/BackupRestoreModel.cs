@@ -1,3 +1,4 @@
+using Core.Contract.Spitfire.ObservableObjects;
 using Core.Common.Enumerations;
 using DataAnnotationsExtensions;
 using GalaSoft.MvvmLight;

@@ -471,7 +471,7 @@ namespace Core.Contract.ImportingSources
         {
             // Feature classes take the preview from the spatial file's attribute table. The
             // demographic file and the delimiter are not used here.
-            if (CensusImportingType == CensusImportingTypeEnum.FeatureClass)
+            if (CensusImportingType == CensusImportingTypeEnum.Shape)
             {
                 var data = _shapeFileReaderService.ReadFeaturesDataTable(SpatialFilePath, PreviewNumberOfRows);
                 // Columns found in ColumnMapper are renamed in place, so the preview shows the
@@ -548,7 +548,7 @@ namespace Core.Contract.ImportingSources
         public void UpdateRowsCount()
         {
             // Counts the whole file or holder, unlike the previews, which stop at 10 rows.
-            if (CensusImportingType == CensusImportingTypeEnum.FeatureClass)
+            if (CensusImportingType == CensusImportingTypeEnum.Shape)
             {
                 RowsCount = _shapeFileReaderService.Count(SpatialFilePath);
             }

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using CommunityToolkit.Mvvm.ComponentModel;
-using Core.Common.Attributes;
 using Core.Common.Enumerations;
 
 namespace Core.Contract.ImportingSources

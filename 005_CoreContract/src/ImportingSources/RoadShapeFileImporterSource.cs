@@ -485,7 +485,7 @@ namespace Core.Contract.ImportingSources
                     new SpeedColumnImporterViewModel
                     {
                         SpeedColumnId = 7,
-                        TransportationType = TransportationTypeEnum.Bicycle,
+                        TransportationType = TransportationTypeEnum.Cycle,
                         ColumnTitle = "Cycle"
                     },
                     new SpeedColumnImporterViewModel

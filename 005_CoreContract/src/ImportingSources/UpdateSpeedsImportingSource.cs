@@ -129,7 +129,7 @@ namespace Core.Contract.ImportingSources
             var collection = new List<SpeedColumnImporterViewModel>
             {
                 new SpeedColumnImporterViewModel { ColumnTitle = @"Cycle", TransportationType = TransportationTypeEnum.Cycle, BothDirection = true},
-                new SpeedColumnImporterViewModel { ColumnTitle = @"Walk", TransportationType = TransportationTypeEnum.Walking, BothDirection = true},
+                new SpeedColumnImporterViewModel { ColumnTitle = @"Walk", TransportationType = TransportationTypeEnum.Walk, BothDirection = true},
             };
 
             foreach (var columnDuplicate in speedColumnsDuplicate)

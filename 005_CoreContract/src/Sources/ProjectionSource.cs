@@ -211,7 +211,7 @@ namespace Core.Contract.Sources
 
         public virtual object Clone()
         {
-            return PointMap.Extensions.Clone(this);
+            return Extensions.Extensions.Clone(this);
         }
     }
 }

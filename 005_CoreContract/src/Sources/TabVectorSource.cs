@@ -7,6 +7,7 @@ using Core.Contract.Sector;
 using Core.Contract.Properties;
 using ThinkGeo.Core;
 using Settings = Core.Contract.Properties.Settings;
+using TabStylingType = ThinkGeo.Core.TabStylingType;
 
 namespace Core.Contract.Sources
 {

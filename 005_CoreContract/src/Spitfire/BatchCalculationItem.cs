@@ -35,7 +35,7 @@ namespace Core.Contract.Spitfire
             new Dictionary<Common.Enumerations.CalculationMode, string> {
                 { Common.Enumerations.CalculationMode.Origin, "Origin Destination" },
                 { Common.Enumerations.CalculationMode.DepartAt_ArriveBy, "Depart At/ Arrive By" },
-                { Common.Enumerations.CalculationMode.LocalAccessbility, "Local Accessibility" },
+                { Common.Enumerations.CalculationMode.LocalAccessibility, "Local Accessibility" },
                 { Common.Enumerations.CalculationMode.PTAL, "PTAL" }
             };
         /// <summary>
@@ -46,7 +46,7 @@ namespace Core.Contract.Spitfire
             new Dictionary<string, Common.Enumerations.CalculationMode> {
                 { CalculationModesDic[Common.Enumerations.CalculationMode.Origin], Common.Enumerations.CalculationMode.Origin },
                 { CalculationModesDic[Common.Enumerations.CalculationMode.DepartAt_ArriveBy], Common.Enumerations.CalculationMode.DepartAt_ArriveBy },
-                { CalculationModesDic[Common.Enumerations.CalculationMode.LocalAccessbility], Common.Enumerations.CalculationMode.LocalAccessbility },
+                { CalculationModesDic[Common.Enumerations.CalculationMode.LocalAccessibility], Common.Enumerations.CalculationMode.LocalAccessibility },
                 { CalculationModesDic[Common.Enumerations.CalculationMode.PTAL], Common.Enumerations.CalculationMode.PTAL }
             };
 
@@ -394,7 +394,7 @@ namespace Core.Contract.Spitfire
             {
                 Common.Enumerations.CalculationMode.Origin => CalculationModesDic[optionSource.CalculationMode] + string.Format(" ({0})", optionSource.AccessibilityType),
                 Common.Enumerations.CalculationMode.DepartAt_ArriveBy => CalculationModesDic[optionSource.CalculationMode],
-                Common.Enumerations.CalculationMode.LocalAccessbility => CalculationModesDic[optionSource.CalculationMode],
+                Common.Enumerations.CalculationMode.LocalAccessibility => CalculationModesDic[optionSource.CalculationMode],
                 Common.Enumerations.CalculationMode.PTAL => CalculationModesDic[optionSource.CalculationMode],
                 _ => ""
             };
@@ -419,7 +419,7 @@ namespace Core.Contract.Spitfire
 
                         break;
                     }
-                case Common.Enumerations.CalculationMode.LocalAccessbility:
+                case Common.Enumerations.CalculationMode.LocalAccessibility:
                 case Common.Enumerations.CalculationMode.PTAL:
                 // These modes always show the PT network with its selected vehicle types.
                 case Common.Enumerations.CalculationMode.DepartAt_ArriveBy:

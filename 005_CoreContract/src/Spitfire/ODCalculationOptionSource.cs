@@ -65,7 +65,7 @@ namespace Core.Contract.Spitfire
         /// resolved from the container, so the container must be built before this is constructed.
         /// </summary>
         public ODCalculationOptionSource()
-            : base(CalculationMode.SeparateOriginDestinationFiles)
+            : base(CalculationMode.Origin)
         {
 
             TemplateOptionSource = AutofacDependencyInjector.ResolveService<ODTemplateOptionSource>();

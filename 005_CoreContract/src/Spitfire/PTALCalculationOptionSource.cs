@@ -48,7 +48,7 @@ namespace Core.Contract.Spitfire
 			// Resolved from the Autofac container at construction, so the container must be built
 			// before any instance is made, deserialization included.
 			this.TemplateOptionSource = AutofacDependencyInjector.ResolveService<PTALTemplateOptionSource>();
-			this.CalculationMode = CalculationMode.PublicTransportAccessibilityLevelCalculation;
+			this.CalculationMode = CalculationMode.PTAL;
 			this.PTALVehicleTypes = new ObservableCollection<SelectionItem<PTALSelectionItem>>();
 			// Default result name, which is also offered as the file name when a CSV path is
 			// chosen.

@@ -1,4 +1,3 @@
-using PointMap.Extensions;
 using Spitfire.Contract;
 using System;
 using System.Collections.Generic;

@@ -1,5 +1,6 @@
 namespace Core.Contract.Spitfire
 {
+    using Core.Contract.Spitfire.ObservableObjects;
     using GalaSoft.MvvmLight;
     using System;
     using System.Linq.Expressions;

@@ -4,7 +4,6 @@ using Privora.IO.Contract.Model.TXC.Interfaces;
 using Privora.IO.Core.Helper.PTNetworkToGTFS;
 using Privora.IO.Core.Helper.PTNetworkToGTFS.Contracts;
 using Privora.IO.Core.Helper.TXC;
-using Privora.IO.Core.Helper.ZipUtility;
 using Privora.IO.Core.Services;
 using Privora.IO.Core.Services.DataFile;
 using Core.Service.Spitfire.TXC;

@@ -19,6 +19,11 @@ namespace Privora.IO.Contract.CIF.Lite
         Default,
         BackwardTimingException,
         TXCSchemaValidationException,
-        MergingTrips
+        MergingTrips,
+        PassengerStopProblem,
+        Infos,
+        Warnings,
+        Errors,
+        FatalErrors
     }
 }

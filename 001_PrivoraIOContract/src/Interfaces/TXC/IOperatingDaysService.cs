@@ -10,7 +10,7 @@ namespace Privora.IO.Contract.Interfaces.TXC
     /// </summary>
     public interface IOperatingDaysService
     {
-        (CIFBankHolidayType? bankHolidayType, DaysOfWeek daysOfWeek) GetOperatingDays(
+        (CIFBankHolidayType? bankHolidayOperation, DaysOfWeek operatingDaysOfWeek) GetOperatingDays(
             DateTime importerStartDate,
             DateTime importerEndDate,
             Service service,

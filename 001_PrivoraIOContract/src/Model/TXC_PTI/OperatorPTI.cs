@@ -93,6 +93,11 @@ namespace Privora.IO.Contract.Model.TXC_PTI
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string RevisionNumber { get; set; }
+        /// <summary>
+        /// The route's description; the PTI converter writes the destination display of the
+        /// journey pattern that uses the route.
+        /// </summary>
+        public string Description { get; set; }
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.0.30319.1")]
@@ -333,7 +338,7 @@ namespace Privora.IO.Contract.Model.TXC_PTI
         {
             var stops = new List<string>();
             stops.AddRange(JourneyPatternSections.Select(j => j.JourneyPatternTimingLinks).SelectMany(jptLinks => jptLinks, (jptLinks, jptLink) => new { jptLinks, jptLink }).SelectMany(a => a.jptLink.Froms, (a, from) => from.StopPointRef).ToList());
-            stops.AddRange(JourneyPatternSections.Select(j => j.JourneyPatternTimingLinks).SelectMany(jptLinks => jptLinks, (jptLinks, jptLink) => new { jptLinks, jptLink }).SelectMany(a => a.jptLink.Froms, (a, from) => from.StopPointRef).ToList());
+            stops.AddRange(JourneyPatternSections.Select(j => j.JourneyPatternTimingLinks).SelectMany(jptLinks => jptLinks, (jptLinks, jptLink) => new { jptLinks, jptLink }).SelectMany(a => a.jptLink.Tos, (a, to) => to.StopPointRef).ToList());
 
             stops.AddRange(RouteSections.Select(j => j.RouteLinks).SelectMany(jptLinks => jptLinks, (jptLinks, jptLink) => new { jptLinks, jptLink }).SelectMany(a => a.jptLink.Tos, (a, to) => to.StopPointRef).ToList());
             stops.AddRange(RouteSections.Select(j => j.RouteLinks).SelectMany(jptLinks => jptLinks, (jptLinks, jptLink) => new { jptLinks, jptLink }).SelectMany(a => a.jptLink.Froms, (a, from) => from.StopPointRef).ToList());

@@ -73,9 +73,9 @@ namespace Privora.IO.Contract.Services.DataFile
         NPOI.SS.UserModel.ICellStyle CreateCellStyle(
             NPOI.SS.UserModel.BorderStyle borderLeft, NPOI.SS.UserModel.BorderStyle borderTop, NPOI.SS.UserModel.BorderStyle borderRight, NPOI.SS.UserModel.BorderStyle borderBottom,
             NPOI.SS.UserModel.HorizontalAlignment horizontalAlighnment, NPOI.SS.UserModel.VerticalAlignment verticalAlignment, short indentation,
-            System.Func<(NPOI.SS.UserModel.FillPattern fillPattern, System.Drawing.Color color)> fillBackgroundColorFunc,
+            System.Func<(NPOI.SS.UserModel.FillPattern fillType, System.Drawing.Color color)> fillBackgroundColorFunc,
             System.Func<(bool isBold, System.Drawing.Color color)> fontStyleFunc,
-            System.Func<string> DataFormatFunc);
+            System.Func<string> DataFormatFunc = null);
 
         void SetCellType(NPOI.SS.UserModel.ICell cell, NPOI.SS.UserModel.CellType cellType);
 

@@ -1,7 +1,5 @@
 using Privora.IO.Contract;
-using Privora.IO.Contract.PIVOT;
 using Privora.IO.Core.Importers;
-using Privora.IO.Core.Mapper;
 using System.Collections.Concurrent;
 using System.Collections.Generic;
 using System.Linq;

@@ -67,10 +67,10 @@ namespace Privora.IO.Core.Helper.CIFToTXC
                 {
                     new To
                     {
-                        // QI lines use their own activity flag; a QO line counts as set-down;
-                        // anything else defaults to pick-up.
+                        // QI lines use their own activity flag; the journey's last stop (QT)
+                        // counts as set-down; anything else defaults to pick-up.
                         StopPointRef = stop?.Location,
-                        Activity = (stop as QILine)?.ActivityFlag.ToTXCActivity().ToString() ?? ((stop as QOLine) != null? CIFActivity.SetDown.ToTXCActivity().ToString() : CIFActivity.PickUp.ToTXCActivity().ToString()),
+                        Activity = (stop as QILine)?.ActivityFlag.ToTXCActivity().ToString() ?? ((stop as QTLine) != null? CIFActivity.S.ToTXCActivity().ToString() : CIFActivity.P.ToTXCActivity().ToString()),
                         TimingStatus = stop.TimingPointIndicator.ToTXCTimingPointIndicator().ToString(),
                         WaitTime = stop.WaitTime == 0 ? null : $"PT{stop.WaitTime}M"
                     }

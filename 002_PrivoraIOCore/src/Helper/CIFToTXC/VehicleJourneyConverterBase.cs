@@ -92,7 +92,7 @@ namespace Privora.IO.Core.Helper.CIFToTXC
             var operatingProfile = new OperatingProfile
             {
                 ServicedOrganisationDayType = (journey.ZjLine != null && _tXCVehicleJourneyOptions.SoCodes.Contains(journey.ZjLine.TermCode)) ? SetServicedOrganisationDayType(journey.ZjLine.TermCode) : null,
-                DaysOfWeek = journey.Header.BankHoliday == CIFBankHolidayType.OnlyBankHoliday ? null : new List<WeekDays>()
+                DaysOfWeek = journey.Header.BankHoliday == CIFBankHolidayType.B ? null : new List<WeekDays>()
                 {
                     SetRegularDayType(journey)
                 },
@@ -104,7 +104,7 @@ namespace Privora.IO.Core.Helper.CIFToTXC
                 {
                     SetSpecialDaysOperations(journey, serviceStartDate, serviceEndDate, dateDifferentWithService)
                 },
-                RegularDayTypes = journey.Header.BankHoliday == CIFBankHolidayType.OnlyBankHoliday ? new List<RegularDayType>()
+                RegularDayTypes = journey.Header.BankHoliday == CIFBankHolidayType.B ? new List<RegularDayType>()
                 {
                     new RegularDayType()
                     {
@@ -112,18 +112,18 @@ namespace Privora.IO.Core.Helper.CIFToTXC
                         DaysOfWeek = null
                     }
                 } : null,
-                BankHolidayOperations = journey.Header.BankHoliday != CIFBankHolidayType.None
+                BankHolidayOperations = journey.Header.BankHoliday != CIFBankHolidayType.Blank
                                         ?
                                         new List<SpecialDayOperation>()
                                         {
                                             new SpecialDayOperation()
                                             {
                                                 // All bank holidays are listed as operating days
-                                                // only for the ExceptBankHoliday and OnlyBankHoliday
-                                                // types. Only XBHOLS fills the non operating days.
+                                                // only for the A (as well) and B (only) types. Only
+                                                // X fills the non operating days.
                                                 DaysOfOperations =
-                                                    journey.Header.BankHoliday != CIFBankHolidayType.ExceptBankHoliday &&
-                                                    journey.Header.BankHoliday != CIFBankHolidayType.OnlyBankHoliday ?
+                                                    journey.Header.BankHoliday != CIFBankHolidayType.A &&
+                                                    journey.Header.BankHoliday != CIFBankHolidayType.B ?
                                                     null :
                                                     new List<OperatingDays>()
                                                     {
@@ -133,7 +133,7 @@ namespace Privora.IO.Core.Helper.CIFToTXC
                                                         }
                                                     },
                                                 DaysOfNonOperations =
-                                                    journey.Header.BankHoliday != CIFBankHolidayType.XBHOLS ?
+                                                    journey.Header.BankHoliday != CIFBankHolidayType.X ?
                                                     null :
                                                     new List<OperatingDays>()
                                                     {
@@ -207,7 +207,7 @@ namespace Privora.IO.Core.Helper.CIFToTXC
         }
 
         /// <summary>
-        /// Runs exceptions go to the first operating entry and DoesNotRun exceptions to the first
+        /// Operate exceptions go to the first operating entry and NotOperate exceptions to the first
         /// non operating entry. Each added range is labelled "QE Line".
         /// </summary>
         private static void ConvertExceptions(QSGroup journey, SpecialDayOperation result)
@@ -216,7 +216,7 @@ namespace Privora.IO.Core.Helper.CIFToTXC
             {
                 switch (exceptionRecord.OperationCode)
                 {
-                    case CIFQEOperationCode.Runs:
+                    case CIFQEOperationCode.Operate:
                         if (result.DaysOfOperations == null || result.DaysOfOperations.Count == 0)
                             result.DaysOfOperations = new List<OperatingDays>()
                             {
@@ -227,7 +227,7 @@ namespace Privora.IO.Core.Helper.CIFToTXC
                             };
                         result.DaysOfOperations.FirstOrDefault()?.DateRanges.Add(new DateRange(exceptionRecord.StartOfExceptionalPeriod.ToString("yyyy-MM-dd"), exceptionRecord.EndOfExceptionalPeriod.ToString("yyyy-MM-dd"), "QE Line"));
                         break;
-                    case CIFQEOperationCode.DoesNotRun:
+                    case CIFQEOperationCode.NotOperate:
                         if (result.DaysOfNonOperations == null || result.DaysOfNonOperations.Count == 0)
                             result.DaysOfNonOperations = new List<OperatingDays>()
                             {

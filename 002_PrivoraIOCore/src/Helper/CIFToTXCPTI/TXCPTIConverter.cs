@@ -74,7 +74,7 @@ namespace Privora.IO.Core.Helper.CIFToTXCPTI
                 _txc.Modification = "new";
                 _txc.RegistrationDocument = false.ToString().ToLower();
 
-                _progress.Stage = CiftoTXCConvertStage.ServicePattern;
+                _progress.Stage = CiftoTXCConvertStage.SetServicedOrganizations;
 
                 _txc.ServicedOrganisations =
                     ServicedOrganisationsConverter.Convert(_tXCPTIConverterOptions.PtNetwork.ZTLines);
@@ -83,7 +83,7 @@ namespace Privora.IO.Core.Helper.CIFToTXCPTI
                 var stopsInCif = GetNaptanStopsFromCifFile();
                 _txc.StopPoints = StopPointsConverter.FillStopPoints(stopsInCif);
 
-                _progress.Stage = CiftoTXCConvertStage.OperatorPattern;
+                _progress.Stage = CiftoTXCConvertStage.SetOperators;
                 // Operators come from the QP lines when there are any; otherwise they come from
                 // the operator in each journey header.
                 var operatorConverter = _tXCPTIConverterOptions.PtNetwork.QPLines.Any()
@@ -134,7 +134,7 @@ namespace Privora.IO.Core.Helper.CIFToTXCPTI
                 UpdateLicenceNumber();
                 AddSequenceNumber();
 
-                _progress.Stage = CiftoTXCConvertStage.VehicleJourney;
+                _progress.Stage = CiftoTXCConvertStage.SetVehicleJourney;
 
                 var vehicleJourneyConverter
                     = new TXCPTIVehilceJourneyConverter(

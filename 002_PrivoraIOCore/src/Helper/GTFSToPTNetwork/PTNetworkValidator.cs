@@ -77,7 +77,7 @@ namespace Privora.IO.Core.Helper.GTFSToPTNetwork
                     // Throws if the repeated stop id is not in the stop list.
                     var stop = _stopsDictionary[routeStop.StopId];
 
-                    _ptNetwork.AddLog(LogType.Error, $"Route '{routeHeader.Code}' in service '{service.Number}' has duplicate stop '{stop.Code}-{stop.Name}'");
+                    _ptNetwork.AddLog(LogType.Errors, $"Route '{routeHeader.Code}' in service '{service.Number}' has duplicate stop '{stop.Code}-{stop.Name}'");
                 }
                 stopId = routeStop.StopId;
             } 
@@ -109,7 +109,7 @@ namespace Privora.IO.Core.Helper.GTFSToPTNetwork
                     // previous departure counts as backwards.
                     if ((0.0 + TimeHelper.TimeNumberToSecond(stopTime.NextStopArrivalTime) - TimeHelper.TimeNumberToSecond(stopTime.DepartureTime)) < 0)
                     {
-                        _ptNetwork.AddLog(LogType.Error, string.Format("Service {0}, Stop ID {1}, Dept Time {2}, Arr Time {3}, ",
+                        _ptNetwork.AddLog(LogType.Errors, string.Format("Service {0}, Stop ID {1}, Dept Time {2}, Arr Time {3}, ",
                             service.Number, _stopsDictionary[stopTime.NextStopId].Code, stopTime.NextStopDepartureTime, stopTime.NextStopArrivalTime) +
                             string.Format("Previous Stop ID {0} Dept Time, {1} Arr Time {2}",
                             _stopsDictionary[stopTime.StopId].Code, stopTime.DepartureTime, stopTime.ArrivalTime));
@@ -140,7 +140,7 @@ namespace Privora.IO.Core.Helper.GTFSToPTNetwork
 
                         if (distance > LongDistance)
                         {
-                            _ptNetwork.AddLog(LogType.LinkSpeedTooLong, string.Format("Service {0}, Leave {1} at {2},", service.Number, currentStop.Code, stopTime.DepartureTime) +
+                            _ptNetwork.AddLog(LogType.ZeroTimeButLongDistanceException, string.Format("Service {0}, Leave {1} at {2},", service.Number, currentStop.Code, stopTime.DepartureTime) +
                                  string.Format(" arrive at same time to {0} and distance is {1}", nextStop.Code, distance));
                             trip.Suspend = true;
                             return;
@@ -173,7 +173,7 @@ namespace Privora.IO.Core.Helper.GTFSToPTNetwork
                         var speed = Math.Round(distance / timeInHr, 0);
                         if (speed > FastTimingLinkThreshold)
                         {
-                            _ptNetwork.AddLog(LogType.MaximumSpeedExceeded, string.Format("Service {0}, Leave {1} at {2} ", service.Number, currentStop.Code, stopTime.DepartureTime) +
+                            _ptNetwork.AddLog(LogType.HighSpeedException, string.Format("Service {0}, Leave {1} at {2} ", service.Number, currentStop.Code, stopTime.DepartureTime) +
                                  string.Format("to {0} at {1} and speed is {2} Km/h.", nextStop.Code, stopTime.NextStopArrivalTime, speed));
                             trip.Suspend = true;
                             return;

@@ -5,6 +5,9 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using Privora.IO.Txc.Model;
+using AssistanceService = Privora.IO.Txc.Model.AssistanceService;
+using PTNetwork = Privora.IO.Contract.CIF.Lite.PTNetwork;
+using Service = Privora.IO.Txc.Model.Service;
 
 namespace Privora.IO.Core.Helper.PTNetworkToTXC
 {

@@ -1,6 +1,5 @@
 using Privora.IO.Contract.CIF.Lite;
 using PointMap;
-using PointMap.Extensions;
 using PointMap.Geometry;
 using System;
 using System.Collections.Generic;
@@ -69,7 +68,7 @@ namespace Privora.IO.Core.Helper.TXC
                             {
                                 if (!toSuspendTripHeaders.Contains(tripTime.TripHeaderId))
                                     toSuspendTripHeaders.Add(tripTime.TripHeaderId);
-                                _network.AddLog(LogType.SuspiciousTripTimeSameDurationStop, "Leave " + stop1.Code + " at " + tripTime.DepartureTime + ", arrive at the same time to " + stop2.Code + " and distance is " + distance + " meter.");
+                                _network.AddLog(LogType.ZeroTimeButLongDistanceException, "Leave " + stop1.Code + " at " + tripTime.DepartureTime + ", arrive at the same time to " + stop2.Code + " and distance is " + distance + " meter.");
                             }
                         }
                         else
@@ -82,7 +81,7 @@ namespace Privora.IO.Core.Helper.TXC
                             {
                                 if (!toSuspendTripHeaders.Contains(tripTime.TripHeaderId))
                                     toSuspendTripHeaders.Add(tripTime.TripHeaderId);
-                                _network.AddLog(LogType.SuspiciousTripTimeDuration, "Leave " + stop1.Code + " at " + tripTime.DepartureTime + ", arrive to " + stop2.Code + " at " + tripTime.NextStopArrivalTime + " and speed is " + speed + " km/h.");
+                                _network.AddLog(LogType.HighSpeedException, "Leave " + stop1.Code + " at " + tripTime.DepartureTime + ", arrive to " + stop2.Code + " at " + tripTime.NextStopArrivalTime + " and speed is " + speed + " km/h.");
                             }
                         }
                     }

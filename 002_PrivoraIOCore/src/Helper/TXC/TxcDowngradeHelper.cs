@@ -1,4 +1,5 @@
 using Privora.IO.Contract;
+using Privora.IO.Txc.Contracts;
 using Privora.IO.Txc.Model;
 using System;
 using System.Linq;
@@ -8,10 +9,10 @@ namespace Privora.IO.Core.Helper.TXC
     public class TxcDowngradeHelper
     {
         public TransXChange Txc { get; set; }
-        private readonly TXCVersion _txcVersion;
+        private readonly TxcVersion _txcVersion;
         private const int V21OperatorShortNameMaxLength = 24;
 
-        public TxcDowngradeHelper(TransXChange TXC, TXCVersion txcVersion)
+        public TxcDowngradeHelper(TransXChange TXC, TxcVersion txcVersion)
         {
             Txc = TXC;
             _txcVersion = txcVersion;
@@ -25,20 +26,20 @@ namespace Privora.IO.Core.Helper.TXC
         {
             // Data already on 2.1 is not stripped again. Requests for 2.5 never change elements,
             // only the header.
-            if (Txc.SchemaVersion != "2.1" && _txcVersion == TXCVersion.V21)
+            if (Txc.SchemaVersion != "2.1" && _txcVersion == TxcVersion.V21)
                 DowngradeToVersion21();
 
             // set the schema attributes of the target version
             switch (_txcVersion)
             {
-                case TXCVersion.V21:
+                case TxcVersion.V21:
                     // Version 2.1 output is marked as not a registration document, while 2.5
                     // output is marked as one.
                     Txc.SchemaLocation = "http://www.transxchange.org.uk/ http://www.transxchange.org.uk/schema/2.1/TransXChange_general.xsd";
                     Txc.RegistrationDocument = "false";
                     Txc.SchemaVersion = "2.1";
                     break;
-                case TXCVersion.V25:
+                case TxcVersion.V25:
                     Txc.SchemaLocation = "http://www.transxchange.org.uk/ http://www.transxchange.org.uk/schema/2.5/TransXChange_general.xsd";
                     Txc.SchemaVersion = "2.5";
                     Txc.RegistrationDocument = "true";

@@ -176,7 +176,7 @@ namespace Privora.IO.Core.Helper.TXCToCIF
             var operators = _txc.Operators.Operators?.Where(o => o.Id == service.RegisteredOperatorRef).ToArray();
             var header = new QSLine
             {
-                Type = CIFLineType.Journey,
+                Type = CIFLineType.QS,
                 TransactionType = 'N',
                 Operator = operators.IsNotNullOrEmpty() ? !string.IsNullOrEmpty(operators.First().NationalOperatorCode) ? operators.First().NationalOperatorCode : operators.First().OperatorCode : String.Empty,
                 JourneyIdentifier = jIndex.ToString()
@@ -201,7 +201,7 @@ namespace Privora.IO.Core.Helper.TXCToCIF
             header.VehicleType = SetVehicleType(service, journey, defaultVehicleType);
             // Direction is parsed case-insensitively. A value that is not a TXCDirection name
             // throws, while an empty value maps to Undefined.
-            header.RouteDirection = String.IsNullOrEmpty(journeyPattern.Direction) ? CIFDirection.Undefined : ((TXCDirection)Enum.Parse(typeof(TXCDirection), journeyPattern.Direction, true)).ToCIFDirection();
+            header.RouteDirection = String.IsNullOrEmpty(journeyPattern.Direction) ? CIFDirection.U : ((TXCDirection)Enum.Parse(typeof(TXCDirection), journeyPattern.Direction, true)).ToCIFDirection();
             return header;
 
         }
@@ -320,7 +320,7 @@ namespace Privora.IO.Core.Helper.TXCToCIF
 
                 if (reg?.HolidaysOnly != null)
                 {
-                    header.BankHoliday = CIFBankHolidayType.HolidayOnly;
+                    header.BankHoliday = CIFBankHolidayType.B;
                 }
             }
 			if (journey.OperatingProfiles.IsNotNullOrEmpty())
@@ -353,7 +353,7 @@ namespace Privora.IO.Core.Helper.TXCToCIF
 
                 if (reg?.HolidaysOnly != null)
                 {
-                    header.BankHoliday = CIFBankHolidayType.HolidayOnly;
+                    header.BankHoliday = CIFBankHolidayType.B;
                 }
             }
         }
@@ -579,26 +579,26 @@ namespace Privora.IO.Core.Helper.TXCToCIF
                     if (jtl.Count == 1)
                     {
                         // Use just origin as there are no other stops
-                        qsStop = new QOLine(from.StopPointRef, thisLegArrives, "   ", from.TimingStatus.TPIConverter(), CIFFareStageIndicator.FareStage);
+                        qsStop = new QOLine(from.StopPointRef, thisLegArrives, "   ", from.TimingStatus.TPIConverter(), CIFFareStageIndicator.F1);
                     }
                     else
                     {
                         // Use Intermediate for timing point as there are more stops
-                        qsStop = new QILine(from.StopPointRef, thisLegDeparts, thisLegArrives, from.Activity.ToCIFActivity(), "   ", from.TimingStatus.TPIConverter(), CIFFareStageIndicator.FareStage);
+                        qsStop = new QILine(from.StopPointRef, thisLegDeparts, thisLegArrives, from.Activity.ToCIFActivity(), "   ", from.TimingStatus.TPIConverter(), CIFFareStageIndicator.F1);
                     }
                     qsStops.Add(qsStop);
                     thisLegArrives = startingTime.AddMinutes(timer);
-                    qsStop = new QTLine(to.StopPointRef, thisLegArrives, "   ", to.TimingStatus.TPIConverter(), CIFFareStageIndicator.FareStage);
+                    qsStop = new QTLine(to.StopPointRef, thisLegArrives, "   ", to.TimingStatus.TPIConverter(), CIFFareStageIndicator.F1);
                 }
                 else if(leg == jtl.First() && !qsStops.IsNotNullOrEmpty())
                 {
                     // Use origin timing point for first leg
-                    qsStop = new QOLine(from.StopPointRef, thisLegArrives, "   ", from.TimingStatus.TPIConverter(), CIFFareStageIndicator.FareStage);
+                    qsStop = new QOLine(from.StopPointRef, thisLegArrives, "   ", from.TimingStatus.TPIConverter(), CIFFareStageIndicator.F1);
                 }
                 else
                 {
                     // Use Intermediate for timing point for all other legs
-                    qsStop = new QILine(from.StopPointRef, thisLegDeparts, thisLegArrives, from.Activity.ToCIFActivity(), "   ", from.TimingStatus.TPIConverter(), CIFFareStageIndicator.FareStage);
+                    qsStop = new QILine(from.StopPointRef, thisLegDeparts, thisLegArrives, from.Activity.ToCIFActivity(), "   ", from.TimingStatus.TPIConverter(), CIFFareStageIndicator.F1);
                 }
                 qsStops.Add(qsStop);
                 prevLeg = leg;
@@ -625,12 +625,12 @@ namespace Privora.IO.Core.Helper.TXCToCIF
 				        exceptionLines.AddRange(
 					        specialDay.DaysOfNonOperations.OrEmptyIfNull().SelectMany(
 						        dnop => dnop.DateRanges.OrEmptyIfNull(), (dnop, dr) => new QELine(dr.StartDate, dr.EndDate,
-							        CIFQEOperationCode.DoesNotOperate)));
+							        CIFQEOperationCode.NotOperate)));
 
 				        exceptionLines.AddRange(
 					        specialDay.DaysOfOperations.OrEmptyIfNull().SelectMany(
 						        dop => dop.DateRanges.OrEmptyIfNull(), (dop, dr) => new QELine(dr.StartDate, dr.EndDate,
-							        CIFQEOperationCode.Operates)));
+							        CIFQEOperationCode.Operate)));
 			        }
 			        foreach (
 				        var specialDay in profile.BankHolidayOperations.OrEmptyIfNull())
@@ -643,114 +643,114 @@ namespace Privora.IO.Core.Helper.TXCToCIF
 					        if (nonOperatingHolidaySet.BoxingDay != null)
 					        {
 						        exceptionLines.Add(new QELine(_bankHolydays["BoxingDay"], _bankHolydays["BoxingDay"],
-							        CIFQEOperationCode.DoesNotOperate));
+							        CIFQEOperationCode.NotOperate));
 					        }
 					        if (nonOperatingHolidaySet.ChristmasDay != null)
 					        {
 						        exceptionLines.Add(new QELine(_bankHolydays["ChristmasDay"],
-							        _bankHolydays["ChristmasDay"], CIFQEOperationCode.DoesNotOperate));
+							        _bankHolydays["ChristmasDay"], CIFQEOperationCode.NotOperate));
 					        }
 					        if (nonOperatingHolidaySet.EasterMonday != null)
 					        {
 						        exceptionLines.Add(new QELine(_bankHolydays["EasterMonday"],
-							        _bankHolydays["EasterMonday"], CIFQEOperationCode.DoesNotOperate));
+							        _bankHolydays["EasterMonday"], CIFQEOperationCode.NotOperate));
 					        }
 					        if (nonOperatingHolidaySet.GoodFriday != null)
 					        {
 						        exceptionLines.Add(new QELine(_bankHolydays["GoodFriday"],
-							        _bankHolydays["GoodFriday"], CIFQEOperationCode.DoesNotOperate));
+							        _bankHolydays["GoodFriday"], CIFQEOperationCode.NotOperate));
 					        }
 					        if (nonOperatingHolidaySet.LateSummerHolidayNotScotland != null)
 					        {
 						        exceptionLines.Add(new QELine(_bankHolydays["LateSummerHolidayNotScotland"],
-							        _bankHolydays["LateSummerHolidayNotScotland"], CIFQEOperationCode.DoesNotOperate));
+							        _bankHolydays["LateSummerHolidayNotScotland"], CIFQEOperationCode.NotOperate));
 					        }
 					        if (nonOperatingHolidaySet.LateSummerBankHolidayNotScotland != null)
 					        {
 						        exceptionLines.Add(new QELine(_bankHolydays["LateSummerBankHolidayNotScotland"],
-							        _bankHolydays["LateSummerBankHolidayNotScotland"], CIFQEOperationCode.DoesNotOperate));
+							        _bankHolydays["LateSummerBankHolidayNotScotland"], CIFQEOperationCode.NotOperate));
 					        }
 					        if (nonOperatingHolidaySet.MayDay != null)
 					        {
 						        exceptionLines.Add(new QELine(_bankHolydays["MayDay"], _bankHolydays["MayDay"],
-							        CIFQEOperationCode.DoesNotOperate));
+							        CIFQEOperationCode.NotOperate));
 					        }
 					        if (nonOperatingHolidaySet.NewYearsDayHoliday != null)
 					        {
 						        exceptionLines.Add(new QELine(_bankHolydays["NewYearsDayHoliday"],
-							        _bankHolydays["NewYearsDayHoliday"], CIFQEOperationCode.DoesNotOperate));
+							        _bankHolydays["NewYearsDayHoliday"], CIFQEOperationCode.NotOperate));
 					        }
 					        if (nonOperatingHolidaySet.NewYearsDay != null)
 					        {
 						        exceptionLines.Add(new QELine(_bankHolydays["NewYearsDay"],
 							        _bankHolydays["NewYearsDay"],
-							        CIFQEOperationCode.DoesNotOperate));
+							        CIFQEOperationCode.NotOperate));
 					        }
 					        if (nonOperatingHolidaySet.SpringBank != null)
 					        {
 						        exceptionLines.Add(new QELine(_bankHolydays["SpringBank"],
-							        _bankHolydays["SpringBank"], CIFQEOperationCode.DoesNotOperate));
+							        _bankHolydays["SpringBank"], CIFQEOperationCode.NotOperate));
 					        }
 					        // Explicit date ranges inside a holiday set are added after the named
 					        // holidays of that set.
-					        exceptionLines.AddRange(nonOperatingHolidaySet.DateRanges.OrEmptyIfNull().Select(dr => new QELine(dr.StartDate, dr.EndDate, CIFQEOperationCode.DoesNotOperate)));
+					        exceptionLines.AddRange(nonOperatingHolidaySet.DateRanges.OrEmptyIfNull().Select(dr => new QELine(dr.StartDate, dr.EndDate, CIFQEOperationCode.NotOperate)));
 				        }
 				        foreach (var operatingHolidaySet in specialDay.DaysOfOperations.OrEmptyIfNull())
 				        {
 					        if (operatingHolidaySet.BoxingDay != null)
 					        {
 						        exceptionLines.Add(new QELine(_bankHolydays["BoxingDay"],
-							        _bankHolydays["BoxingDay"], CIFQEOperationCode.Operates));
+							        _bankHolydays["BoxingDay"], CIFQEOperationCode.Operate));
 					        }
 					        if (operatingHolidaySet.ChristmasDay != null)
 					        {
 						        exceptionLines.Add(new QELine(_bankHolydays["ChristmasDay"],
-							        _bankHolydays["ChristmasDay"], CIFQEOperationCode.Operates));
+							        _bankHolydays["ChristmasDay"], CIFQEOperationCode.Operate));
 					        }
 					        if (operatingHolidaySet.EasterMonday != null)
 					        {
 						        exceptionLines.Add(new QELine(_bankHolydays["EasterMonday"],
-							        _bankHolydays["EasterMonday"], CIFQEOperationCode.Operates));
+							        _bankHolydays["EasterMonday"], CIFQEOperationCode.Operate));
 					        }
 					        if (operatingHolidaySet.GoodFriday != null)
 					        {
 						        exceptionLines.Add(new QELine(_bankHolydays["GoodFriday"],
-							        _bankHolydays["GoodFriday"], CIFQEOperationCode.Operates));
+							        _bankHolydays["GoodFriday"], CIFQEOperationCode.Operate));
 					        }
 					        if (operatingHolidaySet.LateSummerHolidayNotScotland != null)
 					        {
 						        exceptionLines.Add(new QELine(_bankHolydays["LateSummerHolidayNotScotland"],
-							        _bankHolydays["LateSummerHolidayNotScotland"], CIFQEOperationCode.Operates));
+							        _bankHolydays["LateSummerHolidayNotScotland"], CIFQEOperationCode.Operate));
 					        }
 					        if (operatingHolidaySet.LateSummerBankHolidayNotScotland != null)
 					        {
 						        exceptionLines.Add(new QELine(_bankHolydays["LateSummerBankHolidayNotScotland"],
-							        _bankHolydays["LateSummerBankHolidayNotScotland"], CIFQEOperationCode.Operates));
+							        _bankHolydays["LateSummerBankHolidayNotScotland"], CIFQEOperationCode.Operate));
 					        }
 					        if (operatingHolidaySet.MayDay != null)
 					        {
 						        exceptionLines.Add(new QELine(_bankHolydays["MayDay"], _bankHolydays["MayDay"],
-							        CIFQEOperationCode.Operates));
+							        CIFQEOperationCode.Operate));
 					        }
 					        if (operatingHolidaySet.NewYearsDayHoliday != null)
 					        {
 						        exceptionLines.Add(new QELine(_bankHolydays["NewYearsDayHoliday"],
-							        _bankHolydays["NewYearsDayHoliday"], CIFQEOperationCode.Operates));
+							        _bankHolydays["NewYearsDayHoliday"], CIFQEOperationCode.Operate));
 					        }
 					        if (operatingHolidaySet.NewYearsDay != null)
 					        {
 						        exceptionLines.Add(new QELine(_bankHolydays["NewYearsDay"],
 							        _bankHolydays["NewYearsDay"],
-							        CIFQEOperationCode.Operates));
+							        CIFQEOperationCode.Operate));
 					        }
 					        if (operatingHolidaySet.SpringBank != null)
 					        {
 						        exceptionLines.Add(new QELine(_bankHolydays["SpringBank"],
-							        _bankHolydays["SpringBank"], CIFQEOperationCode.Operates));
+							        _bankHolydays["SpringBank"], CIFQEOperationCode.Operate));
 					        }
 					        // Operating date ranges are added after the named operating holidays,
 					        // in the same order as the non-operating ones.
-					        exceptionLines.AddRange(operatingHolidaySet.DateRanges.OrEmptyIfNull().Select(dr => new QELine(dr.StartDate, dr.EndDate, CIFQEOperationCode.Operates)));
+					        exceptionLines.AddRange(operatingHolidaySet.DateRanges.OrEmptyIfNull().Select(dr => new QELine(dr.StartDate, dr.EndDate, CIFQEOperationCode.Operate)));
 				        }
 			        }
 		        }

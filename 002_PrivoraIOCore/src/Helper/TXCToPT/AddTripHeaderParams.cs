@@ -1,5 +1,7 @@
 using Privora.IO.Contract.CIF.Lite;
 using Privora.IO.Txc.Model;
+using AssistanceService = Privora.IO.Txc.Model.AssistanceService;
+using VehicleType = Privora.IO.Contract.CIF.Lite.VehicleType;
 
 namespace Privora.IO.Core.Helper.TXCToPT
 {

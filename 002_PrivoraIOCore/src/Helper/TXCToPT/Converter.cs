@@ -1,20 +1,19 @@
 using Privora.IO.Contract;
 using Privora.IO.Contract.CIF.Lite;
 using Privora.IO.Contract.Extensions;
-using Privora.IO.Contract.Factories.Interfaces;
-using Privora.IO.Contract.Interfaces.Base;
 using Privora.IO.Contract.Interfaces.Helpers;
 using Privora.IO.Contract.Interfaces.TXC;
 using Privora.IO.Contract.Model.TXC.Args;
 using Privora.IO.Contract.Model.TXC.Interfaces;
 using Privora.IO.Contract.Model.TXC.Outputs;
-using Privora.IO.Contract.Obsolete.PT;
 using Privora.IO.Core.Helper.TXC;
 using Privora.IO.Core.Importers;
 using Privora.IO.Library;
 using Privora.IO.Txc.Model;
 using PointMap.PatternFinder;
 using PointMap.Service.PatternFinder;
+using PTNetwork = Privora.IO.Contract.CIF.Lite.PTNetwork;
+using VehicleType = Privora.IO.Contract.CIF.Lite.VehicleType;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -750,8 +749,8 @@ namespace Privora.IO.Core.Helper.TXCToPT
             foreach (var direction in directions)
             {
                 // Directions whose first letter matches none of the known ones are recorded under
-                // the first letter of Regular.
-                _network.AddRouteDirection(systemDirections.Contains(direction.ToUpper().Substring(0, 1)) ? direction.ToUpper().Substring(0, 1) : Direction.Regular.ToString().Substring(0, 1));
+                // R (Return).
+                _network.AddRouteDirection(systemDirections.Contains(direction.ToUpper().Substring(0, 1)) ? direction.ToUpper().Substring(0, 1) : Direction.Return.ToString().Substring(0, 1));
             }
 
             _network.RouteDirections.ForEach(rd => rd.PTNetworkId = _network.PTNetworkId);

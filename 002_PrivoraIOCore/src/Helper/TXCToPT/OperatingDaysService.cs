@@ -135,7 +135,7 @@ namespace Privora.IO.Core.Helper.TXCToPT
                 // DaysOfWeek on the profile is ignored.
                 if (regularDay.HolidaysOnly != null)
                 {
-                    return (CIFBankHolidayType.TypeOnlyBankHoliday, DaysOfWeek.None);
+                    return (CIFBankHolidayType.B, DaysOfWeek.None);
                 }
 
                 days = regularDay.DaysOfWeek?.FirstOrDefault();

@@ -9,6 +9,7 @@ namespace Privora.IO.Core.Helper.TXCToPT
     using System.Globalization;
     using System.Linq;
     using Txc.Model;
+    using VehicleType = Privora.IO.Contract.CIF.Lite.VehicleType;
 
     /// <summary>
     /// Static methods to be used when converting TXC to PT.
@@ -370,7 +371,7 @@ namespace Privora.IO.Core.Helper.TXCToPT
                 return DaysOfWeek.AllDays;
             }
 
-            var operatingDays = DaysOfWeek.NoDays;
+            var operatingDays = DaysOfWeek.None;
 
             // Only the first matching group applies: MondayToFriday takes precedence over
             // MondayToSaturday, MondayToSunday and Weekend.
@@ -429,7 +430,7 @@ namespace Privora.IO.Core.Helper.TXCToPT
 
             // When only Not* days are given, subtract them from all days. For example, NotSunday
             // alone gives Monday to Saturday.
-            if (operatingDays == DaysOfWeek.NoDays)
+            if (operatingDays == DaysOfWeek.None)
             {
                 operatingDays = DaysOfWeek.AllDays;
             }
@@ -474,7 +475,7 @@ namespace Privora.IO.Core.Helper.TXCToPT
 
         public static VehicleType GetVehicleType(Dictionary<string, string> vehicleMapping, string vehicleType)
         {
-            var vt = VehicleType.Diesel;
+            var vt = VehicleType.Bus;
             if (vehicleMapping == null)
             {
                 return vt;
@@ -491,7 +492,7 @@ namespace Privora.IO.Core.Helper.TXCToPT
             }
 
             // A vehicle type with no mapping falls back to the "unknown" entry, and then to
-            // Diesel.
+            // Bus.
             if (vehicleMapping.ContainsKey("unknown"))
             {
                 string type = vehicleMapping["unknown"];

@@ -345,9 +345,8 @@ namespace Privora.IO.Core.Importers.TicketMachine
             var resultTable = new DataTable();
             var sheet = workbook.GetSheet(sheetName);
             int maxrowcols = 0;
-            // The loop stops before LastRowNum, which is zero-based, so the last row does not
-            // count toward the column width.
-            for (var i = 0; i < sheet.LastRowNum; i++) //determines the max Number of Cells
+            // LastRowNum is the zero-based index of the last row, so the loop runs up to it.
+            for (var i = 0; i <= sheet.LastRowNum; i++) //determines the max Number of Cells
             {
                 var row = sheet.GetRow(i);
                 if (row != null)
@@ -367,7 +366,7 @@ namespace Privora.IO.Core.Importers.TicketMachine
                 resultTable.Columns.Add(column);
             }
 
-            for (var i = 0; i < this.GetNumberOfRows(workbook, sheetName); i++)
+            for (var i = 0; i <= this.GetNumberOfRows(workbook, sheetName); i++)
             {
                 DataRow row = resultTable.NewRow();
                 for (var j = 0; j < maxrowcols; j++)

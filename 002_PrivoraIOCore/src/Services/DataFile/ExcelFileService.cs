@@ -32,9 +32,9 @@ namespace Privora.IO.Core.Services.DataFile
         /// Replaces the held workbook without closing the previous one. Any type other than xlsx
         /// gives an old-format HSSF workbook.
         /// </summary>
-        public IWorkbook CreateWorkbook(WorkbookType fileType = WorkbookType.xlsx)
+        public IWorkbook CreateWorkbook(WorkbookType fileType = WorkbookType.XLSX)
         {
-            return Workbook = fileType == WorkbookType.xlsx ? new XSSFWorkbook() : (IWorkbook)new HSSFWorkbook();
+            return Workbook = fileType == WorkbookType.XLSX ? new XSSFWorkbook() : (IWorkbook)new HSSFWorkbook();
         }
 
         /// <summary>
@@ -225,7 +225,8 @@ namespace Privora.IO.Core.Services.DataFile
         public int GetColumnWidth(ISheet sheet, int columnIndex)
         {
             EnsureSheetIsProvided(sheet);
-            return sheet.GetColumnWidth(columnIndex);
+            // NPOI 2.7 gives the width as a double, in 1/256 of a character.
+            return (int)sheet.GetColumnWidth(columnIndex);
         }
 
         public void SetColumnWidth(ISheet sheet, int columnIndex, int width)
@@ -233,6 +234,20 @@ namespace Privora.IO.Core.Services.DataFile
             EnsureSheetIsProvided(sheet);
 
             sheet.SetColumnWidth(columnIndex, width);
+        }
+
+        public ISheet CreateSheet(IWorkbook workbook, string sheetName)
+        {
+            EnsureWorkbookIsProvided(workbook);
+            return workbook.CreateSheet(sheetName);
+        }
+
+        /// <summary>
+        /// Adds the sheet to the held workbook, so CreateWorkbook or LoadWorkbook must run first.
+        /// </summary>
+        public ISheet CreateSheet(string sheetName)
+        {
+            return CreateSheet(Workbook, sheetName);
         }
 
         public IRow CreateRow(ISheet sheet, int rowNumber)
@@ -499,11 +514,11 @@ namespace Privora.IO.Core.Services.DataFile
         {
             if (workbook != null)
             {
-                return IsWorkbookXLSX(workbook) ? WorkbookType.xlsx : WorkbookType.xls;
+                return IsWorkbookXLSX(workbook) ? WorkbookType.XLSX : WorkbookType.XLS;
             }
             else
             {
-                return WorkbookType.Undefined;
+                return WorkbookType.Unknown;
             }
         }
 
@@ -660,7 +675,7 @@ namespace Privora.IO.Core.Services.DataFile
             EnsureWorkbookIsProvided(workbook);
             // The evaluator must match the workbook's format, so the choice follows the workbook's
             // type.
-            return GetWorkbookType(workbook) == WorkbookType.xlsx ? (BaseFormulaEvaluator)new XSSFFormulaEvaluator(workbook) : new HSSFFormulaEvaluator(workbook);
+            return GetWorkbookType(workbook) == WorkbookType.XLSX ? (BaseFormulaEvaluator)new XSSFFormulaEvaluator(workbook) : new HSSFFormulaEvaluator(workbook);
         }
 
         protected string GenerateFColumnName(int index)

@@ -9,6 +9,8 @@ using System.Collections.Generic;
 using System.Threading;
 using ThinkGeo.Core;
 using RectangleShape = ThinkGeo.Core.RectangleShape;
+using PointShape = ThinkGeo.Core.PointShape;
+using Privora.IO.Txc.Contracts;
 
 namespace Core.Contract.Interfaces.Spitfire
 {
@@ -93,7 +95,7 @@ namespace Core.Contract.Interfaces.Spitfire
         /// <summary>
         /// Writes the chosen services to a TransXChange file in the requested schema version.
         /// </summary>
-        void ExportAsTXC(int ptNetworkId, IEnumerable<int> serviceIds, string filename, TXCVersion txcVersion, CancellationToken cancellationToken = default, IBusyMessage busyMessage = null);
+        void ExportAsTXC(int ptNetworkId, IEnumerable<int> serviceIds, string filename, TxcVersion txcVersion, CancellationToken cancellationToken = default, IBusyMessage busyMessage = null);
         void RebuildSpatialIndex();
 
         /// <summary>

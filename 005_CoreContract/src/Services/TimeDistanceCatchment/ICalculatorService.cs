@@ -1,4 +1,3 @@
-using Core.Common.Delegates;
 using Core.Common.Enumerations;
 using Core.Contract.Controls.Notification;
 using Core.Contract.Setting.Calculation;

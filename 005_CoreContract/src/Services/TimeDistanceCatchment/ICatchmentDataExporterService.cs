@@ -1,6 +1,5 @@
 using Core.Contract.Controls.Notification;
 using System.Threading.Tasks;
-using GARLELIO.Services.Data.Catchment;
 
 namespace Core.Contract.Services.TimeDistanceCatchment
 {

@@ -3,7 +3,6 @@ using Core.Contract.Spitfire;
 using NetTopologySuite.Geometries;
 using System.Collections.Generic;
 using System.Threading.Tasks;
-using GARLELIO.Services.Data.Catchment;
 
 
 namespace Core.Contract.Services.TimeDistanceCatchment

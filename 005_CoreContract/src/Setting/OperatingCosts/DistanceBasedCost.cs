@@ -53,7 +53,7 @@ namespace Core.Contract.Setting.OperatingCosts
             get
             {
                 // Every unit other than kmh is labelled "M/h".
-                return SpeedUnit != SpeedUnit.kmh ? "M/h" : "Km/h";
+                return SpeedUnit != SpeedUnit.Kmph ? "M/h" : "Km/h";
             }
         }
 

@@ -7,14 +7,14 @@ namespace Core.Contract.Setting.WMSMapSetting
     {
         None,
 
-        GoogleMap,
+        GoogleMaps,
 
-        BingMap,
+        BingMaps,
 
-        CustomMap,
+        CustomIncludePreviousOutputCoordinates,
 
         OpenStreetMap,
 
-        OsDataHub
+        OutputOsDataHub
     }
 }

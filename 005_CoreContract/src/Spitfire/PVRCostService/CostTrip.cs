@@ -133,9 +133,9 @@ namespace Core.Contract.Spitfire.PVRCostService
 
             if (weekendsCount > 0)
             {
-                // Weekends is assigned rather than OR-ed when nothing is set yet, so Undefined is
+                // Weekends is assigned rather than OR-ed when nothing is set yet, so None is
                 // not combined with Weekends.
-                if (OperationType == DayOperationType.Undefined)
+                if (OperationType == DayOperationType.None)
                 {
                     OperationType = DayOperationType.Weekends;
                 }

@@ -26,7 +26,7 @@ namespace Core.Contract.Spitfire.PVRCostService
         /// <summary>
         /// Keyed by an int and Direction pair; each key holds its own read-only list of trips.
         /// </summary>
-        IReadOnlyDictionary<(int, Privora.IO.Contract.CIF.Lite.Direction), IReadOnlyList<CostTrip>> Output { get; }
+        IReadOnlyDictionary<(int RouteId, Privora.IO.Contract.CIF.Lite.Direction Direction), IReadOnlyList<CostTrip>> Output { get; }
 
         ICostRoutingServiceOutput GenerateOutput();
     }

@@ -1,7 +1,6 @@
 using Core.Common.Enum;
 using Core.Common.Enumerations;
 using Core.Contract.Setting.OperatingCosts;
-using Core.Contract.Setting.PVR;
 using System;
 using System.Collections.Generic;
 using System.Threading.Tasks;

@@ -20,7 +20,7 @@ namespace Core.Contract.Spitfire.PVRCostService
     {
         IReadOnlyList<ServiceRouteTrip> AllTrips { get; }
 
-        IReadOnlyDictionary<(int, Privora.IO.Contract.CIF.Lite.Direction), IReadOnlyList<ServiceRouteTrip>> PairTrips { get; }
+        IReadOnlyDictionary<(int routeId, Privora.IO.Contract.CIF.Lite.Direction routeDirection), IReadOnlyList<ServiceRouteTrip>> PairTrips { get; }
 
         IReadOnlyDictionary<int, IReadOnlyList<PairTrip>> PairTripsSorted { get; }
 
@@ -31,7 +31,7 @@ namespace Core.Contract.Spitfire.PVRCostService
 
         bool HasAnyPairTrips { get; }
 
-        IReadOnlyDictionary<(int, Privora.IO.Contract.CIF.Lite.Direction), IReadOnlyList<ServiceRouteTrip>> SingleTrips { get; }
+        IReadOnlyDictionary<(int routeId, Privora.IO.Contract.CIF.Lite.Direction routeDirection), IReadOnlyList<ServiceRouteTrip>> SingleTrips { get; }
 
         IReadOnlyDictionary<int, IReadOnlyList<PVRTrip>> SingleTripsSorted { get; }
 

@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using System.Linq;
 using Core.Common.Enum;
-using GARLELIO.Services.Data.Contract.DTO;
 
 namespace Core.Contract.Spitfire.PVRCostService
 {

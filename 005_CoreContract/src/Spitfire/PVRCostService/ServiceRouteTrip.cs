@@ -1,7 +1,5 @@
 using Privora.IO.Contract.CIF.Lite;
-using Core.Contract.Spitfire.TripGeneration;
 using Core.Common.Enum;
-using Core.Common.Helper;
 using PointMap;
 using System;
 using System.Collections.Generic;

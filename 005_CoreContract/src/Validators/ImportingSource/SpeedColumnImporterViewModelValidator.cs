@@ -1,4 +1,3 @@
-using Core.Contract.Analysis.Demand;
 using Core.Contract.ImportingSources;
 using FluentValidation;
 
@@ -12,7 +11,7 @@ namespace Core.Contract.Validators.ImportingSource
             RuleFor(x => x.ColumnTitle).NotEmpty().WithMessage("Title is Required");
             // Both speed columns are required only for highway networks; other transportation
             // types need just a title.
-            When(x => x.TransportationType == Common.Enum.TransportationTypeEnum.Hwy, () =>
+            When(x => x.TransportationType == Common.Enum.TransportationTypeEnum.Driving, () =>
             {
                 RuleFor(x => x.SpeedColumnA).NotEmpty().WithMessage("Speed Column is Required");
                 RuleFor(x => x.SpeedColumnB).NotEmpty().WithMessage("Speed Column is Required");

@@ -15,6 +15,6 @@ namespace Core.Contract.Interfaces.DataCutter.Wfs
         /// the same XML.
         /// </summary>
         WFS_Capabilities DeserializeWfsCapabilities(Stream stream);
-        FeatureCollection DeserializeFeatureCollection(Stream stream);
+        Models.FeatureCollection DeserializeFeatureCollection(Stream stream);
     }
 }

@@ -1,4 +1,3 @@
-using Core.Contract.Helpers.Enumeration;
 using Core.Contract.Interfaces.DataCutter.Services;
 
 namespace Core.Contract.Interfaces.DataCutter.Api.Requests

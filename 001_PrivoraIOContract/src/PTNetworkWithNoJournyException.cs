@@ -1,0 +1,18 @@
+using System;
+
+namespace Privora.IO.Contract
+{
+    /// <summary>
+    /// Thrown when a network to convert has no journeys.
+    /// </summary>
+    public class PTNetworkWithNoJournyException : Exception
+    {
+        public PTNetworkWithNoJournyException() : base("The network has no journeys.")
+        {
+        }
+
+        public PTNetworkWithNoJournyException(string message) : base(message)
+        {
+        }
+    }
+}

@@ -1,0 +1,15 @@
+using System;
+
+namespace Core.Contract.Exceptions.ManagedExceptions
+{
+    /// <summary>
+    /// A shared project's file could not be opened because access to it was denied.
+    /// </summary>
+    public class SharedProjectFileAccessDeniedException : UnauthorizedAccessException
+    {
+        public SharedProjectFileAccessDeniedException(string message)
+            : base(message)
+        {
+        }
+    }
+}

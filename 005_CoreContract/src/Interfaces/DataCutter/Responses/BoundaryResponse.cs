@@ -1,0 +1,12 @@
+namespace Core.Contract.Interfaces.DataCutter.Responses
+{
+    /// <summary>
+    /// A named boundary and its geometry as well-known text.
+    /// </summary>
+    public class BoundaryResponse
+    {
+        public int Id { get; set; }
+        public string Name { get; set; }
+        public string Wkt { get; set; }
+    }
+}

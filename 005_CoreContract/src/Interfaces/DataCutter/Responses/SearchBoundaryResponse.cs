@@ -1,0 +1,12 @@
+using System.Collections.Generic;
+
+namespace Core.Contract.Interfaces.DataCutter.Responses
+{
+    /// <summary>
+    /// The boundaries whose names match a search.
+    /// </summary>
+    public class SearchBoundaryResponse
+    {
+        public List<BoundaryResponse> Boundaries { get; set; } = new List<BoundaryResponse>();
+    }
+}

@@ -1,0 +1,9 @@
+namespace Core.Contract.Interfaces
+{
+    /// <summary>
+    /// Exports features to a shape file.
+    /// </summary>
+    public interface IShapeFileExporter : IExporter
+    {
+    }
+}

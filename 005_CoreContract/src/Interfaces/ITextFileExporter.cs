@@ -1,0 +1,9 @@
+namespace Core.Contract.Interfaces
+{
+    /// <summary>
+    /// Exports features to a delimited text file.
+    /// </summary>
+    public interface ITextFileExporter : IExporter
+    {
+    }
+}

@@ -1,0 +1,13 @@
+namespace Core.Contract.Interfaces.StopFrequency
+{
+    /// <summary>
+    /// The departures of one service (or combined stop group) at a stop in a time period.
+    /// </summary>
+    public class StopFrequencyItem
+    {
+        public int StopId { get; set; }
+        public int ServiceId { get; set; }
+        public int NumberOfDepartures { get; set; }
+        public double Frequency { get; set; }
+    }
+}

@@ -1,0 +1,16 @@
+using System;
+
+namespace Core.Contract.Spitfire.DataTransferObjects
+{
+    /// <summary>
+    /// A census area origin's result: the origin, the destination reached and the journey value.
+    /// </summary>
+    [Serializable]
+    public class DemographicResultContractDto
+    {
+        public int OriginId { get; set; }
+        public int CensusId { get; set; }
+        public int DestinationId { get; set; }
+        public double Value { get; set; }
+    }
+}

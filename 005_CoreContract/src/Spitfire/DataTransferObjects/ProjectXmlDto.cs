@@ -1,0 +1,18 @@
+using System;
+
+namespace Core.Contract.Spitfire.DataTransferObjects
+{
+    /// <summary>
+    /// A project as written to its project file.
+    /// </summary>
+    [Serializable]
+    public class ProjectXmlDto
+    {
+        public Guid Guid { get; set; }
+        public string Name { get; set; }
+        public string Description { get; set; }
+        public int Projection { get; set; }
+        public DateTime CreatedOn { get; set; }
+        public DateTime UpdatedOn { get; set; }
+    }
+}

@@ -1,0 +1,11 @@
+namespace Core.Contract.Spitfire.Hansen
+{
+    /// <summary>
+    /// Where the Hansen results are written and under which result name.
+    /// </summary>
+    public class HansenReportArgs
+    {
+        public string FilePath { get; set; }
+        public string ResultName { get; set; }
+    }
+}

@@ -1,0 +1,16 @@
+using System;
+using Privora.IO.Contract.CIF.Lite;
+
+namespace Core.Contract.Spitfire
+{
+    /// <summary>
+    /// A trip with the service it belongs to.
+    /// </summary>
+    [Serializable]
+    public class TripHeaderWithService : TripHeader
+    {
+        public int ServiceId { get; set; }
+        public string ServiceNumber { get; set; }
+        public string OperatorId { get; set; }
+    }
+}

@@ -1,0 +1,12 @@
+using System.Data.Entity.ModelConfiguration;
+
+namespace GARLELIO.Services.Data.Entities
+{
+    public class VehicleTypeConfiguration : EntityTypeConfiguration<VehicleType>
+    {
+        public VehicleTypeConfiguration()
+        {
+            ToTable("dbo.VehicleType");
+        }
+    }
+}

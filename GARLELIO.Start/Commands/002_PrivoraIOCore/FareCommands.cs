@@ -1,0 +1,129 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.IO.Abstractions;
+using System.Linq;
+using Privora.IO.Core.Helper.PTNetworkToGTFS;
+using Privora.IO.Core.Helper.PTNetworkToGTFS.Contracts;
+using Privora.IO.Core.Helper.TicketMachine;
+using Privora.IO.Core.Importers.TicketMachine;
+using TicketMachineService = Privora.IO.Contract.Model.TicketMachine.Service;
+
+namespace GARLELIO.Start.Commands.PrivoraIOCore
+{
+    /// <summary>
+    /// Reading a ticket-machine fare workbook with the reader of its kind; the NaPTAN codes the
+    /// stops are checked against are the ones the stop sheets hold.
+    /// </summary>
+    internal static class FareWorkbooks
+    {
+        public const string Usage = "<workbook.xls|xlsx> <ticketer|vixerg> <inbound-sheet> <outbound-sheet>";
+
+        public static TicketMachineService Read(string[] arguments, out List<string> exceptions)
+        {
+            if (!File.Exists(arguments[0]))
+            {
+                throw new FileNotFoundException($"Could not find file '{arguments[0]}'.", arguments[0]);
+            }
+            BaseReader reader;
+            try
+            {
+                var naptan = new HashSet<string>();
+                var notFareSheets = new[] { arguments[2], arguments[3] };
+                reader = arguments[1] == "ticketer" ? new TicketerFareReader(arguments[0], arguments[2], arguments[3], notFareSheets, naptan)
+                    : arguments[1] == "vixerg" ? (BaseReader)new VixErgFareReader(arguments[0], arguments[2], arguments[3], notFareSheets, naptan)
+                    : throw new UsageException($"'{arguments[1]}' is not ticketer or vixerg");
+                // Stops are checked against NaPTAN; here every code of a stop sheet counts as known.
+                foreach (var sheet in notFareSheets)
+                {
+                    var workbook = reader.LoadWorkbook(arguments[0]);
+                    if (workbook.GetSheet(sheet) != null)
+                    {
+                        foreach (System.Data.DataRow row in reader.GetRowsWithoutHeaders(workbook, sheet).Rows)
+                        {
+                            naptan.Add(row.Table.Columns.Count > 22 ? row[22].ToString() : string.Empty);
+                        }
+                    }
+                }
+            }
+            catch (Exception exception) when (!(exception is UsageException) && !(exception is FileNotFoundException))
+            {
+                throw new UsageException($"{arguments[0]} is not a fare workbook: {exception.Message}");
+            }
+
+            var service = reader.ReadFareData();
+            exceptions = reader.Exceptions.Select(e => $"{e.GetType().Name}: {e.Message}").ToList();
+            return service;
+        }
+    }
+
+    /// <summary>
+    /// Job 7: a ticket-machine fare workbook through TicketerFareReader or VixErgFareReader
+    /// ReadFareData: the stops of both directions and a fare triangle per fare sheet.
+    /// </summary>
+    internal class FaresReadCommand : Command
+    {
+        public override string Name => "fares-read";
+
+        public override string Usage => FareWorkbooks.Usage;
+
+        public override string Description => "reads a ticket-machine fare workbook and prints its stops, fare triangles and problems";
+
+        public override int MinimumArguments => 4;
+
+        public override int Run(string[] arguments)
+        {
+            var service = FareWorkbooks.Read(arguments, out var exceptions);
+            exceptions.ForEach(e => Console.WriteLine($"problem {e}"));
+            if (service == null)
+            {
+                return 1;
+            }
+            Console.WriteLine($"service {service.Servicecode}");
+            Console.WriteLine($"  outbound: {string.Join(" ", service.OutboundStops.Select(s => $"{s.NaptanCode}/{s.StageId}"))}");
+            Console.WriteLine($"  inbound: {string.Join(" ", service.InboundStops.Select(s => $"{s.NaptanCode}/{s.StageId}"))}");
+            foreach (var fares in service.Fares)
+            {
+                Console.WriteLine($"  fares {fares.Key}: {string.Join(" ", fares.Value.SelectMany(o => o.Value.Select(d => $"{o.Key}->{d.Key}={d.Value}")))}");
+            }
+            return 0;
+        }
+    }
+
+    /// <summary>
+    /// Job 7: the fares of a workbook as GTFS fare files: FaresToGtfsConverter.Convert builds the
+    /// feed, IGTFSFareV2Writer writes it.
+    /// </summary>
+    internal class FaresToGtfsCommand : Command
+    {
+        public override string Name => "fares-to-gtfs";
+
+        public override string Usage => FareWorkbooks.Usage + " <operator> <out-folder>";
+
+        public override string Description => "converts the fares of a workbook into GTFS fare files (attributes, rules, products, stages)";
+
+        public override int MinimumArguments => 6;
+
+        public override int Run(string[] arguments)
+        {
+            var service = FareWorkbooks.Read(arguments, out var exceptions);
+            exceptions.ForEach(e => Console.WriteLine($"problem {e}"));
+            if (service == null)
+            {
+                return 1;
+            }
+            var feed = new FaresToGtfsConverter(arguments[5], new List<TicketMachineService> { service },
+                new Dictionary<string, string> { { service.Servicecode, arguments[4] } }).Convert();
+            // Privora_IO_Setup registers GTFSFareV2Writer as IGTFSFareV2Writer with the real
+            // FileSystem; that setup waits for 007, so the writer is made as the container makes it.
+            IGTFSFareV2Writer writer = new GTFSFareV2Writer(new FileSystem());
+            writer.Write(feed, arguments[5]);
+            Console.WriteLine($"products {feed.FareProducts.Count()}, stages {feed.FareStages.Count()}, attributes {feed.FareAttributes.Count()}, rules {feed.FareRules.Count()}");
+            foreach (var file in Directory.GetFiles(arguments[5], "*.txt").OrderBy(f => f))
+            {
+                Console.WriteLine($"{file}: {File.ReadAllLines(file).Length} line(s)");
+            }
+            return 0;
+        }
+    }
+}
