@@ -5,5 +5,7 @@ namespace Core.Common.Enumerations
     /// </summary>
     public enum DemographicReportOutputType
     {
+        // The default of a new settings object: the XML serializer writes it by name.
+        None = 0
     }
 }

@@ -21,6 +21,7 @@ using System.Threading;
 using System.Threading.Tasks;
 using ThinkGeo.Core;
 using AreaStyle = Core.Contract.Styles.AreaStyle;
+using PointShape = ThinkGeo.Core.PointShape;
 
 namespace Core.Service.Contours
 {

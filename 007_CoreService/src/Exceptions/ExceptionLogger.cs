@@ -12,7 +12,6 @@ using Core.Contract.Data;
 using Core.Contract.Exceptions;
 using Core.Contract.Exceptions.ManagedExceptions;
 using Core.Contract.Interfaces.Mvvm;
-using Core.Contract.Logger;
 
 namespace Core.Service.Exceptions
 {

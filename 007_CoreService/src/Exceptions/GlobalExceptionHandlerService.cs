@@ -3,11 +3,9 @@ using System.Threading.Tasks;
 using System.Windows;
 using System.Windows.Threading;
 using Core.Common.Logger;
-using Core.Common.Exceptions;
 using Core.Contract.Exceptions;
 using Core.Contract.Exceptions.ManagedExceptions;
 using Core.Contract.Interfaces.Mvvm;
-using Core.Contract.OperationProgress;
 using Core.Themes.Controls.Notification;
 
 namespace Core.Service.Exceptions

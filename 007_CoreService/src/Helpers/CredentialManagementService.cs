@@ -1,3 +1,6 @@
+using System.Security;
+using Core.Contract.Credential;
+
 namespace Core.Service.Helpers;
 
 /// <inheritdoc />

@@ -1,3 +1,8 @@
+using System;
+using System.Security;
+using CredentialManagement;
+using Core.Contract.Credential;
+
 namespace Core.Service.Helpers;
 
 /// <summary>

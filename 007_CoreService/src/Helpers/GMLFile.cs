@@ -1,3 +1,8 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using Core.Contract.Interfaces;
 using System.IO.Compression;
 using System.Windows;
 using System.Xml.Linq;

@@ -1,3 +1,8 @@
+using System;
+using System.Collections.Generic;
+using System.Collections.ObjectModel;
+using System.IO;
+using System.Linq;
 using System.Buffers;
 using System.Runtime.InteropServices;
 using SkiaSharp;

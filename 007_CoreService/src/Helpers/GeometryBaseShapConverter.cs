@@ -1,3 +1,5 @@
+using System;
+using Core.Contract.Helpers;
 using NetTopologySuite.Geometries;
 using ThinkGeo.Core;
 

@@ -1,3 +1,8 @@
+using System;
+using NetTopologySuite;
+using NetTopologySuite.Geometries;
+using Core.Contract.Interfaces;
+
 namespace Core.Service.Helpers;
 
 /// <inheritdoc />

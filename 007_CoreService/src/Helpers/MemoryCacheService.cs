@@ -1,3 +1,7 @@
+using System;
+using System.Runtime.Caching;
+using Core.Contract.Helpers;
+
 namespace Core.Service.Helpers;
 
 /// <summary>

@@ -1,3 +1,6 @@
+using System.Diagnostics;
+using Core.Contract.Helpers;
+
 namespace Core.Service.Helpers;
 
 /// <inheritdoc />

@@ -23,7 +23,7 @@ namespace Core.Service.ImportingSource
         /// Joins each imported point to the next one by a line stored on the first row; the last
         /// row gets no line, index or long-route flag.
         /// </summary>
-        public IDataSource GeneratePathLine(IGeoCoder.GeocoderArgs pointBaseSource)
+        public IDataSource GeneratePathLine(Core.Contract.IGeoCoder.GeocoderArgs pointBaseSource)
         {
             var dataTable = pointBaseSource.DataTable;
             dataTable.Columns.Add(new DataColumn("LineWayPathShapeColumn", typeof(LineShape)));

@@ -9,7 +9,6 @@ using System.Text;
 
 using Core.Common;
 using Core.Contract;
-using Core.Common.IO;
 using Core.Contract.Exceptions;
 using Core.Contract.Helpers;
 using Core.Contract.Interfaces;
@@ -28,14 +27,14 @@ namespace Core.Service.Shapes
     {
         #region Class Properties
 
-        public event System.EventHandler<IExporter.MergeShapeFilesCompletedArgs> Completed;
+        public event System.EventHandler<Core.Contract.IExporter.MergeShapeFilesCompletedArgs> Completed;
         public event System.EventHandler ProgressChanged;
 
         public int Progress { get; set; }
 
         public long StartTimeTicks { get; set; }
         protected IBackgroundWorkerService Worker { get; private set; }
-        protected IExporter.MergeShapeFilesArgs Args;
+        protected Core.Contract.IExporter.MergeShapeFilesArgs Args;
 
         protected long CurrentMergingId;
         protected long EstimatTotalNumberofFeatures;
@@ -45,7 +44,7 @@ namespace Core.Service.Shapes
 
         #endregion
 
-        public BaseMergeShapeFiles(IExporter.MergeShapeFilesArgs args)
+        public BaseMergeShapeFiles(Core.Contract.IExporter.MergeShapeFilesArgs args)
         {
             Worker = AutofacDependencyInjector.ResolveService<IBackgroundWorkerService>();
             Args = args;
@@ -64,11 +63,11 @@ namespace Core.Service.Shapes
                 Progress = 100;
                 if (e.Error != null)
                 {
-                    Completed.Invoke(this, new IExporter.MergeShapeFilesCompletedArgs(Array.Empty<string>(), e.Error));
+                    Completed.Invoke(this, new Core.Contract.IExporter.MergeShapeFilesCompletedArgs(Array.Empty<string>(), e.Error));
                 }
                 else if (e.Result != null)
                 {
-                    Completed.Invoke(this, new IExporter.MergeShapeFilesCompletedArgs((string[])e.Result, e.Error));
+                    Completed.Invoke(this, new Core.Contract.IExporter.MergeShapeFilesCompletedArgs((string[])e.Result, e.Error));
                 }
             }
             Worker.Dispose();
@@ -158,7 +157,7 @@ namespace Core.Service.Shapes
 
     public class MergeSimilarShapeFiles : BaseMergeShapeFiles
     {
-        public MergeSimilarShapeFiles(IExporter.MergeShapeFilesArgs args) : base(args) { }
+        public MergeSimilarShapeFiles(Core.Contract.IExporter.MergeShapeFilesArgs args) : base(args) { }
 
         /// <summary>
         /// Columns must match in count, order, name and length. Any two numeric types count as the

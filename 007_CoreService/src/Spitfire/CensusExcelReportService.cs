@@ -7,7 +7,6 @@ using NPOI.SS.UserModel;
 using Privora.IO.Core;
 using Core.Contract.Params;
 using System.Linq;
-using Core.Service.Reports.Census;
 
 namespace Core.Service.Spitfire
 {

@@ -2,12 +2,9 @@ using Core.Common;
 using Core.Common.Enumerations;
 using Core.Contract.Controls.Notification;
 using Core.Contract.Data;
-using Core.Contract.IGeoCoder.Services;
 using Core.Contract.Params;
 using Core.Contract.Spitfire.Args;
 using Core.Contract.Spitfire.ObservableObjects;
-using Core.Contract.Spitfire.Observer;
-using Core.Contract.Spitfire.Observer.DTOs;
 using PointMap.Geometry;
 using System;
 using System.Collections.Generic;
@@ -18,15 +15,11 @@ using System.Threading;
 using Privora.IO.Core;
 using Privora.IO.Txc;
 using Core.Contract.Interfaces.Spitfire;
-using Core.Contract.Reports.Contracts;
 using Core.Contract.Spitfire;
-using Core.Service.Reports;
 using PointMap;
 using ThinkGeo.Core;
 using GARLELIO.Services.Data.Contract.Entities;
-using DbContextFactory = Core.Service.Spitfire.DbContextFactory;
 using Core.Contract.ImportingSources;
-using Core.Contract.RecordsValidation;
 using Extensions = Core.Contract.Extensions.Extensions;
 
 namespace Core.Service.Spitfire

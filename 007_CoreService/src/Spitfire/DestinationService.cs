@@ -1,6 +1,5 @@
 using Privora.IO.Core.Extensions;
 using Core.Contract;
-using Core.Contract.Enumerations;
 using Core.Contract.Exceptions;
 using Core.Contract.ImportingSources;
 using Core.Contract.Interfaces.Spitfire;

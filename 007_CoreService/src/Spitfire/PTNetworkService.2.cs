@@ -4,22 +4,16 @@ using Privora.IO.Core.Extensions;
 using Core.Contract;
 using Core.Contract.Controls.Notification;
 using Core.Contract.Data;
-using Core.Contract.Data.Scope;
 using Core.Contract.Extensions;
-using Core.Contract.Interfaces.Color;
-using Core.Contract.Interfaces.Map;
 using Core.Contract.Interfaces.Settings;
 using Core.Contract.Interfaces.Spitfire;
 using Core.Contract.Params;
-using Core.Contract.Ptn;
 using Core.Contract.Spitfire;
 using Core.Service.Extensions;
 using Dapper;
 using Microsoft.Extensions.Http;
 using NetTopologySuite.Geometries;
 using Polly;
-using PointMap.Mapping;
-using PriorityQueue;
 using Serilog;
 using Serilog.Events;
 using System;
@@ -38,7 +32,6 @@ using GARLELIO.Services.Data;
 using GARLELIO.Services.Data.Contract.Entities;
 using GARLELIO.Services.Data.Entities;
 using Privora.IO.Contract.CIF.Lite;
-using Privora.IO.OSM.Import;
 
 namespace Core.Service.Spitfire
 {

@@ -1,11 +1,9 @@
-using Privora.IO.Contract.Enum;
 using Privora.IO.Core.Extensions;
 using Core.Contract.Controls.Notification;
 using Core.Contract.Data;
 using Core.Contract.Extensions;
 using Core.Contract.Interfaces.Spitfire;
 using Core.Contract.Interfaces.Spitfire.Fares;
-using Core.Contract.Model;
 using Core.Contract.Spitfire;
 using Core.Contract.Spitfire.ObservableObjects;
 using PointMap;

@@ -11,6 +11,7 @@ using System.IO;
 using System.Linq;
 using System.Threading;
 using GARLELIO.Services.Data.Entities;
+using Privora.IO.Txc.Contracts;
 using CifBaseService = Privora.IO.Contract.CIF.Lite.BaseService;
 using CifPTNetwork = Privora.IO.Contract.CIF.Lite.PTNetwork;
 using CifRouteDirection = Privora.IO.Contract.CIF.Lite.RouteDirection;
@@ -24,7 +25,7 @@ namespace Core.Service.Spitfire
 {
     public partial class PTNetworkService : HeaderedBaseService, IPTNetworkService, IHeaderedService
     {
-        public void ExportAsTXC(int ptNetworkId, IEnumerable<int> serviceIds, string filename, TXCVersion txcVersion, CancellationToken cancellationToken = default(CancellationToken), IBusyMessage busyMessage = null)
+        public void ExportAsTXC(int ptNetworkId, IEnumerable<int> serviceIds, string filename, TxcVersion txcVersion, CancellationToken cancellationToken = default(CancellationToken), IBusyMessage busyMessage = null)
         {
             var exceptionLogs = new List<string>();
             var nonExportedMessages = new List<string>();
@@ -151,10 +152,10 @@ namespace Core.Service.Spitfire
                     }
 
                     // TXC24 output is produced by downgrading the converted model before saving.
-                    if (txcVersion == TXCVersion.TXC24)
+                    if (txcVersion == TxcVersion.V24)
                     {
                         cancellationToken.ThrowIfCancellationRequested();
-                        var txcDowngradeHelper = new TxcDowngradeHelper(transXChange, Privora.IO.Contract.TXCVersion.TXC24);
+                        var txcDowngradeHelper = new TxcDowngradeHelper(transXChange, TxcVersion.V24);
                         txcDowngradeHelper.ConsistencyUpdate();
                         transXChange = txcDowngradeHelper.Txc;
                     }

@@ -7,20 +7,13 @@ using Autofac;
 using AutoMapper;
 using Privora.IO.Contract.CIF.Lite;
 using Privora.IO.Core.Extensions;
-using Privora.IO.Core.Types;
 using Privora.IO.Txc.Model;
 using Core.Common.Extensions;
 using Core.Contract.Data;
 using Core.Contract.Interfaces.Spitfire;
-using Core.Service.Data;
 using MoreLinq;
 using Serilog;
 using ThinkGeo.Core;
-using GARLELIO.Common;
-using GARLELIO.Common.Extensions;
-using GARLELIO.Services.Services.Route;
-using GARLELIO.Services.Services.Stop;
-using TravelTimeManagement.Common;
 using GARLELIOEntities = GARLELIO.Services.Data.Entities;
 
 namespace Core.Service.Spitfire

@@ -1,11 +1,7 @@
 using Privora.IO.Contract.CIF.Lite;
-using Privora.IO.Contract.Constants;
 using Privora.IO.Contract.Model.Fare;
-using Core.Contract.Interfaces.Fare.Spitfire;
 using Core.Contract.Interfaces.StopFrequency;
 using Core.Contract.Spitfire;
-using Core.Contract.Spitfire.Helper;
-using Core.Service.Spitfire.Helper;
 using MoreLinq;
 using PointMap;
 using System;
@@ -13,7 +9,6 @@ using System.Collections.Generic;
 using System.Data;
 using System.Linq;
 using System.Threading.Tasks;
-using Authorization = Core.Contract.Spitfire.Constants.Authorization;
 using PTNetworkEntity = GARLELIO.Services.Data.Entities.PTNetwork;
 using RouteDirectionEntity = GARLELIO.Services.Data.Entities.RouteDirection;
 using RouteHeaderEntity = GARLELIO.Services.Data.Entities.RouteHeader;
@@ -24,7 +19,6 @@ using TripTimeEntity = GARLELIO.Services.Data.Entities.TripTime;
 using TripHeaderEntity = GARLELIO.Services.Data.Entities.TripHeader;
 using GARLELIO.Services.Data.Entities.Views;
 using Core.Contract.Interfaces.Spitfire;
-using Core.Contract.Model;
 using ThinkGeo.Core;
 
 namespace Core.Service.Spitfire

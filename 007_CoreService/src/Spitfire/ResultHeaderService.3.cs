@@ -1,13 +1,8 @@
 using AutoMapper;
-using Core.Common.Reporting;
 using Core.Contract;
 using Core.Contract.Data;
-using Core.Contract.ExtensionMethods;
 using Core.Contract.Interfaces.Spitfire;
 using Core.Contract.Spitfire;
-using Core.Contract.SystemConfiguration;
-using Core.Service.Spitfire.WalkSheds;
-using Core.Service.Spitfire.WalkSheds.Spitfire;
 using MoreLinq;
 using System.Collections.Generic;
 using System.Data.Entity;

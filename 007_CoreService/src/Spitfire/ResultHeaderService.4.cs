@@ -2,27 +2,17 @@ using AutoMapper;
 using Core.Common.Enumerations;
 using Core.Contract.Controls.Notification;
 using Core.Contract.Data;
-using Core.Contract.Interfaces.Data;
 using Core.Contract.Interfaces.Spitfire;
 using Core.Contract.Spitfire;
 using Core.Contract.Spitfire.ObservableObjects;
-using Core.Production.Resources;
-using Core.Service.Data.Dapper;
-using Core.Service.JsonModel;
-using Core.Service.Spitfire.Configuration;
-using Core.Service.Utilities;
 using MoreLinq;
 using Serilog;
 using Spitfire.Contract;
-using Spitfire.Contract.Exceptions;
-using Spitfire.Contract.Extensions;
-using Spitfire.Contract.JsonModel;
 using System;
 using System.Collections.Generic;
 using System.Threading;
 using System.Data.Entity;
 using System.Linq;
-using Core.Production.Resources.Extensions;
 using GARLELIO.Services.Data.Entities;
 
 namespace Core.Service.Spitfire

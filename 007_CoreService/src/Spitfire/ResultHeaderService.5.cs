@@ -2,15 +2,14 @@ namespace Core.Service.Spitfire
 {
     using AutoMapper;
     using Privora.IO.Core.Extensions;
-    using Common.Enumerations;
-    using Contract;
-    using Contract.Controls.Notification;
-    using Contract.Data;
-    using Contract.Extensions;
-    using Contract.Interfaces;
-    using Contract.Interfaces.Spitfire;
+    using Core.Common.Enumerations;
+    using Core.Contract;
+    using Core.Contract.Controls.Notification;
+    using Core.Contract.Data;
+    using Core.Contract.Extensions;
+    using Core.Contract.Interfaces;
+    using Core.Contract.Interfaces.Spitfire;
     using MoreLinq;
-    using PointMap.Extensions;
     using PointMap.Geometry;
     using System;
     using System.Collections.Generic;
@@ -19,9 +18,9 @@ namespace Core.Service.Spitfire
     using System.Threading;
     using System.Windows;
     using GARLELIO.Services.Data.Entities;
-    using ObservableContract = Contract.Spitfire.ObservableObjects.SpitfirerHeaderInformation;
-    using ObservableArgsContract = Contract.Spitfire.ObservableObjects.ResultComparisonArgs;
-    using ResultHeaderContract = Contract.Spitfire.ResultHeaderContract;
+    using ObservableContract = Core.Contract.Spitfire.ObservableObjects.SpitfirerHeaderInformation;
+    using ObservableArgsContract = Core.Contract.Spitfire.ObservableObjects.ResultComparisonArgs;
+    using ResultHeaderContract = Core.Contract.Spitfire.ResultHeaderContract;
     using RowStatus = GARLELIO.Services.Data.Contract.Entities.RowStatus;
     using static Core.Themes.Controls.Notification.NotificationHelper;
 

@@ -9,6 +9,7 @@ using Spitfire.Contract;
 using GARLELIO.Services.Data.Contract.Entities;
 using GARLELIO.Services.Data.Entities;
 using Core.Common.Enumerations;
+using Result = GARLELIO.Services.Data.Entities.Result;
 
 namespace Core.Service.Spitfire
 {

@@ -19,7 +19,7 @@ using GARLELIO.Services.Data.Entities;
 
 namespace Core.Service.Spitfire
 {
-    public class ResultHeaderService : HeaderedBaseService, IResultHeaderService
+    public partial class ResultHeaderService : HeaderedBaseService, IResultHeaderService
     {
         private const string NegativePTALMessage = "Please be aware the PTAL result comparison has created negative values, for the creation of visual outputs these will be reset to 0.";
 

@@ -13,6 +13,7 @@ using System.Linq;
 using System.Threading;
 using System.Threading.Tasks;
 using System.Windows;
+using Point = NetTopologySuite.Geometries.Point;
 
 namespace Core.Service.Spitfire
 {

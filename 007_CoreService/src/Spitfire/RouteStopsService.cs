@@ -1,6 +1,4 @@
 using AutoMapper;
-using Core.Common.Controls.Notification;
-using Core.Common.Enums;
 using Core.Contract;
 using Core.Contract.Controls.Notification;
 using Core.Contract.Data;

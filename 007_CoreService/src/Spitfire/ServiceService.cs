@@ -12,8 +12,6 @@ using System.Threading;
 using GARLELIO.Services.Data.Contract;
 using GARLELIO.Services.Data.Entities.Views;
 using Privora.IO.Core.Extensions;
-using Privora.IO.Core.Spitfire;
-using GARLELIO.Services.Data.Extensions;
 using Serilog;
 using System.Data.SqlClient;
 using System.Data.SqlTypes;

@@ -1,6 +1,5 @@
 using Microsoft.SqlServer.Types;
 using GARLELIO.Services.Data.Entities;
-using Core.Common.DataModels;
 using Core.Contract.Controls.Notification;
 using NetTopologySuite.Geometries;
 using PointMap.Geometry;
@@ -15,8 +14,6 @@ using System.Data.Entity;
 using System.Linq;
 using System.Reflection;
 using System.Threading.Tasks;
-using Core.Common.Interfaces;
-using Core.Common.Utility;
 
 namespace Core.Service.TimeDistanceCatchment
 {

@@ -77,7 +77,7 @@ namespace Core.Service.TimeDistanceCatchment
         /// <summary>
         /// Requires at least one stop, since the first one seeds the union; an empty list throws.
         /// </summary>
-        public (IList<PrivoraPoint> gridPoints, Geometry boundary) CalculateGridPoints(IList<RouteStopContract> stops, GridPointMetadata gridMetadata)
+        public (IList<PrivoraPoint> results, Geometry boundary) CalculateGridPoints(IList<RouteStopContract> stops, GridPointMetadata gridMetadata)
         {
             //Caclulate circle distance to within boundary
             RouteStopContract firstPoint = stops[0];

@@ -79,8 +79,9 @@ namespace GARLELIO.Start.Commands.PrivoraIOCore
             {
                 throw new UsageException($"{arguments[0]} is not a stops-in-cluster file: {exception.Message}");
             }
+            Console.WriteLine($"{stops.Count} stop(s)");
             var lines = new AdditionalQsGenerator().Create(stops);
-            Console.WriteLine($"{stops.Count} stop(s), {lines.Count} QC line(s)");
+            Console.WriteLine($"{lines.Count} QC line(s)");
             lines.ForEach(l => Console.WriteLine(l.Line));
             return 0;
         }

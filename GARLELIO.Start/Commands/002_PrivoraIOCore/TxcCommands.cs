@@ -68,13 +68,9 @@ namespace GARLELIO.Start.Commands.PrivoraIOCore
             {
                 metaData = reader.GetAllMetaData(arguments);
             }
-            catch (AggregateException exception) when (exception.InnerException is FileNotFoundException || exception.InnerException is DirectoryNotFoundException)
+            catch (Exception exception) when (exception is InvalidDataException || exception is ArgumentException)
             {
-                throw exception.InnerException;
-            }
-            catch (AggregateException exception) when (exception.InnerException is InvalidDataException || exception.InnerException is ArgumentException)
-            {
-                throw new UsageException(exception.InnerException.Message);
+                throw new UsageException(exception.Message);
             }
             Console.WriteLine($"schema version: {metaData.SchemaVersion}");
             Console.WriteLine($"start date: {metaData.StartDate:yyyy-MM-dd}");

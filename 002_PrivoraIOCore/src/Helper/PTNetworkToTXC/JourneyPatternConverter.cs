@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using System.Linq;
-using Privora.IO.Contract.CIF.Lite;
 using Privora.IO.Txc.Model;
 using PTNetwork = Privora.IO.Contract.CIF.Lite.PTNetwork;
 

@@ -25,5 +25,9 @@ namespace Core.Contract.Controls.Notification
         void ChangeNotificationHeader(string header);
 
         void ChangeNotificationMessage(string message);
+        /// <summary>
+        /// Writes the message to the trace log without showing it.
+        /// </summary>
+        void WriteTraceToLog(string message);
     }
 }

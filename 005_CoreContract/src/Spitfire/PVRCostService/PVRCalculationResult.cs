@@ -93,7 +93,7 @@ namespace Core.Contract.Spitfire.PVRCostService
             // dictionary.
             foreach (var kv in Output.OrderBy(x => x.Key.Type))
             {
-                if (kv.Key.Type == PVRCalculationType.PairTrip)
+                if (kv.Key.Type == PVRCalculationType.Pair)
                 {
                     // Pair trip outputs add up across every item in one entry, so the hourly
                     // totals reset only per entry.
@@ -102,7 +102,7 @@ namespace Core.Contract.Spitfire.PVRCostService
 
                 foreach (var pvrInformation in kv.Value)
                 {
-                    if (kv.Key.Type == PVRCalculationType.SingleTrip)
+                    if (kv.Key.Type == PVRCalculationType.Single)
                     {
                         // Single trip outputs reset per item, so each day gets only that item's
                         // hours.

@@ -5,7 +5,7 @@ namespace Core.Contract.Spitfire.PVRCostService
     /// </summary>
     public enum PVRCalculationType
     {
-        SingleTrip,
-        PairTrip
+        Single,
+        Pair
     }
 }

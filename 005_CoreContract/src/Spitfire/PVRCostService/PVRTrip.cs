@@ -11,13 +11,13 @@ namespace Core.Contract.Spitfire.PVRCostService
         public PVRTrip(SingleTrip singleTrip)
         {
             SingleTrip = singleTrip;
-            CalculationType = PVRCalculationType.SingleTrip;
+            CalculationType = PVRCalculationType.Single;
         }
 
         public PVRTrip(PairTrip pairTrip)
         {
             PairTrip = pairTrip;
-            CalculationType = PVRCalculationType.PairTrip;
+            CalculationType = PVRCalculationType.Pair;
         }
 
         public PVRCalculationType CalculationType { get; }

@@ -13,6 +13,7 @@ using Core.Contract.Spitfire;
 using NetTopologySuite.Geometries;
 using NetTopologySuite.IO;
 using NetTopologySuite.Precision;
+using RoadLink = Privora.IO.OSM.Models.MRN.RoadLink;
 
 namespace Core.Service.DataCutter.Services
 {

@@ -1,5 +1,4 @@
 using System;
-using Core.Contract.Constants;
 using Core.Contract.Exceptions;
 using Core.Contract.Interfaces.Mvvm;
 

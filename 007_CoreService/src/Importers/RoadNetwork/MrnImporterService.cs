@@ -16,6 +16,7 @@ using System.IO;
 using System.Linq;
 using System.Threading;
 using System.Threading.Tasks;
+using RoadLink = Privora.IO.OSM.Models.MRN.RoadLink;
 
 namespace Core.Service.Importers.RoadNetwork
 {

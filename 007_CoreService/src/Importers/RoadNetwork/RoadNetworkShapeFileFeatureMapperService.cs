@@ -3,6 +3,7 @@ using Core.Contract.Exceptions;
 using Core.Contract.Extensions;
 using Core.Contract.Helpers;
 using Core.Contract.Importers.RoadNetwork;
+using RoadNetworkShapeFileImporter = Core.Contract.Importers.RoadNetwork.RoadNetworkShapeFileImporter;
 using Core.Contract.Interfaces.Spitfire;
 using Core.Contract.Spitfire;
 using NetTopologySuite.Features;
@@ -18,8 +19,6 @@ namespace Core.Service.Importers.RoadNetwork
   using Core.Common.Extensions;
   using Core.Contract.Exceptions.ManagedExceptions;
   using Core.Contract.Interfaces;
-  using Core.Contract.Logger;
-  using Core.Contract.OperationProgress;
 
   /// <summary>
   /// Maps one shapefile feature per call into a road-network record, keeping a running row number

@@ -4,6 +4,7 @@ using Core.Contract.Data;
 using Core.Contract.Helpers;
 using Core.Contract.Importers;
 using Core.Contract.Importers.RoadNetwork;
+using RoadNetworkShapeFileImporter = Core.Contract.Importers.RoadNetwork.RoadNetworkShapeFileImporter;
 using Core.Contract.Interfaces;
 using Core.Contract.Interfaces.Spitfire;
 using Core.Contract.Spitfire;

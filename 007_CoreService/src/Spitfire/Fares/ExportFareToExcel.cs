@@ -11,7 +11,6 @@ using Microsoft.Win32;
 using NPOI.SS.UserModel;
 using NPOI.SS.Util;
 
-using Spitfire.Fares.Extensions;
 
 using System;
 using System.Collections.Generic;

@@ -5,7 +5,6 @@ using Core.Common.Enum;
 using Core.Contract.Extensions;
 using Core.Contract.Interfaces;
 using Core.Contract.Interfaces.StopFrequency;
-using Core.Contract.IOServices.RoadNetwork.Contracts;
 using Dapper;
 using Microsoft.SqlServer.Types;
 using PointMap.Geometry;

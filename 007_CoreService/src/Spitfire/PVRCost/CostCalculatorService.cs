@@ -516,7 +516,7 @@ namespace Core.Service.Spitfire.PVRCost
         /// 18:00–22:00 leave the wrap gap 22:00–06:00. A list with a single cost yields only that
         /// wrap gap. An empty list yields no gaps.
         /// </summary>
-        public List<(TimeSpan Start, TimeSpan End)> CalculateNotCoveredTimeAreas(IList<TimeBasedCost> timeBasedCosts)
+        public List<(TimeSpan start, TimeSpan end)> CalculateNotCoveredTimeAreas(IList<TimeBasedCost> timeBasedCosts)
         {
             var notCoveredRanges = new List<(TimeSpan Start, TimeSpan End)>();
             var costs = timeBasedCosts.OrderBy(x => x.StartTime).ToList();

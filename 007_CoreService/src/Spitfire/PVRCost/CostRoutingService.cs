@@ -1,5 +1,3 @@
-using Core.Common.Extension;
-using Core.Common.Spitfire.TCS.Cost;
 using Core.Contract.Spitfire.PVRCostService;
 using System;
 using System.Collections.Generic;

@@ -2,7 +2,6 @@ using Privora.IO.Contract.CIF.Lite;
 using Core.Common.Enum;
 using Core.Contract.Spitfire;
 using Core.Contract.Spitfire.PVRCostService;
-using Core.Contract.Spitfire.RouteService;
 using MoreLinq;
 using System;
 using System.Collections.Generic;

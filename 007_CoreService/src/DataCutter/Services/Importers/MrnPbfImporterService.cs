@@ -6,7 +6,6 @@ using Privora.IO.Contract.GMLRoad;
 using Privora.IO.OSM.Models;
 using Privora.IO.OSM.Models.Output;
 using Core.Common.Enum;
-using Core.Common.Interface;
 using Core.Contract.Controls.Notification;
 using Core.Contract.Data.IO;
 using Core.Contract.Extensions;
@@ -19,7 +18,6 @@ using Core.Contract.Interfaces.Mvvm;
 using Core.Contract.Interfaces.Spitfire;
 using Core.Contract.Spitfire;
 using Core.Service.Extensions;
-using DotSpatial.Data;
 
 namespace Core.Service.DataCutter.Services.Importers
 {

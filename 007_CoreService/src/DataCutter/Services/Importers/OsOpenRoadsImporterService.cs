@@ -13,10 +13,10 @@ using Core.Contract.Interfaces.Mvvm;
 using Core.Contract.Interfaces.Spitfire;
 using Core.Contract.Spitfire;
 using Core.Service.Mvvm;
-using Core.Service.Mvvm.EventAggregator;
 using Core.Service.Spitfire;
 using NetTopologySuite.Geometries;
 using GARLELIO.Services.Data.Contract.Entities;
+using RoadLink = Core.Contract.Interfaces.DataCutter.Services.Models.OsOpenRoads.RoadLink;
 
 namespace Core.Service.DataCutter.Services.Importers
 {

@@ -7,8 +7,6 @@ using Privora.IO.OSM.Interfaces;
 using Privora.IO.OSM.Models;
 using Privora.IO.OSM.Models.Output;
 using Core.Common.Enum;
-using Core.Common.Exceptions;
-using Core.Common.Interface;
 using Core.Contract.Controls.Notification;
 using Core.Contract.Data.IO;
 using Core.Contract.Interfaces.DataCutter;
@@ -19,7 +17,6 @@ using Core.Contract.Interfaces.Mvvm;
 using Core.Contract.Interfaces.Spitfire;
 using Core.Contract.Spitfire;
 using Core.Service.Spitfire;
-using Core.Service.Utils.BackgroundWorker;
 using GARLELIO.Services.Data.Contract.Entities;
 using Task = System.Threading.Tasks.Task;
 

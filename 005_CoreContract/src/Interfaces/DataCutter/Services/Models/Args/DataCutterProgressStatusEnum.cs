@@ -8,6 +8,9 @@ namespace Core.Contract.Interfaces.DataCutter.Services.Models.Args
         InProgress,
         Downloading,
         Importing,
-        Completed
+        Completed,
+        Reading,
+        Writing,
+        Unknown
     }
 }

@@ -11,11 +11,11 @@ namespace Core.Contract.Interfaces.DataCutter.Services.Models.OsOpenRoads
         None,
         Motorway,
         [XmlEnum("A Road")]
-        ARoad,
+        A_Road,
         [XmlEnum("B Road")]
-        BRoad,
+        B_Road,
         [XmlEnum("Classified Unnumbered")]
-        ClassifiedUnnumbered,
+        Classified_Unnumbered,
         Unclassified,
         [XmlEnum("Not Classified")]
         NotClassified,

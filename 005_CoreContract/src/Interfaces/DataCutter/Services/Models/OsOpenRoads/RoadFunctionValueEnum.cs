@@ -3,21 +3,21 @@ using System.Xml.Serialization;
 namespace Core.Contract.Interfaces.DataCutter.Services.Models.OsOpenRoads
 {
     /// <summary>
-    /// XmlEnum gives the text in the XML; the empty string maps to None.
+    /// XmlEnum gives the text in the XML; the empty string maps to Null.
     /// </summary>
     public enum RoadFunctionValueEnum
     {
         [XmlEnum("")]
-        None,
+        Null,
         Motorway,
         [XmlEnum("A Road")]
-        ARoad,
+        A_Road,
         [XmlEnum("B Road")]
-        BRoad,
+        B_Road,
         [XmlEnum("Minor Road")]
         MinorRoad,
         [XmlEnum("Local Road")]
-        LocalRoad,
+        Local_Road,
         [XmlEnum("Local Access Road")]
         LocalAccessRoad,
         [XmlEnum("Restricted Local Access Road")]

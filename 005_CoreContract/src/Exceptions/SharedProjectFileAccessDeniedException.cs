@@ -1,6 +1,6 @@
 using System;
 
-namespace Core.Contract.Exceptions.ManagedExceptions
+namespace Core.Contract.Exceptions
 {
     /// <summary>
     /// A shared project's file could not be opened because access to it was denied.

@@ -1,0 +1,197 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Threading;
+using Privora.IO.Contract;
+using Privora.IO.Contract.Exceptions.TicketMachine;
+using Privora.IO.Core.Helper.CIFToTXC;
+using Privora.IO.Core.Helper.TXC;
+using Privora.IO.Core.Importers;
+using Privora.IO.Core.Importers.TicketMachine;
+using Privora.IO.Txc.Model;
+using Xunit;
+using CifToTxcConverter = Privora.IO.Core.Helper.CIFToTXC.Converter;
+using LitePTNetwork = Privora.IO.Contract.CIF.Lite.PTNetwork;
+using TripHeader = Privora.IO.Contract.CIF.Lite.TripHeader;
+using TxcToPtConverter = Privora.IO.Core.Helper.TXCToPT.Converter;
+
+namespace GARLELIO.Tests.PrivoraIOCore
+{
+    /// <summary>
+    /// The rules the 002 converters rest on: bank holidays and running days between CIF, TXC and
+    /// the network, journey pattern sections shared between journeys, trips merged across days,
+    /// and fare-stage triangles.
+    /// </summary>
+    public class PrivoraIOCoreRuleTests : IDisposable
+    {
+        private readonly DirectoryInfo _directory = Directory.CreateTempSubdirectory("privora-io");
+
+        private string Folder => _directory.FullName;
+
+        public void Dispose()
+        {
+            _directory.Delete(true);
+        }
+
+        private TransXChange CifToTxc(string path)
+        {
+            var network = new CIFImporter(path, new List<Command>()).Import("Coach", null, false, true, false, false, false, false);
+            return new CifToTxcConverter(network, new Dictionary<string, NaPTANStop>()).Convert();
+        }
+
+        private LitePTNetwork TxcToPt(string path)
+        {
+            return new TxcToPtConverter(new TxcReferencesChecker(), path, new DateTime(2024, 3, 1), new DateTime(2024, 3, 31)).ConvertSync(CancellationToken.None);
+        }
+
+        private static string Days(TripHeader t)
+            => t.Monday + t.Tuesday + t.Wednesday + t.Thursday + t.Friday + t.Saturday + t.Sunday;
+
+        /// <summary>
+        /// CIF bank holiday letters as TXC: blank runs regardless (no bank holiday operation), A
+        /// runs on bank holidays as well, B on bank holidays only (no days of week), X not on bank
+        /// holidays.
+        /// </summary>
+        [Theory]
+        [InlineData(' ', false, false, false)]
+        [InlineData('A', true, false, false)]
+        [InlineData('B', true, false, true)]
+        [InlineData('X', false, true, false)]
+        public void CifBankHoliday_BecomesTheBankHolidayOperation(char letter, bool operates, bool doesNotOperate, bool holidaysOnly)
+        {
+            var profile = CifToTxc(SampleFiles.Cif(Folder, letter)).VehicleJourneys[0].OperatingProfiles.Single();
+
+            var bankHolidays = profile.BankHolidayOperations?.Single();
+            Assert.Equal(letter != ' ', bankHolidays != null);
+            Assert.Equal(operates, bankHolidays?.DaysOfOperations?.Single().AllBankHolidays != null);
+            Assert.Equal(doesNotOperate, bankHolidays?.DaysOfNonOperations?.Single().AllBankHolidays != null);
+            Assert.Equal(holidaysOnly, profile.RegularDayTypes?.Single().HolidaysOnly != null);
+            Assert.Equal(holidaysOnly, profile.DaysOfWeek == null);
+        }
+
+        /// <summary>
+        /// CIF running days as TXC days of week: a full week, Monday to Saturday and weekdays with
+        /// Sunday use the grouped elements; other days are listed one by one.
+        /// </summary>
+        [Theory]
+        [InlineData("1111111", "MondayToSunday")]
+        [InlineData("1111110", "MondayToSaturday")]
+        [InlineData("1111101", "MondayToFriday,Sunday")]
+        [InlineData("1010000", "Monday,Wednesday")]
+        public void CifRunningDays_BecomeTxcDaysOfWeek(string days, string expected)
+        {
+            var path = SampleFiles.Cif(Folder, SampleFiles.Stops,
+                SampleFiles.CifJourney("TBUS", "1", days, "1", 'O', SampleFiles.Stops, 450, new[] { 10, 5 }));
+
+            var week = CifToTxc(path).VehicleJourneys.Single().OperatingProfiles.Single().DaysOfWeek.Single();
+
+            var set = typeof(WeekDays).GetProperties().Where(p => p.GetValue(week) != null).Select(p => p.Name).OrderBy(n => n);
+            Assert.Equal(expected.Split(',').OrderBy(n => n), set);
+        }
+
+        /// <summary>
+        /// A TXC journey's days of week as the network trip's running days, Monday first.
+        /// </summary>
+        [Theory]
+        [InlineData("<MondayToFriday />", "1111100")]
+        [InlineData("<Saturday /><Sunday />", "0000011")]
+        [InlineData("<MondayToSunday />", "1111111")]
+        [InlineData("<Tuesday /><Thursday />", "0101000")]
+        public void TxcDaysOfWeek_BecomeTheTripsRunningDays(string days, string expected)
+        {
+            var profile = $"<OperatingProfile><RegularDayType><DaysOfWeek>{days}</DaysOfWeek></RegularDayType></OperatingProfile>";
+            var path = SampleFiles.Txc(Folder, extraJourneys: $"<VehicleJourney>{profile}<VehicleJourneyCode>9</VehicleJourneyCode><ServiceRef>TB_2</ServiceRef><LineRef>L_TB_2</LineRef><JourneyPatternRef>JP3</JourneyPatternRef><DepartureTime>18:00:00</DepartureTime></VehicleJourney>");
+
+            var network = TxcToPt(path);
+
+            Assert.Equal(expected, Days(network.TripHeaders.Single(t => t.Code == "9")));
+        }
+
+        /// <summary>
+        /// A TXC journey that runs on bank holidays only runs on no day of the week in the network,
+        /// and is left out when the dates hold no bank holiday.
+        /// </summary>
+        [Fact]
+        public void TxcHolidaysOnly_IsLeftOutOfAMonthWithoutBankHolidays()
+        {
+            var profile = "<OperatingProfile><RegularDayType><HolidaysOnly /></RegularDayType></OperatingProfile>";
+            var path = SampleFiles.Txc(Folder, extraJourneys: $"<VehicleJourney>{profile}<VehicleJourneyCode>9</VehicleJourneyCode><ServiceRef>TB_2</ServiceRef><LineRef>L_TB_2</LineRef><JourneyPatternRef>JP3</JourneyPatternRef><DepartureTime>18:00:00</DepartureTime></VehicleJourney>");
+
+            var network = TxcToPt(path);
+
+            Assert.DoesNotContain(network.TripHeaders, t => t.Code == "9");
+        }
+
+        /// <summary>
+        /// The journey pattern matcher: a run of timing links that two journeys both make becomes a
+        /// section of that run for each of them (the converter then keeps one of equal sections);
+        /// the link only the longer journey makes becomes a section of its own.
+        /// </summary>
+        [Fact]
+        public void JourneyPatternMatcher_GivesTheCommonRunOfLinksASectionInEachJourney()
+        {
+            var four = new[] { "1800A", "1800B", "1800C", "1800D" };
+            var path = SampleFiles.Cif(Folder, four,
+                SampleFiles.CifJourney("TBUS", "1", "1111100", "1", 'O', SampleFiles.Stops, 450, new[] { 10, 5 }),
+                SampleFiles.CifJourney("TBUS", "2", "1111100", "1", 'O', four, 510, new[] { 10, 5, 7 }));
+            var journeys = new CIFImporter(path, new List<Command>()).Import("Coach", null, false, true, false, false, false, false).Journeys;
+            // The timing link of each stop after the first, as the journey pattern converter sets them.
+            new[] { "L1", "L2" }.Select((l, i) => journeys[0].Stops[i + 1].JourneyPatternSectionLinksRef = l).ToList();
+            new[] { "L1", "L2", "L3" }.Select((l, i) => journeys[1].Stops[i + 1].JourneyPatternSectionLinksRef = l).ToList();
+            var links = new[] { "L1", "L2", "L3" }.ToDictionary(l => l, l => new JourneyPatternTimingLink { Id = l, Froms = new List<From>(), Tos = new List<To>() });
+
+            var sections = new JourneyPatternMatcher(journeys, links).Find(new CiftoTXCConvertProgress(null))
+                .Where(s => s.JourneyPatternTimingLinks.Any()).ToDictionary(s => s.Id, s => string.Join(",", s.JourneyPatternTimingLinks.Select(l => l.Id)));
+
+            Assert.Equal(new[] { "L1,L2", "L1,L2", "L3" }, sections.Values.OrderBy(v => v));
+            Assert.Equal("L1,L2", sections[journeys[0].Stops[1].JourneyPatternSectionRef]);
+            Assert.Equal("L1,L2", sections[journeys[1].Stops[2].JourneyPatternSectionRef]);
+            Assert.Equal("L3", sections[journeys[1].Stops[3].JourneyPatternSectionRef]);
+        }
+
+        /// <summary>
+        /// Trips of a route that call at the same stops at the same times are merged into the
+        /// first, which takes the running days of both; a minute apart they stay two trips.
+        /// </summary>
+        [Theory]
+        [InlineData("15:20:00", "1111110", 5)]
+        [InlineData("15:21:00", "1111100", 6)]
+        public void Trips_AtTheSameTimesMergeTheirDays(string departure, string firstTripDays, int trips)
+        {
+            const string saturday = "<OperatingProfile><RegularDayType><DaysOfWeek><Saturday /></DaysOfWeek></RegularDayType></OperatingProfile>";
+            var path = SampleFiles.Txc(Folder, extraJourneys: $"<VehicleJourney>{saturday}<VehicleJourneyCode>9</VehicleJourneyCode><ServiceRef>TB_2</ServiceRef><LineRef>L_TB_2</LineRef><JourneyPatternRef>JP3</JourneyPatternRef><DepartureTime>{departure}</DepartureTime></VehicleJourney>");
+
+            var network = TxcToPt(path);
+
+            Assert.Equal(trips, network.TripHeaders.Count);
+            Assert.Equal(firstTripDays, Days(network.TripHeaders.Single(t => t.Code == "2001")));
+        }
+
+        /// <summary>
+        /// A fare-stage triangle: the fare from stage 2 to stage 1 is read from the cell left of the
+        /// diagonal; a price that is not a number or over 1000 is a problem and leaves the pair
+        /// out; the journeys within one stage cost the lowest fare of the triangle.
+        /// </summary>
+        [Theory]
+        [InlineData("150", 150, null)]
+        [InlineData("abc", null, "not a number")]
+        [InlineData("1500", null, "> 1000")]
+        public void FareTriangle_CellsBecomeFaresBetweenStages(string cell, int? fare, string problem)
+        {
+            var book = SampleFiles.Workbook(Folder, "fares.xlsx",
+                ("Outbound", SampleFiles.StopSheet(("Alpha", "1", "1800A"), ("Beta", "2", "1800B"), ("Gamma", "3", "1800C"))),
+                ("Inbound", SampleFiles.StopSheet(("Gamma", "3", "1800C"), ("Alpha", "1", "1800A"))),
+                ("Adult", new[] { new object[] { "Stage" }, new object[] { "1", "(1)Alpha" }, new object[] { "2", cell, "(2)Beta" }, new object[] { "3", "200", "120", "(3)Gamma" } }));
+            var reader = new TicketerFareReader(book, "Inbound", "Outbound", new[] { "Inbound", "Outbound" }, new HashSet<string>(SampleFiles.Stops));
+
+            var fares = reader.ReadFareData().Fares["Adult"];
+
+            Assert.Equal(fare, fares[2].TryGetValue(1, out var read) ? read : (int?)null);
+            Assert.Equal(problem == null ? 0 : 1, reader.Exceptions.OfType<InvalidCellException>().Count(e => e.Message.Contains(problem ?? "Fare Price")));
+            Assert.Equal(120, fares[1][1]);
+            Assert.Equal(120, fares[3][3]);
+            Assert.Equal(200, fares[3][1]);
+        }
+    }
+}
