@@ -12,7 +12,7 @@ namespace GARLELIO.Services.Data.ContextBase
 {
     /// <summary>
     /// The project database: one SQL Server database per project, created and brought up to date
-    /// by the migrations (see <see cref="TRACCDbMigratorService"/>), never by an initializer. The
+    /// by the migrations (see <see cref="GARLELIODbMigratorService"/>), never by an initializer. The
     /// model is the entity configurations of the entities assembly.
     /// </summary>
     public class GARLELIODbContext : DbContext, ITRACCDbContext

@@ -20,6 +20,7 @@ using Core.Common.Enumerations;
 using MoreLinq;
 using PointMap;
 using ThinkGeo.Core;
+using PointShape = ThinkGeo.Core.PointShape;
 
 namespace Core.Service.Exporters
 {

@@ -29,7 +29,7 @@ namespace Core.Service.Extensions
 
             // The dialog filter follows the workbook format, so the suggested extension matches
             // what Save writes.
-            dialogService.Filter = excelFileService.WorkbookType == Privora.IO.Contract.Services.DataFile.Excel.WorkbookType.Xlsx
+            dialogService.Filter = excelFileService.WorkbookType == Privora.IO.Contract.Services.DataFile.Excel.WorkbookType.XLSX
                 ? "Excel|*.xlsx"
                 : "Excel|*.xls";
 

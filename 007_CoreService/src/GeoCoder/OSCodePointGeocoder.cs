@@ -13,6 +13,7 @@ using Core.Contract.Exceptions;
 using Core.Contract.IGeoCoder;
 using Core.Contract.Interfaces;
 using ThinkGeo.Core;
+using PointShape = ThinkGeo.Core.PointShape;
 
 namespace Core.Service.GeoCoder
 {

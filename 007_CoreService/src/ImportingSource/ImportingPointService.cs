@@ -11,6 +11,7 @@ using Core.Contract.Sources;
 using Core.Contract.Styles;
 using Spitfire.Contract;
 using ThinkGeo.Core;
+using PointShape = ThinkGeo.Core.PointShape;
 using Style = Core.Contract.Styles.Style;
 using LineStyle = Core.Contract.Styles.LineStyle;
 using LineDashStyle = Core.Contract.Styles.LineDashStyle;

@@ -90,7 +90,7 @@ namespace Core.Service.ReachabilitySearch
                             if (routeStops == null || !routeStops.Any())
                                 continue;
 
-                            var tripHeaders = _timeTableService.GetTripHeaderModels(route, routeStops);
+                            var tripHeaders = _timeTableService.GetTripHeaderModels(route, routeStops, roundDistance: false);
 
                             foreach (var destination in routeStops)
                             {

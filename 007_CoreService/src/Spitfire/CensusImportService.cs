@@ -408,8 +408,8 @@ namespace Core.Service.Spitfire
 
             if (_importFeatureExceptions.Any())
             {
-                // The log goes to a new temp file whose path is not shown to the user.
-                _fileWriterService.WriteToText(System.IO.Path.GetTempFileName(), _importFeatureExceptions, withBom: true);
+                // The log goes to a new temp file, which is then opened (in Notepad, as a .tmp file).
+                _fileWriterService.WriteToText(System.IO.Path.GetTempFileName(), _importFeatureExceptions, withOpening: true);
             }
         }
 

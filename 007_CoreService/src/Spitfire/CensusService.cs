@@ -179,7 +179,7 @@ namespace Core.Service.Spitfire
             {
                 // Lists only active headers, newest id first.
                 var censusHeadersQ = dbcontext
-                    .CensusHeaders.Where(x => x.Status == (int)RowStatus.Active)
+                    .CensusHeaders.Where(x => x.Status == RowStatus.Active)
                     .OrderByDescending(x => x.CensusHeaderId).Select(x => new CensusHeaderContract
 
                     {
@@ -344,7 +344,7 @@ namespace Core.Service.Spitfire
                 source.DisplayName = censusHeaderContract.Name;
                 source.Id = layerId;
                 source.Style = new Core.Contract.Styles.AreaStyle();
-                source.VectorType = VectorType.Polygon;
+                source.VectorType = VectorType.Area;
             }
 
             return source;

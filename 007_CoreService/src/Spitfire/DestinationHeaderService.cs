@@ -18,6 +18,7 @@ using Core.Contract.Interfaces.Spitfire;
 using Core.Contract.Spitfire;
 using PointMap;
 using ThinkGeo.Core;
+using PointShape = ThinkGeo.Core.PointShape;
 using GARLELIO.Services.Data.Contract.Entities;
 using Core.Contract.ImportingSources;
 using Extensions = Core.Contract.Extensions.Extensions;

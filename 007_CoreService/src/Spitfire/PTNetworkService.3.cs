@@ -453,7 +453,7 @@ namespace Core.Service.Spitfire
             {
                 foreach (
                     PTNetwork ptNetwork in
-                        context.PTNetworks.Where(x => x.Status == DataStatus.Valid).OrderByDescending(x => x.PTNetworkId).ToList())
+                        context.PTNetworks.Where(x => x.Status == GARLELIO.Services.Data.Contract.Entities.RowStatus.Valid).OrderByDescending(x => x.PTNetworkId).ToList())
                 {
                     networkSet.Add(GetSpitfirePTNetwork(ptNetwork));
                 }

@@ -204,7 +204,7 @@ namespace Core.Service.Spitfire
 
         private static CIFDirection ConvertRouteDirection(string direction)
         {
-            var result = CIFDirection.NULL;
+            var result = CIFDirection.U;
             // Enum.IsDefined is case-sensitive, so the name must match exactly. An empty or
             // unrecognised name gives NULL.
             if (!string.IsNullOrEmpty(direction) && (Enum.IsDefined(typeof(CIFDirection), direction)))
@@ -216,7 +216,7 @@ namespace Core.Service.Spitfire
         }
         private static CIFBankHolidayType ConvertBankHoldiay(string bankHoliday)
         {
-            var result = CIFBankHolidayType.None;
+            var result = CIFBankHolidayType.Blank;
             // Uses the same exact-name rule as the direction. An empty or unrecognised value gives
             // None.
             if (!string.IsNullOrEmpty(bankHoliday) && (Enum.IsDefined(typeof(CIFBankHolidayType), bankHoliday)))
@@ -233,7 +233,7 @@ namespace Core.Service.Spitfire
         /// </summary>
         private static void ApplyStopClustring(Privora.IO.Contract.CIF.Lite.PTNetwork network, int accuracy, CancellationToken cancellationToken = default)
         {
-            var clustered = network.Stops.GroupBy(s => new KeyValuePair<double, double>(s.XCoordinate, s.YCoordinate))
+            var clustered = network.Stops.GroupBy(s => new KeyValuePair<double, double>(s.XCoord, s.YCoord))
                 .Select(grouped => new
                 {
                     SelectedStop = grouped.First(),
@@ -372,54 +372,44 @@ namespace Core.Service.Spitfire
             string mode;
             switch (vehicleType)
             {
-                // None and SchoolCoach map to an empty mode, which means they have no
-                // exchange-format mode.
+                // None, and the kinds the exchange format has no mode for, map to an empty
+                // mode, which means they have no exchange-format mode.
                 case Privora.IO.Contract.CIF.Lite.VehicleType.None:
-                    mode = string.Empty;
-                    break;
-                case Privora.IO.Contract.CIF.Lite.VehicleType.SchoolCoach:
+                case Privora.IO.Contract.CIF.Lite.VehicleType.CableCar:
+                case Privora.IO.Contract.CIF.Lite.VehicleType.Hyperloop:
+                case Privora.IO.Contract.CIF.Lite.VehicleType.Unknown:
                     mode = string.Empty;
                     break;
                 case Privora.IO.Contract.CIF.Lite.VehicleType.Bus:
                     mode = "bus";
                     break;
-                case Privora.IO.Contract.CIF.Lite.VehicleType.PublicBus:
+                case Privora.IO.Contract.CIF.Lite.VehicleType.GuidedBusway:
                     mode = "bus";
                     break;
-                // Rail replacement buses map to "coach", not "bus".
-                case Privora.IO.Contract.CIF.Lite.VehicleType.RailReplacementBus:
+                case Privora.IO.Contract.CIF.Lite.VehicleType.Coach:
                     mode = "coach";
                     break;
-                case Privora.IO.Contract.CIF.Lite.VehicleType.Tram_StreetCar_LightRail:
+                case Privora.IO.Contract.CIF.Lite.VehicleType.Tram:
+                case Privora.IO.Contract.CIF.Lite.VehicleType.LightRail:
                     mode = "tram";
                     break;
-                case Privora.IO.Contract.CIF.Lite.VehicleType.Train:
+                case Privora.IO.Contract.CIF.Lite.VehicleType.NationalRail:
                     mode = "rail";
                     break;
-                case Privora.IO.Contract.CIF.Lite.VehicleType.InterCityTrain:
-                    mode = "rail";
-                    break;
-                case Privora.IO.Contract.CIF.Lite.VehicleType.Ferry_WaterTransportService:
+                case Privora.IO.Contract.CIF.Lite.VehicleType.Ferry:
                     mode = "ferry";
                     break;
-                case Privora.IO.Contract.CIF.Lite.VehicleType.Air:
+                case Privora.IO.Contract.CIF.Lite.VehicleType.Plane:
                     mode = "air";
                     break;
-                // Taxi and private hire both map to "car".
                 case Privora.IO.Contract.CIF.Lite.VehicleType.Taxi:
                     mode = "car";
                     break;
-                case Privora.IO.Contract.CIF.Lite.VehicleType.Underground:
+                case Privora.IO.Contract.CIF.Lite.VehicleType.Tube:
                     mode = "underground";
                     break;
                 case Privora.IO.Contract.CIF.Lite.VehicleType.Metro:
                     mode = "metro";
-                    break;
-                case Privora.IO.Contract.CIF.Lite.VehicleType.PrivateHireCar:
-                    mode = "car";
-                    break;
-                case Privora.IO.Contract.CIF.Lite.VehicleType.PersonalRail:
-                    mode = "rail";
                     break;
                 default:
                     // Any VehicleType not listed here throws, which also makes GetTXCModeMapper

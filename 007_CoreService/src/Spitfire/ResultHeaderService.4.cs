@@ -14,6 +14,7 @@ using System.Threading;
 using System.Data.Entity;
 using System.Linq;
 using GARLELIO.Services.Data.Entities;
+using Result = GARLELIO.Services.Data.Entities.Result;
 
 namespace Core.Service.Spitfire
 {
@@ -103,7 +104,7 @@ namespace Core.Service.Spitfire
 
         public void CompareResults(ResultComparisonArgs args, IBusyMessage busyMessage = null, CancellationToken cancellationToken = default(CancellationToken))
         {
-            if (args.CalculationMode == CalculationMode.PT_AL)
+            if (args.CalculationMode == CalculationMode.PTAL)
             {
                 ComparePTALResults(args, busyMessage, cancellationToken);
             }
@@ -171,7 +172,7 @@ namespace Core.Service.Spitfire
                 var calculationMode = (CalculationMode)Enum.Parse(typeof(CalculationMode), newResultHeader.CalculationMode, true);
 
                 (double minValidValue, double maxValidValue) = GetMinMaxValidValue(joinResults.Select(x => (double)x.TotalJourneyTime.Value), joinResults.Select(x => (double)x.TotalJourneyDistance.Value),
-                     (AccessibilityType)Enum.Parse(typeof(AccessibilityType), newResultHeader.AccessibilityType, true), calculationMode == CalculationMode.PTAI ? CalculationType.Time : (CalculationType)Enum.Parse(typeof(CalculationType), newResultHeader.CalculationType, true),
+                     (AccessibilityType)Enum.Parse(typeof(AccessibilityType), newResultHeader.AccessibilityType, true), calculationMode == CalculationMode.PTAL ? CalculationType.Time : (CalculationType)Enum.Parse(typeof(CalculationType), newResultHeader.CalculationType, true),
                      calculationMode, newResultHeader.IgnoreValue.Value);
 
                 newResultHeader.MinValidValue = minValidValue;

@@ -248,7 +248,7 @@ namespace Core.Service.Spitfire
             // Only Standard mode can be road based. Any other mode returns before the
             // accessibility type is read.
             var calculationMode = (CalculationMode)Enum.Parse(typeof(CalculationMode), resultHeader.CalculationMode, true);
-            if (calculationMode != CalculationMode.Standard)
+            if (calculationMode != CalculationMode.Origin)
             {
                 return false;
             }

@@ -92,10 +92,10 @@ namespace Core.Service.Spitfire
             {
                 using (ITRACCDbContext ctx = DbContextFactory.CreateContextBasedonActiveProject())
                 {
-                    // Only headers with Status 1 that are not saved as CSV are listed here. The
+                    // Only completed headers that are not saved as CSV are listed here. The
                     // result count is worked out by a subquery inside the same SQL statement.
                     var c = ctx.ResultHeaders
-                            .Where(x => x.Status == 1 && !x.SavedAsCSV)
+                            .Where(x => x.Status == RowStatus.Complete && !x.SavedAsCSV)
                             .Select(x => new
                             {
                                 ResultHeader = x,

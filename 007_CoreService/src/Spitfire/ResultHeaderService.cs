@@ -16,6 +16,8 @@ using System.Data.SqlClient;
 using System.Linq;
 using System.Threading.Tasks;
 using GARLELIO.Services.Data.Entities;
+using PTNetwork = Privora.IO.Contract.CIF.Lite.PTNetwork;
+using RowStatus = GARLELIO.Services.Data.Contract.Entities.RowStatus;
 
 namespace Core.Service.Spitfire
 {
@@ -42,9 +44,8 @@ namespace Core.Service.Spitfire
 
         public ResultHeaderContract MapToContractObject(ResultHeader item)
         {
-            // Results is ignored so mapping a header never pulls its result rows into the
-            // contract.
-            Mapper.CreateMap<ResultHeader, ResultHeaderContract>().ForMember(des => des.Results, opt => opt.Ignore());
+            // Results is ignored (see ServiceMappings) so mapping a header never pulls its result
+            // rows into the contract.
             return Mapper.Map<ResultHeader, ResultHeaderContract>(item);
         }
 
@@ -81,7 +82,7 @@ namespace Core.Service.Spitfire
             var resultCountItems = GetResultCountItems().ToDictionary(x => x.ResultHeaderId, x => x.Count);
             using (var spitfireContext = DbContextFactory.CreateContextBasedonActiveProject())
             {
-                var resultHeaders = spitfireContext.ResultHeaders.Where(x => x.Status == HeaderStatus.Normal)
+                var resultHeaders = spitfireContext.ResultHeaders.Where(x => x.Status == RowStatus.Complete)
                     .OrderByDescending(o=>o.ResultHeaderId);
                 // Iteration is lazy and the context stays open until the caller finishes
                 // enumerating; the name lookups run per header during that enumeration.
@@ -103,7 +104,7 @@ namespace Core.Service.Spitfire
         { 
             using (var spitfireContext = DbContextFactory.CreateContextBasedonActiveProject())
             {
-                var resultHeaders = spitfireContext.PTALResultHeaders.Where(x => x.Status == "Normal");
+                var resultHeaders = spitfireContext.PTALResultHeaders.Where(x => x.Status == RowStatus.Active);
                 foreach (var item in resultHeaders)
                 {
                     // A comparison references two result sets; origin and destination headers are

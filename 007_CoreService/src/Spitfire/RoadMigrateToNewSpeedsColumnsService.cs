@@ -95,7 +95,7 @@ namespace Core.Service.Spitfire
                     // 50,001 rows and then emptied for the next batch.
                     if (speedDataTable.Rows.Count > 50_000)
                     {
-                        _bulkCopyService.CopyData(speedDataTable, batchSize: 50_000);
+                        _bulkCopyService.CopyData(speedDataTable, bulkCopyChunkSize: 50_000);
                         speedDataTable.Clear();
                         // totalCount counts rows already added before this one, so the percentage
                         // trails by one row. With 50,000 of 80,000 rows counted it reads 62.50%.
@@ -106,7 +106,7 @@ namespace Core.Service.Spitfire
 
                 // Copies whatever remains below the threshold. This also runs when no rows were
                 // produced, with an empty table.
-                _bulkCopyService.CopyData(speedDataTable, batchSize: 50_000);
+                _bulkCopyService.CopyData(speedDataTable, bulkCopyChunkSize: 50_000);
                 speedDataTable.Clear();
                 _bulkCopyService.NotifyProcess = true;
             }

@@ -209,7 +209,7 @@ namespace Core.Service.Spitfire
                     Nature = x.Nature ?? 0,
                     Direction = x.Direction ?? 0,
                     Type = x.Type ?? 0,
-                    AccessModes = x.AccessModes ?? Core.Common.Enum.RoadAccessModeEnum.Unknown,
+                    AccessModes = x.AccessModes ?? Core.Common.Enum.RoadAccessModeEnum.None,
                     AGradeSeparation = x.AGradeSeparation ?? 0,
                     BGradeSeparation = x.BGradeSeparation ?? 0,
                     OverallPavementPresence = x.OverallPavementPresence

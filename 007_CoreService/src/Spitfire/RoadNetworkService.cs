@@ -81,11 +81,8 @@ namespace Core.Service.Spitfire
         }
         private static RoadNetworkContract MapToContractObject(RoadNetwork roadNetwork)
         {
-            // The map is set up again on every call through the static Mapper. Features are
-            // ignored so a network can be mapped without loading its links.
-            Mapper.CreateMap<RoadNetwork, RoadNetworkContract>()
-                .ForMember(des => des.RoadNetworkFeatures, opt => opt.Ignore());
-
+            // The map is set up once in ServiceMappings. Features are ignored so a network can be
+            // mapped without loading its links.
             var obj = Mapper.Map<RoadNetwork, RoadNetworkContract>(roadNetwork);
 
             // The contract's HeaderId carries the network id, and callers such as GetAll use it.
@@ -95,9 +92,6 @@ namespace Core.Service.Spitfire
         }
         private static RoadNetwork MapToEntityObject(RoadNetworkContract roadNetworkContract)
         {
-            Mapper.CreateMap<RoadNetworkContract, RoadNetwork>()
-                .ForMember(des => des.RoadNetworkFeatures, opt => opt.Ignore());
-
             return Mapper.Map<RoadNetworkContract, RoadNetwork>(roadNetworkContract);
         }
 
@@ -214,7 +208,7 @@ namespace Core.Service.Spitfire
             int defaultCycleSpeedColumnId = speedColumns.TryGetValue(TransportationTypeEnum.Cycle, out columns) ? columns[0].SpeedColumnId : -1;
             // A given car column id wins over the default car column.
             var selectedCarSpeedColumn = selectedCarSpeedColumnId ?? 
-                                         (speedColumns.TryGetValue(TransportationTypeEnum.Car, out columns) ? columns[0].SpeedColumnId : -1);
+                                         (speedColumns.TryGetValue(TransportationTypeEnum.Driving, out columns) ? columns[0].SpeedColumnId : -1);
 
             //Load speeds and group by road feature id
             Dictionary<int, Dictionary<int, RoadNetworkFeatureSpeed>> speeds = dbContext.RoadNetworkFeatureSpeeds

@@ -112,42 +112,42 @@ namespace Core.Service.Spitfire
                     {
                         RoadNetworkId = roadNetworkId,
                         SpeedColumnId = 1,
-                        TransportationType = TransportationTypeEnum.Drive,
+                        TransportationType = TransportationTypeEnum.Driving,
                         Title = roadEditingSettings.CarSpeedLabel
                     },
                     new RoadNetworkFeatureSpeedColumn
                     {
                         RoadNetworkId = roadNetworkId,
                         SpeedColumnId = 2,
-                        TransportationType = TransportationTypeEnum.Drive,
+                        TransportationType = TransportationTypeEnum.Driving,
                         Title = roadEditingSettings.CarSpeedLabel2
                     },
                     new RoadNetworkFeatureSpeedColumn
                     {
                         RoadNetworkId = roadNetworkId,
                         SpeedColumnId = 3,
-                        TransportationType = TransportationTypeEnum.Drive,
+                        TransportationType = TransportationTypeEnum.Driving,
                         Title = roadEditingSettings.CarSpeedLabel3
                     },
                     new RoadNetworkFeatureSpeedColumn
                     {
                         RoadNetworkId = roadNetworkId,
                         SpeedColumnId = 4,
-                        TransportationType = TransportationTypeEnum.Drive,
+                        TransportationType = TransportationTypeEnum.Driving,
                         Title = roadEditingSettings.CarSpeedLabel4
                     },
                     new RoadNetworkFeatureSpeedColumn
                     {
                         RoadNetworkId = roadNetworkId,
                         SpeedColumnId = 5,
-                        TransportationType = TransportationTypeEnum.Drive,
+                        TransportationType = TransportationTypeEnum.Driving,
                         Title = roadEditingSettings.CarSpeedLabel5
                     },
                     new RoadNetworkFeatureSpeedColumn
                     {
                         RoadNetworkId = roadNetworkId,
                         SpeedColumnId = 6,
-                        TransportationType = TransportationTypeEnum.Drive,
+                        TransportationType = TransportationTypeEnum.Driving,
                         Title = roadEditingSettings.CarSpeedLabel6
                     },
                     new RoadNetworkFeatureSpeedColumn

@@ -35,9 +35,9 @@ namespace Core.Service.Spitfire
         private readonly INotificationMessengerService _notificationMessengerService;
         private readonly Dictionary<TransportationTypeEnum, (double, double)> _roadDefaultSpeed = new Dictionary<TransportationTypeEnum, (double, double)>
                                                                                                    {
-                                                                                                       {TransportationTypeEnum.Vehicle, (30, 30)},
-                                                                                                       {TransportationTypeEnum.Bicycle, (16, 16)},
-                                                                                                       {TransportationTypeEnum.Walking, (4.8, 4.8)}
+                                                                                                       {TransportationTypeEnum.Driving, (30, 30)},
+                                                                                                       {TransportationTypeEnum.Cycle, (16, 16)},
+                                                                                                       {TransportationTypeEnum.Walk, (4.8, 4.8)}
                                                                                                    };
 
         public RoadNetworkUpdateSpeedsService(IRoadNetworkService roadNetworkService,
@@ -94,17 +94,17 @@ namespace Core.Service.Spitfire
                                                                                    x => new Dictionary<TransportationTypeEnum, (double, double)>
                                                                                         {
                                                                                             {
-                                                                                                TransportationTypeEnum.Vehicle,
+                                                                                                TransportationTypeEnum.Driving,
                                                                                                 (x.CarSpeed
                                                                                                , x.ReverseCarSpeed)
                                                                                             },
                                                                                             {
-                                                                                                TransportationTypeEnum.Bicycle,
+                                                                                                TransportationTypeEnum.Cycle,
                                                                                                 (x.CycleSpeed,
                                                                                                  x.ReverseCycleSpeed)
                                                                                             },
                                                                                             {
-                                                                                                TransportationTypeEnum.Walking,
+                                                                                                TransportationTypeEnum.Walk,
                                                                                                 (x.WalkSpeed,
                                                                                                  x.ReverseWalkSpeed)
                                                                                             }
@@ -215,8 +215,8 @@ namespace Core.Service.Spitfire
                                                        SpeedColumnId = speedColumn.SpeedColumnId,
                                                        SpeedA = defaultSpeed[speedColumn.TransportationType].Item1,
                                                        SpeedB = roadFeature.Direction == 0 ||
-                                                                speedColumn.TransportationType == TransportationTypeEnum.Walking ||
-                                                                speedColumn.TransportationType == TransportationTypeEnum.Bicycle
+                                                                speedColumn.TransportationType == TransportationTypeEnum.Walk ||
+                                                                speedColumn.TransportationType == TransportationTypeEnum.Cycle
                                                                     ? defaultSpeed[speedColumn.TransportationType].Item2
                                                                     : 0,
                                                        RoadNetworkId = roadNetworkId,

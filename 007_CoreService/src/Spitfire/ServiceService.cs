@@ -188,6 +188,34 @@ namespace Core.Service.Spitfire
         }
 
         /// <summary>
+        /// Adds up, per service, how often the result's journeys used its trips (the ServiceUsages
+        /// stored with the result), most used first. Trips that belong to no service are left out.
+        /// </summary>
+        public IEnumerable<Core.Contract.Spitfire.DataTransferObjects.ServiceUsageReportItem> GetServiceUsageReport(ResultHeaderContract sHeader, CancellationToken cancellationToken = default)
+        {
+            using (var context = DbContextFactory.CreateContextBasedonActiveProject())
+            {
+                var usages = from usage in context.ServiceUsages
+                             where usage.ResultHeaderId == sHeader.HeaderId
+                             join tripHeader in context.TripHeaders.Where(t => t.PTNetworkId == sHeader.PTNetworkId) on usage.TripHeaderId equals tripHeader.TripHeaderId
+                             join routeHeader in context.RouteHeaders.Where(r => r.PTNetworkId == sHeader.PTNetworkId) on tripHeader.RouteHeaderId equals (int?)routeHeader.RouteHeaderId
+                             join service in context.Services.Where(s => s.PTNetworkId == sHeader.PTNetworkId) on routeHeader.ServiceId equals (int?)service.ServiceId
+                             group usage.Frequency by new { service.ServiceId, service.Number, service.OperatorId } into serviceUsages
+                             select new Core.Contract.Spitfire.DataTransferObjects.ServiceUsageReportItem
+                             {
+                                 ServiceId = serviceUsages.Key.ServiceId,
+                                 ServiceNumber = serviceUsages.Key.Number,
+                                 OperatorId = serviceUsages.Key.OperatorId,
+                                 Count = serviceUsages.Sum()
+                             };
+
+                var result = usages.OrderByDescending(x => x.Count).ToList();
+                cancellationToken.ThrowIfCancellationRequested();
+                return result;
+            }
+        }
+
+        /// <summary>
         /// Builds service number, then operator id, then the set of direction names used by that
         /// service's route headers. Services sharing a number and operator have their directions
         /// merged; a service with no route headers still gets an empty set.
@@ -369,8 +397,8 @@ namespace Core.Service.Spitfire
                 {
                     query = query.Where(x => x.NumberOnVehicle.Contains(serviceContract.NumberOnVehicle));
                 }
-                // NOT_KNOW means no vehicle type filter.
-                if (serviceContract.VehicleType != VehicleType.NOT_KNOW)
+                // None means no vehicle type filter.
+                if (serviceContract.VehicleType != Privora.IO.Contract.CIF.Lite.VehicleType.None)
                 {
                     query = query.Where(x => x.VehicleType == (int)serviceContract.VehicleType);
                 }

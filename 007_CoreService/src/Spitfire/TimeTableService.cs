@@ -298,7 +298,7 @@ namespace Core.Service.Spitfire
                 if (rowChunk.Rows.Count > 0)
                 {
                     // Finally, copy the last remaining chunk of data where last chunk may be less than chunk size.
-                    BulkCopyService.CopyData(rowChunk, isLastRow: false, numberOfRecords: rowChunk.Rows.Count);
+                    BulkCopyService.CopyData(rowChunk);
                 }                
             }
 

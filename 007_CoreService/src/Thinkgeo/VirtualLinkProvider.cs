@@ -123,7 +123,7 @@ namespace Core.Service.Thinkgeo
             return new PathLink
             {
                 VirtualLink = multilineShape.Lines.First().GetWellKnownText(),
-                Type = RoadTypes.Virtual,
+                Type = RoadTypes.VirtualLink,
                 Code = 3010,
                 RoadLinkId = virtualRoadId,
             };

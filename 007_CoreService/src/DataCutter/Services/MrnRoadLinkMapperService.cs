@@ -64,7 +64,7 @@ namespace Core.Service.DataCutter.Services
                     {
                         SpeedColumnId = total++,
                         Title = MaxSpeedColumn,
-                        TransportationType = TransportationTypeEnum.Car
+                        TransportationType = TransportationTypeEnum.Driving
                     }
                 },
                 {
@@ -72,7 +72,7 @@ namespace Core.Service.DataCutter.Services
                     {
                         SpeedColumnId = total++,
                         Title = WalkSpeedColumn,
-                        TransportationType = TransportationTypeEnum.Foot
+                        TransportationType = TransportationTypeEnum.Walk
                     }
                 },
                 {
@@ -80,7 +80,7 @@ namespace Core.Service.DataCutter.Services
                     {
                         SpeedColumnId = total++,
                         Title = CycleSpeedColumn,
-                        TransportationType = TransportationTypeEnum.Bike
+                        TransportationType = TransportationTypeEnum.Cycle
                     }
                 }
             };
@@ -182,9 +182,9 @@ namespace Core.Service.DataCutter.Services
                         // Stacked case labels with when-guards: a column gets the speed only if
                         // its mode has access. Columns without access keep 0 and are skipped
                         // below.
-                        case TransportationTypeEnum.Car when roadFeature.AccessModes.HasFlag(RoadAccessModeEnum.Car):
-                        case TransportationTypeEnum.Bike when roadFeature.AccessModes.HasFlag(RoadAccessModeEnum.Cycle):
-                        case TransportationTypeEnum.Foot when roadFeature.AccessModes.HasFlag(RoadAccessModeEnum.Walk):
+                        case TransportationTypeEnum.Driving when roadFeature.AccessModes.HasFlag(RoadAccessModeEnum.Car):
+                        case TransportationTypeEnum.Cycle when roadFeature.AccessModes.HasFlag(RoadAccessModeEnum.Cycle):
+                        case TransportationTypeEnum.Walk when roadFeature.AccessModes.HasFlag(RoadAccessModeEnum.Walk):
                             speed = speedA;
                             break;
                     }
@@ -280,7 +280,7 @@ namespace Core.Service.DataCutter.Services
                     {
                         SpeedColumnId = ++this._speedColumnId,
                         Title = key,
-                        TransportationType = TransportationTypeEnum.Car
+                        TransportationType = TransportationTypeEnum.Driving
                     };
                     _speedColumnMapper.Add(key, speedColumn);
                 }
@@ -339,12 +339,12 @@ namespace Core.Service.DataCutter.Services
         {
             switch (instruction)
             {
-                case RestrictionInstructionEnum.None:
-                    return Instruction.None;
-                case RestrictionInstructionEnum.Prohibited:
-                    return Instruction.Prohibited;
-                case RestrictionInstructionEnum.Mandatory:
-                    return Instruction.Mandatory;
+                case RestrictionInstructionEnum.NoEntry:
+                    return Instruction.NoEntry;
+                case RestrictionInstructionEnum.NoTurn:
+                    return Instruction.NoTurn;
+                case RestrictionInstructionEnum.MandatoryTurn:
+                    return Instruction.MandatoryTurn;
                 default:
                     // Any instruction value not listed stops mapping of the whole link.
                     throw new ArgumentOutOfRangeException(nameof(instruction));

@@ -114,9 +114,9 @@ namespace Core.Service.DataCutter.Services
                 {
                     RoadFeatureId = _roadFeatureId,
                     RoadNetworkFeatureRestrictionId = ++_roadRestrictionId,
-                    EffectedHead = r.EffectedHead == EffectedHeadEnum.AFront ? 0 : 1,
+                    EffectedHead = r.EffectedHead == EffectedHeadEnum.Start ? 0 : 1,
                     Instruction = (int)GetInstruction(r.Instruction),
-                    SecondLinkEffectedHead = r.SecondLinkEffectedHead == EffectedHeadEnum.AFront ? 0 : 1,
+                    SecondLinkEffectedHead = r.SecondLinkEffectedHead == EffectedHeadEnum.Start ? 0 : 1,
                     SecondLinkId = r.SecondLinkId
                 }).ToList()
             };
@@ -165,7 +165,7 @@ namespace Core.Service.DataCutter.Services
 
             if (cycle)
             {
-                result |= RoadAccessModeEnum.Bicycle;
+                result |= RoadAccessModeEnum.Cycle;
             }
 
             if (foot)
@@ -219,7 +219,7 @@ namespace Core.Service.DataCutter.Services
                 }
             }
 
-            if (output.AccessModes.HasFlag(RoadAccessModeEnum.Bicycle))
+            if (output.AccessModes.HasFlag(RoadAccessModeEnum.Cycle))
             {
                 var cycleSpeed = roadDefaultSpeed.CycleSpeed == 0 ? DefaultCycleSpeed : roadDefaultSpeed.CycleSpeed;
                 // On ferry links, cyclists travel at the ferry's car speed rather than a cycling
@@ -245,12 +245,12 @@ namespace Core.Service.DataCutter.Services
         {
             switch (instruction)
             {
-                case RestrictionInstructionEnum.Entry:
+                case RestrictionInstructionEnum.NoEntry:
                     return Instruction.NoEntry;
                 case RestrictionInstructionEnum.NoTurn:
                     return Instruction.NoTurn;
-                case RestrictionInstructionEnum.OnlyTurn:
-                    return Instruction.OnlyTurn;
+                case RestrictionInstructionEnum.MandatoryTurn:
+                    return Instruction.MandatoryTurn;
                 default:
                     throw new ArgumentOutOfRangeException(nameof(instruction));
             }

@@ -283,7 +283,7 @@ namespace Core.Service.Importers.RoadNetwork
         private IEnumerable<RoadNetworkFeatureContract> MapRoadFeatures(int roadNetworkId, IEnumerable<RoadLink> osmRoadLinks)
         {
             return osmRoadLinks
-                .Where(x => !_ignoreHighways.Contains(x.Highway) || x.Route == RouteValueEnum.ferry)
+                .Where(x => !_ignoreHighways.Contains(x.Highway) || x.Route == RouteValueEnum.Ferry)
                 .Select(x => _mrnRoadLinkMapperService.MapFeature(roadNetworkId, x));
         }
 
@@ -293,10 +293,10 @@ namespace Core.Service.Importers.RoadNetwork
         /// </summary>
         private bool FilterAccess(RoadAccessModeEnum roadAccess, MrnImporterArgs mrnRoadImporterArgs)
         {
-            if (mrnRoadImporterArgs.Foot && roadAccess.HasFlag(RoadAccessModeEnum.Foot))
+            if (mrnRoadImporterArgs.Foot && roadAccess.HasFlag(RoadAccessModeEnum.Walk))
                 return true;
 
-            if (mrnRoadImporterArgs.Cycle && (roadAccess.HasFlag(RoadAccessModeEnum.Cycle) || roadAccess.HasFlag(RoadAccessModeEnum.Foot)))
+            if (mrnRoadImporterArgs.Cycle && (roadAccess.HasFlag(RoadAccessModeEnum.Cycle) || roadAccess.HasFlag(RoadAccessModeEnum.Walk)))
                 return true;
 
             if (mrnRoadImporterArgs.Car && roadAccess.HasFlag(RoadAccessModeEnum.Car))

@@ -160,7 +160,7 @@ namespace Core.Service.Importers.RoadNetwork
           SpeedA = attributeReader.TryReadDouble(x.SpeedColumnA, "Speed A", out var speedA) && speedA >= 0
                     ? speedA
                     : GetDefaultSpeed(roadType, x.TransportationType),
-          SpeedB = x.TransportationType == Common.Enum.TransportationTypeEnum.Car && direction != RoadDirection.BothSides
+          SpeedB = x.TransportationType == Common.Enum.TransportationTypeEnum.Driving && direction != RoadDirection.BothSides
                     ? 0
                     : attributeReader.TryReadDouble(x.SpeedColumnB, "Speed B", out var speedB) && speedB >= 0
                       ? speedB
@@ -201,7 +201,7 @@ namespace Core.Service.Importers.RoadNetwork
           return roadType.WalkSpeed;
         case Common.Enum.TransportationTypeEnum.Cycle:
           return roadType.CycleSpeed;
-        case Common.Enum.TransportationTypeEnum.Car:
+        case Common.Enum.TransportationTypeEnum.Driving:
           return roadType.CarSpeed;
         default:
           return 0;

@@ -104,12 +104,12 @@ namespace Core.Service.Importers.RoadNetwork
 
             // Car, Cycle and Walk columns are always present; a default is added for each type the
             // user did not map.
-            if (!allTransports.Contains(TransportationTypeEnum.Car))
+            if (!allTransports.Contains(TransportationTypeEnum.Driving))
             {
                 speedColumns.Add(new RoadSpeedColumnMapperContract()
                 {
                     ColumnTitle = "Car",
-                    TransportationType = TransportationTypeEnum.Car
+                    TransportationType = TransportationTypeEnum.Driving
                 });
             }
 

@@ -123,7 +123,7 @@ namespace Core.Service.Spitfire.Fares
         {
             using (IExcelFileService excelFileService = DependencyInjectionService.Resolve<IExcelFileService>())
             {
-                excelFileService.CreateWorkbook(WorkbookType.XSSF);
+                excelFileService.CreateWorkbook(WorkbookType.XLSX);
 
                 ICellStyle stopCellStyle = GetStopCellStyle(excelFileService);
                 ICellStyle priceCellStyle = GetPriceCellStyle(excelFileService);

@@ -121,7 +121,7 @@ namespace Core.Service.Spitfire.PVRCost
             if (vehicleCost.SpeedUnit != _activeProjectSpeedUnit)
             {
                 currentVehicleCost.PerDistance =
-                    vehicleCost.SpeedUnit == SpeedUnit.Kph
+                    vehicleCost.SpeedUnit == SpeedUnit.Kmph
                         ? SpeedUnitHelper.ConvertKphToMph(vehicleCost.PerDistance)
                         : SpeedUnitHelper.ConvertMphToKph(vehicleCost.PerDistance);
             }
@@ -184,7 +184,7 @@ namespace Core.Service.Spitfire.PVRCost
         /// totalWeekdayDriverCost from the weekend driver cost. Callers should match them by
         /// position, not by name.
         /// </summary>
-        public (decimal driverWeekdayCost, decimal driverWeekendCost, decimal vehicleDailyCost, decimal totalWeekdayVehicleCost, decimal totalWeekendVehicleCost, decimal totalWeekdayDriverCost, decimal totalWeekendDriverCost) CalculateTripCostElements(CostTrip costTrip, List<CalculatedCostBasedOnTime> costsInTimesWithInterpolatedDistance)
+        public (decimal total, decimal driver, decimal depotOverhead, decimal depotRun, decimal depotKmTh, decimal nonDepot, decimal dispatch) CalculateTripCostElements(CostTrip costTrip, List<CalculatedCostBasedOnTime> costsInTimesWithInterpolatedDistance)
         {
             decimal driverWeekdayCost = 0;
             decimal driverWeekendCost = 0;
@@ -210,25 +210,25 @@ namespace Core.Service.Spitfire.PVRCost
             // driverDailyTuesdayCost is the part of a Monday trip that ran into Tuesday.
             decimal CalculateDriverDailyCost(bool forWeekday)
             {
-                var driverDailyWeekdayCostSum = costsInTimesWithInterpolatedDistance.Where(x => x.WorkingDay == DaysEnum.Monday && x.RelatedTo == DaysEnum.NoSpecified).Sum(x => x.CalculatedDriverCost);
+                var driverDailyWeekdayCostSum = costsInTimesWithInterpolatedDistance.Where(x => x.WorkingDay == DaysEnum.Monday && x.RelatedTo == DaysEnum.None).Sum(x => x.CalculatedDriverCost);
                 var driverDailyWeekdayCost = costsInTimesWithInterpolatedDistance.Where(x => x.RelatedTo == DaysEnum.Sunday).Sum(x => x.CalculatedDriverCost);
 
-                var driverDailyTuesdayCostSum = costsInTimesWithInterpolatedDistance.Where(x => x.WorkingDay == DaysEnum.Tuesday && x.RelatedTo == DaysEnum.NoSpecified).Sum(x => x.CalculatedDriverCost);
+                var driverDailyTuesdayCostSum = costsInTimesWithInterpolatedDistance.Where(x => x.WorkingDay == DaysEnum.Tuesday && x.RelatedTo == DaysEnum.None).Sum(x => x.CalculatedDriverCost);
                 var driverDailyTuesdayCost = costsInTimesWithInterpolatedDistance.Where(x => x.RelatedTo == DaysEnum.Monday).Sum(x => x.CalculatedDriverCost);
 
-                var driverDailyWednesdayCostSum = costsInTimesWithInterpolatedDistance.Where(x => x.WorkingDay == DaysEnum.Wednesday && x.RelatedTo == DaysEnum.NoSpecified).Sum(x => x.CalculatedDriverCost);
+                var driverDailyWednesdayCostSum = costsInTimesWithInterpolatedDistance.Where(x => x.WorkingDay == DaysEnum.Wednesday && x.RelatedTo == DaysEnum.None).Sum(x => x.CalculatedDriverCost);
                 var driverDailyWednesdayCost = costsInTimesWithInterpolatedDistance.Where(x => x.RelatedTo == DaysEnum.Tuesday).Sum(x => x.CalculatedDriverCost);
 
-                var driverDailyThursdayCostSum = costsInTimesWithInterpolatedDistance.Where(x => x.WorkingDay == DaysEnum.Thursday && x.RelatedTo == DaysEnum.NoSpecified).Sum(x => x.CalculatedDriverCost);
+                var driverDailyThursdayCostSum = costsInTimesWithInterpolatedDistance.Where(x => x.WorkingDay == DaysEnum.Thursday && x.RelatedTo == DaysEnum.None).Sum(x => x.CalculatedDriverCost);
                 var driverDailyThursdayCost = costsInTimesWithInterpolatedDistance.Where(x => x.RelatedTo == DaysEnum.Wednesday).Sum(x => x.CalculatedDriverCost);
 
-                var driverDailyFridayCostSum = costsInTimesWithInterpolatedDistance.Where(x => x.WorkingDay == DaysEnum.Friday && x.RelatedTo == DaysEnum.NoSpecified).Sum(x => x.CalculatedDriverCost);
+                var driverDailyFridayCostSum = costsInTimesWithInterpolatedDistance.Where(x => x.WorkingDay == DaysEnum.Friday && x.RelatedTo == DaysEnum.None).Sum(x => x.CalculatedDriverCost);
                 var driverDailyFridayCost = costsInTimesWithInterpolatedDistance.Where(x => x.RelatedTo == DaysEnum.Thursday).Sum(x => x.CalculatedDriverCost);
 
-                var driverDailySaturdayCostSum = costsInTimesWithInterpolatedDistance.Where(x => x.WorkingDay == DaysEnum.Saturday && x.RelatedTo == DaysEnum.NoSpecified).Sum(x => x.CalculatedDriverCost);
+                var driverDailySaturdayCostSum = costsInTimesWithInterpolatedDistance.Where(x => x.WorkingDay == DaysEnum.Saturday && x.RelatedTo == DaysEnum.None).Sum(x => x.CalculatedDriverCost);
                 var driverDailySaturdayCost = costsInTimesWithInterpolatedDistance.Where(x => x.RelatedTo == DaysEnum.Friday).Sum(x => x.CalculatedDriverCost);
 
-                var driverDailySundayCostSum = costsInTimesWithInterpolatedDistance.Where(x => x.WorkingDay == DaysEnum.Sunday && x.RelatedTo == DaysEnum.NoSpecified).Sum(x => x.CalculatedDriverCost);
+                var driverDailySundayCostSum = costsInTimesWithInterpolatedDistance.Where(x => x.WorkingDay == DaysEnum.Sunday && x.RelatedTo == DaysEnum.None).Sum(x => x.CalculatedDriverCost);
                 var driverDailySundayCost = costsInTimesWithInterpolatedDistance.Where(x => x.RelatedTo == DaysEnum.Saturday).Sum(x => x.CalculatedDriverCost);
 
                 // Only the first weekday flag set on the trip decides the result, checked in order
@@ -281,11 +281,11 @@ namespace Core.Service.Spitfire.PVRCost
             // from another day. Zero is returned when no entry belongs to a single day.
             decimal CalculateVehicleDailyCost()
             {
-                var arrayOfCosts = costsInTimesWithInterpolatedDistance.FirstOrDefault(x => x.IsWeekDay && x.RelatedTo == DaysEnum.NoSpecified);
+                var arrayOfCosts = costsInTimesWithInterpolatedDistance.FirstOrDefault(x => x.IsWeekDay && x.RelatedTo == DaysEnum.None);
 
                 if (arrayOfCosts == null)
                 {
-                    arrayOfCosts = costsInTimesWithInterpolatedDistance.FirstOrDefault(x => x.IsWeekend && x.RelatedTo == DaysEnum.NoSpecified);
+                    arrayOfCosts = costsInTimesWithInterpolatedDistance.FirstOrDefault(x => x.IsWeekend && x.RelatedTo == DaysEnum.None);
                 }
 
                 if (arrayOfCosts == null)
@@ -293,7 +293,7 @@ namespace Core.Service.Spitfire.PVRCost
                     return 0;
                 }
 
-                return costsInTimesWithInterpolatedDistance.Where(x => x.WorkingDay == arrayOfCosts.WorkingDay && x.RelatedTo == DaysEnum.NoSpecified || x.RelatedTo == arrayOfCosts.WorkingDay).ToList().Sum(x => x.CalculatedVehicleCost);
+                return costsInTimesWithInterpolatedDistance.Where(x => x.WorkingDay == arrayOfCosts.WorkingDay && x.RelatedTo == DaysEnum.None || x.RelatedTo == arrayOfCosts.WorkingDay).ToList().Sum(x => x.CalculatedVehicleCost);
             }
 
             return (
@@ -312,10 +312,10 @@ namespace Core.Service.Spitfire.PVRCost
         /// results. For example, source Mon|Tue with target Tue|Wed gives covered Tue and uncovered
         /// Wed.
         /// </summary>
-        public (DaysEnum completelyCoveredDays, DaysEnum uncoveredDaysOnSource) FindCoverageDays(DaysEnum source, DaysEnum target)
+        public (DaysEnum workingDays, DaysEnum operationalDays) FindCoverageDays(DaysEnum source, DaysEnum target)
         {
-            var completelyCovered = DaysEnum.NoSpecified;
-            var uncoveredDaysOnSource = DaysEnum.NoSpecified;
+            var completelyCovered = DaysEnum.None;
+            var uncoveredDaysOnSource = DaysEnum.None;
             var monSource = source.HasFlag(DaysEnum.Monday);
             var tueSource = source.HasFlag(DaysEnum.Tuesday);
             var wedSource = source.HasFlag(DaysEnum.Wednesday);
@@ -434,7 +434,7 @@ namespace Core.Service.Spitfire.PVRCost
                 {
                     var (CompletelyCoveredDays, uncoveredDaysOnSource) = FindCoverageDays(cost.DayOfOperation, costTrip.WorkingDays);
 
-                    if (CompletelyCoveredDays != DaysEnum.NoSpecified)
+                    if (CompletelyCoveredDays != DaysEnum.None)
                     {
                         result.Add(cost);
                     }
@@ -704,7 +704,7 @@ namespace Core.Service.Spitfire.PVRCost
                     return DaysEnum.Monday;
             }
 
-            return DaysEnum.NoSpecified;
+            return DaysEnum.None;
         }
 
         /// <summary>

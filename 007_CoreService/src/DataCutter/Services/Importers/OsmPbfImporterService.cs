@@ -192,7 +192,7 @@ namespace Core.Service.DataCutter.Services.Importers
             // take the Other type.
             if (ImporterArgs.RoadTypeMapper.TryGetValue("Other", out var otherRoadType))
             {
-                if (osmRoadLink.Type == RoadTypeEnum.NA)
+                if (osmRoadLink.Type == RoadTypeEnum.None)
                 {
                     osmRoadLink.Type = otherRoadType;
                 }
@@ -202,7 +202,7 @@ namespace Core.Service.DataCutter.Services.Importers
 
             // With no Other mapping, a link needs a known type and a highway tag present in the
             // mapper.
-            return osmRoadLink.Type != RoadTypeEnum.NA &&
+            return osmRoadLink.Type != RoadTypeEnum.None &&
                    !String.IsNullOrEmpty(osmRoadLink.Highway) &&
                    ImporterArgs.RoadTypeMapper.ContainsKey(osmRoadLink.Highway);
         }
