@@ -133,7 +133,7 @@ namespace Core.Service
         {
             try
             {
-                var result = await PingAsync("www.google.com");
+                var result = await PingAsync(Properties.Settings.Default.ConnectivityCheckHost);
                 return result;
             }
             catch

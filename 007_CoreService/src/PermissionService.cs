@@ -97,7 +97,7 @@ namespace Core.Service
                         new SecurityIdentifier(WellKnownSidType.WorldSid, null),
                         FileSystemRights.FullControl,
                         AccessControlType.Allow));
-                    File.SetAccessControl(filePath, fileSecurity);
+                    new FileInfo(filePath).SetAccessControl(fileSecurity);
                 }
                 
                 return true;

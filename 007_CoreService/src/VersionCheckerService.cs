@@ -18,7 +18,7 @@ namespace Core.Service
     /// </summary>
     public class VersionCheckerService : IVersionCheckerService
     {
-        private const string UpdatesLink = "https://updates.example/Products/GARLELIO/Release+Notes/GARLELIO+Releases.xml";
+        private static string UpdatesLink => Properties.Settings.Default.UpdatesLink;
 
         private readonly IEnvironmentService _environmentService;
         private readonly IAppPropertiesService _appPropertiesService;

@@ -1,13 +1,13 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
+using System.Xml;
 using System.Xml.Linq;
 using System.Xml.Serialization;
 using Core.Contract;
 using Core.Contract.Data.IO;
 using Core.Contract.Spitfire;
 using ExtendedXmlSerializer;
-using GARLELIO.Services.Data.ContextBase.Settings;
 
 namespace GARLELIO.Services.Data.IO
 {
@@ -41,13 +41,15 @@ namespace GARLELIO.Services.Data.IO
             });
         }
 
-        /// <summary>
-        /// The ExtendedXmlSerializer stand-in has no member to write with, so the settings are
-        /// written with the mapping of <see cref="SettingSerializerService"/>.
-        /// </summary>
         public void SaveSettings(IExtendedXmlSerializer xmlSerializer, string savingPath, DefaultSettings defaultSettings)
         {
-            DoSave(savingPath, () => SettingSerializerService.ToDocument(defaultSettings).Save(savingPath));
+            DoSave(savingPath, () =>
+            {
+                using (var writer = XmlWriter.Create(savingPath, new XmlWriterSettings { Indent = true }))
+                {
+                    xmlSerializer.Serialize(writer, defaultSettings);
+                }
+            });
         }
 
         public void DoSave(string savingPath, Action specificSavingAction)

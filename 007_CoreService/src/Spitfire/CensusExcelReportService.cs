@@ -5,6 +5,7 @@ using Privora.IO.Contract.Services.DataFile.Excel;
 using Core.Contract.Helpers;
 using NPOI.SS.UserModel;
 using Privora.IO.Core;
+using Privora.IO.Core.Extensions;
 using Core.Contract.Params;
 using System.Linq;
 

@@ -95,18 +95,18 @@ namespace Core.Service.Spitfire
                                                                                         {
                                                                                             {
                                                                                                 TransportationTypeEnum.Driving,
-                                                                                                (x.CarSpeed
-                                                                                               , x.ReverseCarSpeed)
+                                                                                                (x.CarSpeed.GetValueOrDefault()
+                                                                                               , x.ReverseCarSpeed.GetValueOrDefault())
                                                                                             },
                                                                                             {
                                                                                                 TransportationTypeEnum.Cycle,
-                                                                                                (x.CycleSpeed,
-                                                                                                 x.ReverseCycleSpeed)
+                                                                                                (x.CycleSpeed.GetValueOrDefault(),
+                                                                                                 x.ReverseCycleSpeed.GetValueOrDefault())
                                                                                             },
                                                                                             {
                                                                                                 TransportationTypeEnum.Walk,
-                                                                                                (x.WalkSpeed,
-                                                                                                 x.ReverseWalkSpeed)
+                                                                                                (x.WalkSpeed.GetValueOrDefault(),
+                                                                                                 x.ReverseWalkSpeed.GetValueOrDefault())
                                                                                             }
                                                                                         });
 

@@ -91,7 +91,7 @@ namespace Core.Service.Spitfire
             {
                 // Sum yields null when the network has no services or every distance is null; that
                 // is reported as 0.
-                return context.Services.Where(x => x.PTNetworkId == ptNetworkId).Sum(x => x.TotalDistance) ?? 0;
+                return context.Services.Where(x => x.PTNetworkId == ptNetworkId).Sum(x => (double?)x.TotalDistance) ?? 0;
             }
         }
 

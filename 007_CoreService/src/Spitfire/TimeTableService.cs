@@ -66,7 +66,7 @@ namespace Core.Service.Spitfire
                 {
                     TripHeaderId = tripHeader.TripHeaderId,
                     PTNetworkId = tripHeader.PTNetworkId,
-                    RouteHeaderId = tripHeader.RouteHeaderId,
+                    RouteHeaderId = tripHeader.RouteHeaderId.GetValueOrDefault(),
                     ColumnIndex = i,
                     Code= tripHeader.Code,
                     UniqueCode= tripHeader.UniqueCode,
@@ -176,7 +176,7 @@ namespace Core.Service.Spitfire
                 {
                     TripTimeId = syncedTripTime.TripTime.TripTimeId, 
                     PTNetworkId = tripHeaderModel.PTNetworkId,
-                    StopId = syncedTripTime.TripTime.StopId,
+                    StopId = syncedTripTime.TripTime.StopId.GetValueOrDefault(),
                     TripHeaderId = tripHeaderModel.TripHeaderId,
                     TripHeaderModel = tripHeaderModel,
                     RouteStop = syncedTripTime.RouteStopContract,

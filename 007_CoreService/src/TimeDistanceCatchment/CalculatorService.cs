@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Threading;
+using Core.Common.Enumerations;
 using Core.Contract.Controls.Notification;
 using Core.Contract.Data;
 using Core.Contract.Extensions;

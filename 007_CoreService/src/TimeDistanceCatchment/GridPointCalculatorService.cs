@@ -155,7 +155,7 @@ namespace Core.Service.TimeDistanceCatchment
                 return null;
             }
 
-            Geometry union = CascadedPolygonUnion.Union(results.Select(x => _geometryService.CreateSquare(x.XCoord, x.YCoord, gridWidth)).ToList());
+            Geometry union = CascadedPolygonUnion.Union(results.Select(x => (Geometry)_geometryService.CreateSquare(x.XCoord, x.YCoord, gridWidth)).ToList());
             // A union of touching squares may be a single polygon, which is wrapped so callers
             // always get a MultiPolygon.
             if (!(union is Polygon polygon))

@@ -1,7 +1,8 @@
 using System.Collections.Generic;
+using System.IO;
 using System.Linq;
-using System.Xml.Linq;
 using Core.Contract;
+using Core.Contract.Data;
 using Core.Contract.Data.IO;
 using Core.Contract.Interfaces.Settings;
 using Core.Contract.Interfaces.Spitfire;
@@ -9,9 +10,10 @@ using Core.Contract.Interfaces.Spitfire;
 namespace GARLELIO.Services.Data.ContextBase.Settings
 {
     /// <summary>
-    /// Reads and writes the settings file (its form: <see cref="SettingsXml"/>). The settings'
-    /// Version is the Version attribute of the root, which the settings migrations read and stamp;
-    /// a file older than a migration is brought up to it while it is read.
+    /// Reads and writes the settings file through the serializer of
+    /// <see cref="IExtendedXmlSerializerService"/>. The settings' Version is the Version attribute
+    /// of the root, which the settings migrations read and stamp; a file older than a migration is
+    /// brought up to it while it is read.
     /// </summary>
     public class SettingSerializerService : IXMLSerializerService<DefaultSettings>
     {
@@ -20,17 +22,19 @@ namespace GARLELIO.Services.Data.ContextBase.Settings
         private readonly ISafeWriterService _safeWriterService;
         private readonly IXDocumentService _xDocumentService;
         private readonly IEnumerable<ISettingsMigration> _settingsMigrations;
+        private readonly IExtendedXmlSerializerService _extendedXmlSerializerService;
 
-        public SettingSerializerService(ISafeWriterService safeWriterService, IXDocumentService xDocumentService, IEnumerable<ISettingsMigration> settingsMigrations)
+        public SettingSerializerService(ISafeWriterService safeWriterService, IXDocumentService xDocumentService, IEnumerable<ISettingsMigration> settingsMigrations, IExtendedXmlSerializerService extendedXmlSerializerService)
         {
             _safeWriterService = safeWriterService;
             _xDocumentService = xDocumentService;
             _settingsMigrations = settingsMigrations;
+            _extendedXmlSerializerService = extendedXmlSerializerService;
         }
 
         public void Save(DefaultSettings obj, string filename)
         {
-            _safeWriterService.SaveDocument(ToDocument(obj), filename);
+            _safeWriterService.SaveSettings(InitializedSerializerService().Serializer, filename, obj);
         }
 
         public DefaultSettings Load(string filename)
@@ -43,17 +47,22 @@ namespace GARLELIO.Services.Data.ContextBase.Settings
                 migration.Migrate(document.Root);
             }
 
-            var settings = (DefaultSettings)SettingsXml.FromElement(document.Root, typeof(DefaultSettings));
-            settings.Version = (string)document.Root.Attribute(VersionAttribute);
-            return settings;
+            using (var stream = new MemoryStream())
+            {
+                document.Save(stream);
+                stream.Position = 0;
+                return InitializedSerializerService().Deserialize<DefaultSettings>(stream);
+            }
         }
 
-        internal static XDocument ToDocument(DefaultSettings settings)
+        private IExtendedXmlSerializerService InitializedSerializerService()
         {
-            var root = SettingsXml.ToElement(nameof(DefaultSettings), settings);
-            root.Element(VersionAttribute)?.Remove();
-            root.SetAttributeValue(VersionAttribute, settings.Version);
-            return new XDocument(root);
+            if (!_extendedXmlSerializerService.ServiceInitialized)
+            {
+                _extendedXmlSerializerService.Initialize();
+            }
+
+            return _extendedXmlSerializerService;
         }
     }
 }

@@ -1,9 +1,10 @@
 // Stand-in for ExtendedXmlSerializer's IConfigurationContainer (the library is not served by the
-// NuGet registry this project uses). The parts only name it in an interface and call no member of
-// it, so it declares none.
+// NuGet registry this project uses). Create() makes the serializer of the configuration, which
+// writes an element per property (see MemberElementSerializer).
 namespace ExtendedXmlSerializer.Configuration
 {
     public interface IConfigurationContainer
     {
+        IExtendedXmlSerializer Create();
     }
 }

@@ -26,7 +26,7 @@ namespace Core.Service.DataCutter.Api
             // DataCutterApiService catches to prompt a new login.
             if (!_memoryCacheService.TryGet<DataCutterTokenCacheItem>(out var cacheItem) || cacheItem.Token == null || cacheItem.TokenExpiryDate < DateTime.UtcNow)
             {
-                throw new UnauthorizedApiException(message: "Token is expired.");
+                throw new UnauthorizedApiException(requestUri: null, responseMessage: "Token is expired.");
             }
 
             var httpClient = _httpClientFactory.CreateClient("DataCutter");

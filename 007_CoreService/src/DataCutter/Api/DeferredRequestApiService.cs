@@ -19,7 +19,7 @@ namespace Core.Service.DataCutter.Api
         {
             // The deferred request id comes from a 202 response to a WFS request; it is polled
             // here for progress.
-            var uri = new Uri($"https://datacutter-api.vendor.example/api/Wfs/deferred/{deferredRequestId}");
+            var uri = new Uri($"{DataCutterApiAddress.ApiAddress}api/Wfs/deferred/{deferredRequestId}");
             return await _dataCutterApiService.Get(
                 uri,
                 async response => await response.Content.ReadFromJsonAsync<DeferredRequestProgressModel>(),

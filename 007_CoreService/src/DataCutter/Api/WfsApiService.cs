@@ -22,7 +22,7 @@ namespace Core.Service.DataCutter.Api
 
         public async Task<WfsResult> Get(WfsRequestParameters request, CancellationToken cancellationToken)
         {
-            var uri = new Uri($"https://datacutter-api.vendor.example/api/{request.GetUrl()}");
+            var uri = new Uri($"{DataCutterApiAddress.ApiAddress}api/{request.GetUrl()}");
             return await _dataCutterApiService
                 .Get(uri, async (response) => await ProcessResponse(response), cancellationToken);
         }

@@ -23,7 +23,7 @@ namespace Core.Service.DataCutter.Services
         public async Task<IList<string>> GetQuartersAsync(CancellationToken cancellationToken)
         {
             // The endpoint is fixed and the body is read as a JSON array of strings.
-            return await _apiService.Get<List<string>>(new Uri("https://datacutter-api.example/api/Layer/Privora:PublicTransport/ImportQuarters"), response => response.Content.ReadFromJsonAsync<List<string>>(cancellationToken: cancellationToken), cancellationToken);
+            return await _apiService.Get<List<string>>(new Uri(DataCutterApiAddress.GetPtQuarters), response => response.Content.ReadFromJsonAsync<List<string>>(cancellationToken: cancellationToken), cancellationToken);
         }
     }
 }

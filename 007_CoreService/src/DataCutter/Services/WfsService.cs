@@ -150,7 +150,7 @@ namespace Core.Service.DataCutter.Services
         private async Task<string> OnUnauthorizedAccess()
         {
             // A null token tells the downloader that login failed.
-            return (await _unauthorizedHandlerService.TryLoginAgain())
+            return (await _unauthorizedHandlerService.TryLoginAgain(null))
                 ? GetToken()
                 : null;
         }
@@ -167,7 +167,7 @@ namespace Core.Service.DataCutter.Services
             // two makes the indexer throw.
             var matchIds = Regex.Matches(url, "[a-f0-9]{8}-[a-f0-9]{4}-[a-f0-9]{4}-[a-f0-9]{4}-[a-f0-9]{12}", RegexOptions.IgnoreCase);
 
-            return $"https://datacutter-api.example/api/order/{matchIds[0]}/{matchIds[1]}?redirect=true";
+            return string.Format(DataCutterApiAddress.GetOrder, matchIds[0], matchIds[1]);
         }
 
         private string GetToken()

@@ -198,11 +198,11 @@ namespace Core.Service.Importers.RoadNetwork
       switch (transportationType)
       {
         case Common.Enum.TransportationTypeEnum.Walk:
-          return roadType.WalkSpeed;
+          return roadType.WalkSpeed.GetValueOrDefault();
         case Common.Enum.TransportationTypeEnum.Cycle:
-          return roadType.CycleSpeed;
+          return roadType.CycleSpeed.GetValueOrDefault();
         case Common.Enum.TransportationTypeEnum.Driving:
-          return roadType.CarSpeed;
+          return roadType.CarSpeed.GetValueOrDefault();
         default:
           return 0;
       }

@@ -540,8 +540,8 @@ namespace Core.Service.Spitfire.PVRCost
                 if (cost.EndTime == nextCost.StartTime)
                 {
                     notCoveredRanges.Add((
-                                        cost.NotCoveredTimeArea.End,
-                                        nextCost.NotCoveredTimeArea.Start < TimeSpan.FromHours(24) ? nextCost.NotCoveredTimeArea.Start : nextCost.NotCoveredTimeArea.Start.Subtract(TimeSpan.FromHours(24))));
+                                        cost.NotCoveredTimeArea.notCoverEnd,
+                                        nextCost.NotCoveredTimeArea.notCoverStart < TimeSpan.FromHours(24) ? nextCost.NotCoveredTimeArea.notCoverStart : nextCost.NotCoveredTimeArea.notCoverStart.Subtract(TimeSpan.FromHours(24))));
                 }
                 else
                 {

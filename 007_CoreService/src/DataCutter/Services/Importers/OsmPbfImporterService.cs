@@ -101,7 +101,7 @@ namespace Core.Service.DataCutter.Services.Importers
         {
           // The mapper is initialised before any feature is mapped in InsertOsmFeaturesAsync.
           await  _osmRoadLinkMapperService.InitMapper();
-          Dictionary<string, RoadTypeEnum> roadTypeMapper = ImporterArgs.RoadTypeMapper.ToDictionary(x => x.Key, x => x.Value.To());
+          Dictionary<string, RoadTypeEnum> roadTypeMapper = ImporterArgs.RoadTypeMapper.ToDictionary(x => x.Key, x => (RoadTypeEnum)x.Value);
           // Conversion happens once, over ways from all streams, rather than once per stream.
           IReadOnlyList<RoadLink> osmRoadLinks = await Task.Run(() =>_osmToRoadLinkConverter.Convert(_allOsmWays, roadTypeMapper));
           await InsertOsmFeaturesAsync(osmRoadLinks, cancellationToken);
@@ -194,7 +194,7 @@ namespace Core.Service.DataCutter.Services.Importers
             {
                 if (osmRoadLink.Type == RoadTypeEnum.None)
                 {
-                    osmRoadLink.Type = otherRoadType;
+                    osmRoadLink.Type = (RoadTypeEnum)otherRoadType;
                 }
 
                 return true;

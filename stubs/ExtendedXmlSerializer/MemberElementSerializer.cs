@@ -1,27 +1,49 @@
+// Stand-in for the serializer ExtendedXmlSerializer creates (the library is not served by the NuGet
+// registry this project uses). It writes and reads an element per property, the form the
+// program's settings file and its settings migrations use; it is created by
+// ConfigurationContainer.Create().
 using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Globalization;
+using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Xml;
 using System.Xml.Linq;
 using System.Xml.Serialization;
 
-namespace GARLELIO.Services.Data.ContextBase.Settings
+namespace ExtendedXmlSerializer
 {
     /// <summary>
-    /// The form of the settings file: an element per public read-write property (not
-    /// [XmlIgnore]), named after it; a list holds an element per item; values are text, invariant
-    /// (dates as XML dates, enums by name). This is the form the settings migrations read and
-    /// write with XmlSerializer. The settings cannot go through XmlSerializer itself: they hold
-    /// interface-typed lists and TimeSpans, and the ExtendedXmlSerializer stand-in has no members.
-    /// A missing or empty element leaves the property as the object's constructor set it.
+    /// An element per public read-write property (not [XmlIgnore]), named after it, or an
+    /// attribute for the members configured so; a list holds an element per item; values are
+    /// text, invariant (dates as XML dates, enums by name). This is the form the settings
+    /// migrations read and write with XmlSerializer, and it holds interface-typed lists and
+    /// TimeSpans, which XmlSerializer cannot. A missing or empty element leaves the property as
+    /// the object's constructor set it.
     /// </summary>
-    internal static class SettingsXml
+    internal sealed class MemberElementSerializer : IExtendedXmlSerializer
     {
-        public static XElement ToElement(string name, object value)
+        private readonly ISet<PropertyInfo> _attributeMembers;
+
+        public MemberElementSerializer(ISet<PropertyInfo> attributeMembers)
+        {
+            _attributeMembers = attributeMembers;
+        }
+
+        public void Serialize(XmlWriter writer, object instance)
+        {
+            new XDocument(ToElement(instance.GetType().Name, instance)).WriteTo(writer);
+        }
+
+        public object Deserialize(Type type, Stream stream)
+        {
+            return FromElement(XDocument.Load(stream).Root, type);
+        }
+
+        private XElement ToElement(string name, object value)
         {
             var element = new XElement(name);
             var type = value.GetType();
@@ -41,7 +63,11 @@ namespace GARLELIO.Services.Data.ContextBase.Settings
                 foreach (var property in Properties(type))
                 {
                     var propertyValue = property.GetValue(value);
-                    if (propertyValue != null)
+                    if (propertyValue != null && _attributeMembers.Contains(property))
+                    {
+                        element.SetAttributeValue(property.Name, ToText(propertyValue));
+                    }
+                    else if (propertyValue != null)
                     {
                         element.Add(ToElement(property.Name, propertyValue));
                     }
@@ -51,7 +77,7 @@ namespace GARLELIO.Services.Data.ContextBase.Settings
             return element;
         }
 
-        public static object FromElement(XElement element, Type type)
+        private object FromElement(XElement element, Type type)
         {
             var scalarType = Nullable.GetUnderlyingType(type) ?? type;
             if (IsScalar(scalarType))
@@ -82,6 +108,17 @@ namespace GARLELIO.Services.Data.ContextBase.Settings
             var instance = Activator.CreateInstance(type);
             foreach (var property in Properties(type))
             {
+                if (_attributeMembers.Contains(property))
+                {
+                    var attribute = element.Attribute(property.Name);
+                    if (attribute != null)
+                    {
+                        property.SetValue(instance, FromText(attribute.Value, property.PropertyType));
+                    }
+
+                    continue;
+                }
+
                 // A migration adds its element after the one it replaces: the last one counts.
                 var child = element.Elements(property.Name).LastOrDefault();
                 if (child != null && (child.HasElements || child.Value.Length > 0 || property.PropertyType == typeof(string)))
