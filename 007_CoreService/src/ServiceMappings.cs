@@ -1,3 +1,5 @@
+using System.Collections.Generic;
+using System.Reflection;
 using System.Runtime.CompilerServices;
 using AutoMapper;
 using Core.Contract.Spitfire;
@@ -18,17 +20,24 @@ namespace Core.Service
         {
             Mapper.Initialize(cfg =>
             {
+                // This AutoMapper looks for source members among the extension methods of
+                // Enumerable, and on this framework Enumerable also holds private generic helpers
+                // (MaxFloat, ...) whose constraints it breaks when it makes them for a member type:
+                // only the public extension methods are kept.
+                ((List<MethodInfo>)typeof(Profile).GetField("_sourceExtensionMethods", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(cfg))
+                    .RemoveAll(method => !method.IsPublic);
+
                 cfg.CreateMissingTypeMaps = true;
 
                 // Results is ignored so mapping a header never pulls its result rows into the
                 // contract.
                 cfg.CreateMap<ResultHeader, ResultHeaderContract>().ForMember(des => des.Results, opt => opt.Ignore());
 
-                // Features are ignored so a network can be mapped without loading its links.
+                // Features are ignored so a network can be mapped without loading its links. The
+                // entity holds no features, so the reverse map has nothing to leave out.
                 cfg.CreateMap<RoadNetwork, RoadNetworkContract>()
                     .ForMember(des => des.RoadNetworkFeatures, opt => opt.Ignore());
-                cfg.CreateMap<RoadNetworkContract, RoadNetwork>()
-                    .ForMember(des => des.RoadNetworkFeatures, opt => opt.Ignore());
+                cfg.CreateMap<RoadNetworkContract, RoadNetwork>();
             });
         }
     }

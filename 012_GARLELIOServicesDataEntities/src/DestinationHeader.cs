@@ -12,6 +12,10 @@ namespace GARLELIO.Services.Data.Entities
 
         public string Name { get; set; }
 
+        public string Description { get; set; }
+
+        public string Extent { get; set; }
+
         public RowStatus Status { get; set; }
     }
 }

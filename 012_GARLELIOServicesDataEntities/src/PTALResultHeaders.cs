@@ -30,6 +30,13 @@ namespace GARLELIO.Services.Data.Entities
 
         public string TemplateName { get; set; }
 
+        /// <summary>
+        /// The area the PTAL result covers, as well-known text, and the size of its grid cells.
+        /// </summary>
+        public string Extent { get; set; }
+
+        public int GridSize { get; set; }
+
         #region Nav Props
         public virtual OriginHeader OriginHeader { get; set; }
 

@@ -6,6 +6,7 @@ namespace Core.Common.Enum
     /// </summary>
     public class RoadNetworkFeatureRestrictionContract
     {
+        public int RoadNetworkId { get; set; }
         public int RoadFeatureId { get; set; }
 
         public int RoadNetworkFeatureRestrictionId { get; set; }

@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 
 namespace PointMap.Geometry
 {
@@ -14,6 +15,12 @@ namespace PointMap.Geometry
         public double XCoord { get; set; }
 
         public double YCoord { get; set; }
+
+        /// <summary>
+        /// The point as well-known text, e.g. "POINT (512345.5 178234)", numbers written with a
+        /// full stop whatever the culture.
+        /// </summary>
+        public string LocationWKT => string.Format(CultureInfo.InvariantCulture, "POINT ({0} {1})", XCoord, YCoord);
 
         public PrivoraPoint()
         {

@@ -1,3 +1,4 @@
+using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Threading;
@@ -18,6 +19,18 @@ namespace Privora.IO.Core.Extensions
             {
                 cancellationToken.ThrowIfCancellationRequested();
                 yield return item;
+            }
+        }
+
+        /// <summary>
+        /// Runs the action on each item in turn and throws OperationCanceledException before the
+        /// next item once the token is cancelled.
+        /// </summary>
+        public static void ForeachWithCancellation<T>(this IEnumerable<T> source, Action<T> action, CancellationToken cancellationToken = default)
+        {
+            foreach (var item in source.WithCancellation(cancellationToken))
+            {
+                action(item);
             }
         }
 

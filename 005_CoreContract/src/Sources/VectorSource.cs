@@ -46,7 +46,7 @@ namespace Core.Contract.Sources
             }
         }
 
-        public VectorType VectorType { get; protected set; }
+        public VectorType VectorType { get; set; }
 
         public FilterType FilterType
         {

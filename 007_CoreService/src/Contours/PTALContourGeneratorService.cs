@@ -69,7 +69,7 @@ namespace Core.Service.Contours
 					IndexColumnName = IndexColumnName,
 					DisplayName = levelConverter.PTAL
 				};
-				sector.Initialise(cancellationToken: cancellationToken);
+				sector.Initialise(false, cancellationToken);
 				source.Sectors.Add(sector);
 			}
 		}
@@ -86,7 +86,7 @@ namespace Core.Service.Contours
 					IndexColumnName = IndexColumnName,
 					DisplayName = levelConverter.PTAL
 				};
-				sector.Initialise(cancellationToken: cancellationToken);
+				sector.Initialise(false, cancellationToken);
 				source.Sectors.Add(sector);
 			}
 		}

@@ -123,9 +123,9 @@ namespace Core.Service.Exporters
 
                 var columnMaxLength = Math.Min(200, Math.Max(extremeMaxLength, column.MaxLength));
                 var newColumn = new DbfColumn(newColumnName,
-                    column.TypeName.ToDbfColumnType(),
+                    DataTypeHelper.ToDbfColumnType(column.TypeName),
                     columnMaxLength,
-                    column.TypeName.ToDbfColumnType() == DbfColumnType.Double ? 2 : 0);
+                    DataTypeHelper.ToDbfColumnType(column.TypeName) == DbfColumnType.Double ? 2 : 0);
 
                 newColumns.Add(newColumn);
                 // Writing the clamped width back lets ApplyLimitationOnFeatureColumns truncate

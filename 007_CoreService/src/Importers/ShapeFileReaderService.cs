@@ -188,9 +188,17 @@ namespace Core.Service.Importers
         {
             // The field is private, so it is looked up by name. If it is not found, GetField
             // returns null and SetValue throws; inside the static constructor that surfaces as a
-            // TypeInitializationException and leaves this class unusable.
+            // TypeInitializationException and leaves this class unusable. On .NET (Core) a static
+            // read-only field cannot be set once its class is initialised: the library's limit of
+            // 254 characters then stays.
             var fieldInfo = typeof(DbfCharacterField).GetField("MaxFieldLength", BindingFlags.NonPublic | BindingFlags.Static);
-            fieldInfo.SetValue(null, int.MaxValue);
+            try
+            {
+                fieldInfo.SetValue(null, int.MaxValue);
+            }
+            catch (FieldAccessException)
+            {
+            }
         }
     }
 }

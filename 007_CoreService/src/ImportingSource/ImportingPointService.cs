@@ -132,7 +132,7 @@ namespace Core.Service.ImportingSource
                 case JourneyType.Walking:
                     return LineDashStyle.Solid;
                 default:
-                    return LineDashStyle.Dashed;
+                    return LineDashStyle.Dash;
             }
         }
         private string GetPointColor(JourneyType journeyTypeEnum)

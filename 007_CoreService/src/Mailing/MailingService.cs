@@ -1,7 +1,6 @@
 using System;
 using System.IO;
 using System.Net.Mail;
-using System.Reflection;
 using System.Text;
 using System.Linq;
 using Core.Contract;
@@ -13,61 +12,39 @@ namespace Core.Service.Mailing
     {
         /// <summary>
         /// Writes the message as a .eml-style file instead of sending it; the X-Unsent header makes
-        /// mail clients open it as an editable draft. This relies on private members of
-        /// System.Net.Mail found by reflection, so a framework change in those names makes the
-        /// lookups return null.
+        /// mail clients open it as an editable draft. The message is written by an SMTP client
+        /// that drops it into an empty folder of its own (its pickup directory) and is copied from
+        /// there, behind the header, to the file; the private members of System.Net.Mail that
+        /// wrote it directly differ on this framework.
         /// </summary>
         private void Save(MailMessage message, string filePath, bool addUnsentHeader = true)
         {
-            using (var filestream = File.Open(filePath, FileMode.Create))
+            var pickupDirectory = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString());
+            Directory.CreateDirectory(pickupDirectory);
+            try
             {
-                if (addUnsentHeader)
+                using (var smtpClient = new SmtpClient { DeliveryMethod = SmtpDeliveryMethod.SpecifiedPickupDirectory, PickupDirectoryLocation = pickupDirectory })
                 {
-                    var binaryWriter = new BinaryWriter(filestream);
-                    binaryWriter.Write(Encoding.UTF8.GetBytes("X-Unsent: 1" + Environment.NewLine));
+                    smtpClient.Send(message);
                 }
 
-                var assembly = typeof(SmtpClient).Assembly;
-                var mailWriterType = assembly.GetType("System.Net.Mail.MailWriter");
+                using (var filestream = File.Open(filePath, FileMode.Create))
+                {
+                    if (addUnsentHeader)
+                    {
+                        var header = Encoding.UTF8.GetBytes("X-Unsent: 1" + Environment.NewLine);
+                        filestream.Write(header, 0, header.Length);
+                    }
 
-                // Get reflection info for MailWriter contructor
-                var mailWriterContructor = mailWriterType.GetConstructor(
-                    BindingFlags.Instance | BindingFlags.NonPublic,
-                    null,
-                    new[] { typeof(Stream) },
-                    null);
-
-                // Construct MailWriter object with our FileStream
-                var mailWriter = mailWriterContructor.Invoke(new object[] {filestream});
-
-                // Get reflection info for Send() method on MailMessage
-                var sendMethod = typeof(MailMessage).GetMethod(
-                    "Send",
-                    BindingFlags.Instance | BindingFlags.NonPublic);
-
-                // Call method passing in MailWriter
-                sendMethod.Invoke(
-                    message,
-                    BindingFlags.Instance | BindingFlags.NonPublic,
-                    null,
-                    new[] {mailWriter, true, true},
-                    null);
-
-                // Finally get reflection info for Close() method on our MailWriter
-                var closeMethod = mailWriter.GetType().GetMethod(
-                    "Close",
-                    BindingFlags.Instance | BindingFlags.NonPublic);
-
-                // Call close method
-                closeMethod.Invoke(
-                    mailWriter,
-                    BindingFlags.Instance | BindingFlags.NonPublic,
-                    null,
-                    new object[] { },
-                    null);
-
-                // This will finalize writing the fake email
-                filestream.Close();
+                    using (var written = File.OpenRead(Directory.GetFiles(pickupDirectory).Single()))
+                    {
+                        written.CopyTo(filestream);
+                    }
+                }
+            }
+            finally
+            {
+                Directory.Delete(pickupDirectory, true);
             }
         }
 
@@ -98,7 +75,7 @@ namespace Core.Service.Mailing
 
             // Opens the saved file with the program associated with its extension, usually the
             // mail client.
-            System.Diagnostics.Process.Start(filePath);
+            System.Diagnostics.Process.Start(new System.Diagnostics.ProcessStartInfo(filePath) { UseShellExecute = true });
         }
     }
 }

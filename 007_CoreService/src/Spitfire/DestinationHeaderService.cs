@@ -21,7 +21,6 @@ using ThinkGeo.Core;
 using PointShape = ThinkGeo.Core.PointShape;
 using GARLELIO.Services.Data.Contract.Entities;
 using Core.Contract.ImportingSources;
-using Extensions = Core.Contract.Extensions.Extensions;
 
 namespace Core.Service.Spitfire
 {
@@ -118,7 +117,7 @@ namespace Core.Service.Spitfire
 
             // Projected points are written back by position, so Project must return them in the
             // same order and count as the input.
-            var projected = Extensions.Project(headerContract.Points.Select(contract => new PrivoraPoint(contract.XCoord, contract.YCoord)),
+            var projected = Core.Contract.Extensions.Extensions.Project(headerContract.Points.Select(contract => new PrivoraPoint(contract.XCoord, contract.YCoord)),
                                                new ProjectionArgs(headerContract.InternalProjection, headerContract.ExternalProjection))
                                       .ToList();
 

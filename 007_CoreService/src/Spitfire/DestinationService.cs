@@ -105,7 +105,7 @@ namespace Core.Service.Spitfire
         /// Lists every destination header that has at least one destination in the given category,
         /// for example before that category is removed.
         /// </summary>
-        public IEnumerable<(int DestinationId, string PostCode)> AnyDestinationsByCategoryId(Guid categoryId)
+        public IEnumerable<(int destinationHeaderId, string name)> AnyDestinationsByCategoryId(Guid categoryId)
         {
             List<(int destinationHeaderId, string name)> result = new List<(int destinationHeaderId, string name)>();
 

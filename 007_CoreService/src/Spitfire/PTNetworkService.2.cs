@@ -129,7 +129,7 @@ namespace Core.Service.Spitfire
             // fallback, so each one must match an entry in RouteDirections. The ToDictionary call
             // also throws on duplicate RouteDirectionIds.
             ValidateRouteDirection(((Privora.IO.Contract.CIF.Lite.PTNetwork)ptNetwork).RouteDirections);
-            var routeDirectionIndex = ((Privora.IO.Contract.CIF.Lite.PTNetwork)ptNetwork).RouteDirections.ToDictionary(rd => rd.RouteDirectionId, rd => rd.Direction);
+            var routeDirectionIndex = ((Privora.IO.Contract.CIF.Lite.PTNetwork)ptNetwork).RouteDirections.ToDictionary(rd => rd.RouteDirectionId, rd => rd.Name);
             var toRemoveServiceIdRouteHeaderIds = new Dictionary<int, Dictionary<int, string>>();
             var progressCounter = 0;
             var progressCounterEnd = ((Privora.IO.Contract.CIF.Lite.PTNetwork)ptNetwork).Services.Count;

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Data.Common;
+using System.Data.Entity;
 using System.Data.Entity.Spatial;
 using System.Data.SqlClient;
 using System.Linq;
@@ -26,7 +27,7 @@ using NetTopologySuite.Geometries;
 using GARLELIO.Services.Data.Contract;
 using GARLELIO.Services.Data.Entities;
 using GARLELIO.Services.Data.Entities.Views;
-using BaseService = Privora.IO.Contract.CIF.Lite.BaseService;
+using CifBaseService = Privora.IO.Contract.CIF.Lite.BaseService;
 using FareUserTicket = GARLELIO.Services.Data.Entities.FareUserTicket;
 using PTNetwork = Privora.IO.Contract.CIF.Lite.PTNetwork;
 using Service = Privora.IO.Contract.CIF.Lite.Service;
@@ -160,7 +161,7 @@ public partial class PTNetworkService : HeaderedBaseService, IPTNetworkService, 
             routeHeader.Service = servicesDictionary[routeHeader.ServiceId];
         }
 
-        ptNetworkContract.Services = new List<BaseService>(networkServices);
+        ptNetworkContract.Services = new List<CifBaseService>(networkServices);
         return ptNetworkContract;
     }
 
@@ -170,7 +171,7 @@ public partial class PTNetworkService : HeaderedBaseService, IPTNetworkService, 
         // The origin extent is widened by the distance, in the units of the extent geometry.
         var stops = _stopService.GetStops(ptNetworkId, DbGeometry.FromText(originHeader.Extent).Buffer(distance));
         cancellationToken.ThrowIfCancellationRequested();
-        var stopFrequency = _stopFrequencyService.GetStopsFrequency(ptNetworkId, workingDay.ToDaysEnum(), beginTime, endTime, vehicleTypes, frequencyType, StopFrequencyCalculationTypeEnum.Minus, cancellationToken);
+        var stopFrequency = _stopFrequencyService.GetStopsFrequency(ptNetworkId, workingDay.ToDaysEnum(), beginTime, endTime, vehicleTypes, frequencyType, StopFrequencyCalculationTypeEnum.MinimumFrequency, cancellationToken);
         // A stop qualifies when its frequency equals the minimum or exceeds it.
         var stopsInMinStopsFrequency = new HashSet<int>(stopFrequency.Where(s => s.Frequency >= minFrequencyPerHour).Select(s => s.StopId));
         return stops.Where(s => stopsInMinStopsFrequency.Contains(s.StopId)).ToList();

@@ -8,6 +8,12 @@ using AutoMapper;
 using Privora.IO.Contract.CIF.Lite;
 using Privora.IO.Core.Extensions;
 using Privora.IO.Txc.Model;
+using AccessVehicleEquipment = Privora.IO.Contract.CIF.Lite.AccessVehicleEquipment;
+using AssistanceService = Privora.IO.Contract.CIF.Lite.AssistanceService;
+using CifBaseService = Privora.IO.Contract.CIF.Lite.BaseService;
+using VehiclePassengerInfoEquipment = Privora.IO.Contract.CIF.Lite.VehiclePassengerInfoEquipment;
+using VehicleType = Privora.IO.Contract.CIF.Lite.VehicleType;
+using WheelchairVehicleEquipment = Privora.IO.Contract.CIF.Lite.WheelchairVehicleEquipment;
 using Core.Common.Extensions;
 using Core.Contract.Data;
 using Core.Contract.Interfaces.Spitfire;
@@ -24,7 +30,7 @@ namespace Core.Service.Spitfire
         /// This is an iterator, so none of the queries run until the result is enumerated, and the
         /// context must still be open then.
         /// </summary>
-        private IEnumerable<BaseService> GetServices(ITRACCDbContext spitfireContext, int ptNetworkId, IEnumerable<int> serviceIds)
+        private IEnumerable<CifBaseService> GetServices(ITRACCDbContext spitfireContext, int ptNetworkId, IEnumerable<int> serviceIds)
         {
             var services = spitfireContext.Services
                 .Where(s => s.PTNetworkId == ptNetworkId && serviceIds.Contains(s.ServiceId))

@@ -187,7 +187,7 @@ namespace Core.Service.Spitfire
 
                 if (source.UseODMatching)
                 {
-                    sb.Append(", " + origin.MatchId);
+                    sb.Append(", " + (origin as Core.Contract.ViewModels.ODContract)?.MatchId);
                 }
 
                 sb.Append(", " + isDirectWalk);
@@ -211,6 +211,37 @@ namespace Core.Service.Spitfire
 
             // The trailing true is passed through to WriteToText unchanged.
             _fileWriterService.WriteToText(source.SaveAsCSVPath, sb.ToString(), true);
+        }
+
+        /// <summary>
+        /// One result per origin and destination pair of the adaptor's output, ordered by origin id
+        /// and then destination id. A pair that is not connected gets the ignore value as its time
+        /// and distance. The distance is part of the enhanced output: without it the distance is
+        /// the ignore value too. The path steps are kept, and the path is saved, when the adaptor
+        /// returned them.
+        /// </summary>
+        private static List<global::Spitfire.Contract.Result> ConvertODPathToResult(Dictionary<(int, int), ExtendedODPathItem> results, int ignoreValue, bool calculateEnhancedOutput, CancellationToken cancellationToken)
+        {
+            var converted = new List<global::Spitfire.Contract.Result>(results.Count);
+            foreach (var item in results.OrderBy(x => x.Key.Item1).ThenBy(x => x.Key.Item2))
+            {
+                cancellationToken.ThrowIfCancellationRequested();
+
+                var pathItem = item.Value;
+                var isConnected = pathItem.BreakDown != JourneyBreakDown.NotConnected;
+                converted.Add(new RaptorPTResult
+                {
+                    OriginId = item.Key.Item1,
+                    DestinationId = item.Key.Item2,
+                    TotalJourneyTime = isConnected ? pathItem.TotalJourneyTime : ignoreValue,
+                    TotalJourneyDistance = isConnected && calculateEnhancedOutput ? pathItem.TotalJourneyDistance : ignoreValue,
+                    BestDepartureTime = pathItem.BestDepartureTime,
+                    Route = pathItem.Route,
+                    SavePath = pathItem.Route != null
+                });
+            }
+
+            return converted;
         }
 
         /// <summary>

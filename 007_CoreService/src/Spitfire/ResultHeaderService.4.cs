@@ -20,14 +20,14 @@ namespace Core.Service.Spitfire
 {
     public partial class ResultHeaderService : HeaderedBaseService, IResultHeaderService
     {
-        public int GetMaximumOriginId(int originHeaderId)
+        public int GetMaximumOriginId(int resultHeaderId)
         {
             using (var _db = DbContextFactory.CreateContextBasedonActiveProject())
             {
 
-                // The cast to int? lets Max return null when the header has no origins, so an
-                // empty set gives 0 instead of throwing.
-                return _db.Origins.Where(o => o.OriginHeaderId == originHeaderId).Max(x => (int?)x.OriginId).GetValueOrDefault(0);
+                // The highest origin id among the result's rows. Max returns null when the result
+                // has no rows, so an empty result gives 0 instead of throwing.
+                return _db.Results.Where(r => r.ResultHeaderId == resultHeaderId).Max(x => x.OriginId).GetValueOrDefault(0);
             }
         }
 

@@ -12,8 +12,9 @@ using System;
 using System.Collections.Generic;
 using System.Diagnostics;
 using System.Linq;
+using System.Runtime.CompilerServices;
 using System.Windows;
-using GARLELIO.Services.Data;
+using MoreLinq;
 using GARLELIO.Services.Data.Contract.Entities;
 using GARLELIO.Services.Data.Entities;
 
@@ -25,13 +26,18 @@ namespace Core.Service.Spitfire
         {
             return ExecuteFaultHandledOperation(() =>
             {
-                using (IClonedGARLELIODbContext ctx = DbContextFactory.CreateClonedContextBasedonActiveProject(true))
+                using (ITRACCDbContext ctx = DbContextFactory.CreateContextBasedonActiveProject())
                 {
                     // EndRangeOperation is not a translatable LINQ-to-Entities call, so it depends
                     // on the provider accepting it. The startOriginId, numberOfRecords arguments
-                    // are not used in this query.
+                    // are not used in this query. The destination's name, description, coordinates
+                    // and match id come from its row in the destination set, so a result whose
+                    // destination is no longer stored is left out.
                     return ctx.Results.Where(r => r.ResultHeaderId == resultHeaderId  && EndRangeOperation(endOriginId,r.OriginId))
-                        .Select(r => new
+                        .Join(ctx.Destinations,
+                              r => new { HeaderId = r.DestinationHeaderId, Id = r.DestinationId },
+                              d => new { HeaderId = (int?)d.DestinationHeaderId, Id = (int?)d.DestinationId },
+                              (r, d) => new
                         {
                             r.ResultId,
                             r.ResultHeaderId,
@@ -40,11 +46,11 @@ namespace Core.Service.Spitfire
                             r.OriginXCoord,
                             r.OriginYCoord,
                             r.DestinationId,
-                            r.DestinationName,
-                            r.DestinationDescription,
-                            r.DestinationXCoord,
-                            r.DestinationYCoord,
-                            r.MatchedId,
+                            DestinationName = d.Name,
+                            DestinationDescription = d.Description,
+                            DestinationXCoord = (double?)d.XCoord,
+                            DestinationYCoord = (double?)d.YCoord,
+                            MatchedId = d.MatchId,
                             r.IsDirectWalk,
                             r.TotalJourneyTime,
                             r.TotalJourneyDistance,
@@ -61,8 +67,8 @@ namespace Core.Service.Spitfire
                             TotalJourneyTime = Math.Round(x.TotalJourneyTime.Value, 2),
                             TotalJourneyDistance = Math.Round(x.TotalJourneyDistance.Value, 2),
                             BestDepartureTime = x.BestVisitTime != null ? _tripTimeService.GetTimeString((short)x.BestVisitTime.Value) : string.Empty,
-                            BestArrivalTime = x.BestVisitTime != null ? _tripTimeService.GetTimeString(TimeUtils.Round(TimeUtils.AddMinutes(x.BestVisitTime.Value, (float)x.TotalJourneyTime.Value))) : string.Empty,
-                            DestinationId = x.DestinationId,
+                            BestArrivalTime = x.BestVisitTime != null ? _tripTimeService.GetTimeString(TimeUtils.Round(TimeUtils.AddMinutes((int)x.BestVisitTime.Value, (float)x.TotalJourneyTime.Value))) : string.Empty,
+                            DestinationId = x.DestinationId.Value,
                             OriginId = x.OriginId.Value,
                             OriginYCoord = x.OriginYCoord.Value,
                             ResultId = x.ResultId,
@@ -76,7 +82,7 @@ namespace Core.Service.Spitfire
                             NumberOfInterchanges = (int)x.NumberOfInterchanges.GetValueOrDefault(),
                             TotalWaitingTime = x.TotalWaitingTime == null ? 0 : Math.Round(x.TotalWaitingTime.Value, 2),
                             TotalWalkingTime = x.TotalWalkingTime == null ? 0 : Math.Round(x.TotalWalkingTime.Value, 2),
-                            JourneyBreakDowns = x.JourneyBreakDowns,
+                            JourneyBreakDowns = x.JourneyBreakDowns?.ToList(),
                             MatchedId = x.MatchedId,
                         })
                         .ToList();
@@ -105,7 +111,7 @@ namespace Core.Service.Spitfire
 
                     foreach (var o in c)
                     {
-                        GARLELIO.Services.Data.Entities.ResultHeaders r = o.ResultHeader;
+                        GARLELIO.Services.Data.Entities.ResultHeader r = o.ResultHeader;
                         ResultHeaderContract contract = new ResultHeaderContract();
                         AutoMapper.Mapper.Map(r, contract);
 
@@ -182,6 +188,60 @@ namespace Core.Service.Spitfire
                 groups.ForEach(g => g.ForEach(p => p.GroupId = start));
                 Debug.WriteLine("Best Cases : " + results.Count);
                 BulkInsert(ctx, results);
+            }
+        }
+
+        /// <summary>
+        /// Runs the operation and returns what it returns. A failure is written to the log with the
+        /// calling member's name and then passed on to the caller unchanged.
+        /// </summary>
+        private T ExecuteFaultHandledOperation<T>(Func<T> operation, [CallerMemberName] string operationName = null)
+        {
+            try
+            {
+                return operation();
+            }
+            catch (Exception exception)
+            {
+                Log.Error(exception, "{Operation} failed.", operationName);
+                throw;
+            }
+        }
+
+        /// <inheritdoc cref="ExecuteFaultHandledOperation{T}(Func{T}, string)"/>
+        private void ExecuteFaultHandledOperation(Action operation, [CallerMemberName] string operationName = null)
+        {
+            ExecuteFaultHandledOperation(() =>
+            {
+                operation();
+                return true;
+            }, operationName);
+        }
+
+        /// <summary>
+        /// True when the origin id is at or below the end of the requested range; an end of 0 or
+        /// less means the range has no end.
+        /// </summary>
+        private static bool EndRangeOperation(int endOriginId, int? originId)
+        {
+            return endOriginId <= 0 || originId <= endOriginId;
+        }
+
+        /// <summary>
+        /// Stores the result rows with one bulk copy into the Result table of the database the
+        /// context is connected to.
+        /// </summary>
+        private void BulkInsert(ITRACCDbContext ctx, List<Result> results)
+        {
+            using (var table = BulkCopyService.CreateTable("dbo.Result"))
+            {
+                foreach (var result in results)
+                {
+                    BulkCopyService.AddRow(table, result);
+                }
+
+                BulkCopyService.NumberOfRecords = table.Rows.Count;
+                BulkCopyService.CopyData(table, ctx.Database.Connection.ConnectionString);
             }
         }
 

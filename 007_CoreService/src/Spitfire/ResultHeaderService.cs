@@ -135,6 +135,21 @@ namespace Core.Service.Spitfire
             }
         }
 
+        /// <summary>
+        /// The rows of a PTAL result's report: one per origin of the result's origin set that has
+        /// an accessibility index, with the origin's coordinates.
+        /// </summary>
+        private List<BaseVisualReportItem> GetPTALConnectivityReportData(int ptalResultHeaderId)
+        {
+            int originHeaderId;
+            using (var spitfireContext = DbContextFactory.CreateContextBasedonActiveProject())
+            {
+                originHeaderId = spitfireContext.PTALResultHeaders.Single(h => h.PTALResultHeaderId == ptalResultHeaderId).OriginHeaderId;
+            }
+
+            return GetPTALResultForContour(ptalResultHeaderId, originHeaderId).ToList();
+        }
+
         public void DeletePTAL(int headerId)
         { 
             using (var spitfireContext = DbContextFactory.CreateContextBasedonActiveProject())

@@ -307,7 +307,7 @@ namespace Core.Service.Spitfire
                 {
                     // Second pass restricts route headers to those containing the stop, so a
                     // service's other routes do not appear in Directions or Route.
-                    var routeHeaders = context.RouteHeaders.Where(x => x.PTNetworkId == ptNetworkId).Where(x => x.ServiceId == serviceContract.ServiceId).Where(routeHeader => routeHeader.RouteStops.Select(routeStop => routeStop.StopId).Contains(stopId));
+                    var routeHeaders = context.RouteHeaders.Where(x => x.PTNetworkId == ptNetworkId).Where(x => x.ServiceId == serviceContract.ServiceId).Where(routeHeader => context.RouteStops.Any(routeStop => routeStop.PTNetworkId == ptNetworkId && routeStop.RouteHeaderId == routeHeader.RouteHeaderId && routeStop.StopId == stopId));
 
                     var drections = routeHeaders.Select(x => new { Direction = x.RouteDirection.Name, Code = x.Code }).ToList();
                     serviceContract.Directions = string.Join(",", drections.Select(x => x.Direction).Distinct().ToArray());

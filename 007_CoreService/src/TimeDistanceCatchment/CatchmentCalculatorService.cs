@@ -61,7 +61,7 @@ namespace Core.Service.TimeDistanceCatchment
                 // Stays null unless road routing is chosen; the per-stop branch below only reads
                 // it in that same case.
                 Dictionary<int, List<CatchmentWalkCalculationResult>> resultDictionary = null;
-                if (catchmentParams.RoadOption == CatchmentRoadOption.YesExcludeNonPedestrianAreas)
+                if (catchmentParams.RoadOption == CatchmentRoadOption.UseRoadNetwork)
                 {
                     // One routing run covers all stops at once; results are then split per stop.
                     resultDictionary = GetWalkCalculationResults(catchmentParams, metaData, busyMessage, cancellationToken);
@@ -88,7 +88,7 @@ namespace Core.Service.TimeDistanceCatchment
                 Parallel.ForEach(catchmentParams.Stops, parallelOptions, stop =>
                 {
                     MultiPolygon stopAccessBoundary = null;
-                    if (catchmentParams.RoadOption == CatchmentRoadOption.YesExcludeNonPedestrianAreas)
+                    if (catchmentParams.RoadOption == CatchmentRoadOption.UseRoadNetwork)
                     {
                         // A stop no grid point can reach has no entry and ends with an empty area.
                         if (resultDictionary.TryGetValue(stop.StopId, out List<CatchmentWalkCalculationResult> results))

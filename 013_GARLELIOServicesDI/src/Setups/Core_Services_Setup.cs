@@ -24,7 +24,6 @@ using Spitfire.Contract.Hansen;
 using Spitfire.Contract.Model.ShortestPathFinder.PublicTransportV2;
 using Spitfire.Engine.Hansen;
 using System.Reflection;
-using GARLELIO.Services.Data.ContextBase.Projects;
 using GARLELIO.Services.Data.ContextBase.Settings;
 using GARLELIO.Services.Data.Entities;
 
@@ -37,13 +36,14 @@ namespace GARLELIO.Services.DI.Setups
             // Maps every concrete type in the assembly to its interfaces, with property injection.
             builder.RegisterAssemblyTypes(Assembly.GetAssembly(typeof(IPermissionService)))
                         .AsImplementedInterfaces()
-                        .Except<IMergeShapeFiles>()
+                        .Except<Core.Service.Shapes.BaseMergeShapeFiles>()
                         .PropertiesAutowired(PropertyWiringOptions.AllowCircularDependencies);
 
            
             // Later registrations win, so these replace the scanned mappings for their interfaces.
             // Without PropertiesAutowired they get constructor injection only.
-            builder.RegisterType<DispatcherService>().As<IDispatcherService>();
+            // DispatcherService is mapped to IDispatcherService by the scan above: naming the WPF
+            // type here would stop this whole setup from running where the WPF runtime is absent.
             builder.RegisterType<BackgroundWorkerService>().As<IBackgroundWorkerService>();
             builder.RegisterType<ProjectCopyService>().As<IProjectCopyService>();
             builder.RegisterType<RaptorIntegrationService>().As<IRaptorIntegrationService>();

@@ -31,7 +31,7 @@ namespace GARLELIO.Services.DI.Setups
                 httpClients.AddHttpClient("PrivoraSSO", c =>
                 {
                     c.Timeout = TimeSpan.FromSeconds(20);
-                    c.BaseAddress = new Uri("https://staging-sso.example/");
+                    c.BaseAddress = new Uri(Core.Service.LicenseCenter.LicenseCenterSettings.Default.SsoAddress);
                     c.DefaultRequestHeaders.Add("accept", "application/json");
                 }).SetHandlerLifetime(TimeSpan.FromSeconds(20));
                 return httpClients.BuildServiceProvider().GetRequiredService<IHttpClientFactory>();

@@ -5,7 +5,7 @@ namespace Core.Themes.Controls.Notification
 {
     /// <summary>
     /// The busy notifications on screen, one per key: NotifyBusy shows or updates the message of a
-    /// key, ReleaseBusy removes it, ClearAll removes every one.
+    /// key, ReleaseBusy removes it, ClearAll removes every one. NotifyWarning passes a warning on.
     /// </summary>
     public static class NotificationHelper
     {
@@ -24,6 +24,16 @@ namespace Core.Themes.Controls.Notification
         public static void ClearAll()
         {
             s_busyNotifications.Clear();
+        }
+
+        /// <summary>
+        /// Raised with the message and header of each warning, for whoever shows notifications.
+        /// </summary>
+        public static event Action<string, string> WarningNotified;
+
+        public static void NotifyWarning(string message, string header)
+        {
+            WarningNotified?.Invoke(message, header);
         }
     }
 }

@@ -20,6 +20,12 @@ namespace Privora.IO.Contract.CIF.Lite
 
         public string HeadSign { get; set; }
 
+        public string NameOnVehicle { get; set; }
+
+        public string NumberOnVehicle { get; set; }
+
+        public string Notes { get; set; }
+
         public string Number { get; set; }
 
         public string Description { get; set; }

@@ -40,7 +40,8 @@ public interface IDestinationService
     void FillCategory(DestinationContract destination, Dictionary<Guid, ConnectivityScoreCategory> scores);
 
     /// <summary>
-    /// Lists destinations by category, for example before that category is removed.
+    /// Lists the destination sets (id and name) that hold destinations of the category, for example
+    /// before that category is removed.
     /// </summary>
-    IEnumerable<(int DestinationId, string PostCode)> AnyDestinationsByCategoryId(Guid categoryId);
+    IEnumerable<(int destinationHeaderId, string name)> AnyDestinationsByCategoryId(Guid categoryId);
 }

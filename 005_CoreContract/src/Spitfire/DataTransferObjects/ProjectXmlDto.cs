@@ -14,5 +14,8 @@ namespace Core.Contract.Spitfire.DataTransferObjects
         public int Projection { get; set; }
         public DateTime CreatedOn { get; set; }
         public DateTime UpdatedOn { get; set; }
+        public bool IsDeleted { get; set; }
+        public bool FileHasSameProjection { get; set; }
+        public bool IsShared { get; set; }
     }
 }

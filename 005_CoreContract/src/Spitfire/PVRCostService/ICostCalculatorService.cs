@@ -25,9 +25,9 @@ namespace Core.Contract.Spitfire.PVRCostService
         Task InitializeAsync(ServiceContract service, IList<ServiceRouteTrip> trips, CostSettings costSettings, SpeedUnit activeProjectSpeedUnit);
         Task<CostCalculationResult> CalculateAsync(DistanceBasedCost vehicleCost);
 
-        (decimal total, decimal driver, decimal depotOverhead, decimal depotRun, decimal depotKmTh, decimal nonDepot, decimal dispatch) CalculateTripCostElements(CostTrip costTrip, List<CalculatedCostBasedOnTime> costsInTimesWithInterpolatedDistance);
+        (decimal driverWeekdayCost, decimal driverWeekendCost, decimal vehicleDailyCost, decimal vehicleWeeklyCost, decimal totalWeekdayCost, decimal totalWeekendCost, decimal weeklyCost) CalculateTripCostElements(CostTrip costTrip, List<CalculatedCostBasedOnTime> costsInTimesWithInterpolatedDistance);
 
-        (DaysEnum workingDays, DaysEnum operationalDays) FindCoverageDays(DaysEnum source, DaysEnum target);
+        (DaysEnum completelyCoveredDays, DaysEnum uncoveredDaysOnSource) FindCoverageDays(DaysEnum source, DaysEnum target);
 
         /// <summary>
         /// Returns an IReadOnlyList, so callers cannot add to the matched driver costs through the

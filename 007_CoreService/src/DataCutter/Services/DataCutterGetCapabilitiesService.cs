@@ -55,19 +55,19 @@ namespace Core.Service.DataCutter.Services
         }
 
         /// <summary>
-        /// Names must match exactly, case included; any unlisted product maps to None instead of
+        /// Names must match exactly, case included; any unlisted product maps to NotApplicable instead of
         /// failing.
         /// </summary>
         private DataCutterProductEnum CastToProductEnum(string productName)
         {
             return productName switch
             {
-                "OSM:Roads" => DataCutterProductEnum.OpenStreetMap,
-                "OS:OpenRoads" => DataCutterProductEnum.OSOpenRoads,
+                "OSM:Roads" => DataCutterProductEnum.OsmRoads,
+                "OS:OpenRoads" => DataCutterProductEnum.OsOpenRoads,
                 "Privora:PublicTransport" => DataCutterProductEnum.PublicTransport,
-                "OS:MRN" => DataCutterProductEnum.ModelReadyNetwork,
-                "OSM:POI" => DataCutterProductEnum.OpenStreetMapPoi,
-                _ => DataCutterProductEnum.None
+                "OS:MRN" => DataCutterProductEnum.OsMRN,
+                "OSM:POI" => DataCutterProductEnum.OsmPOI,
+                _ => DataCutterProductEnum.NotApplicable
             };
         }
 

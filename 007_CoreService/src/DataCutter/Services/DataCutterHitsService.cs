@@ -55,11 +55,11 @@ namespace Core.Service.DataCutter.Services
         /// </summary>
         private static readonly Dictionary<DataCutterTypeNameEnum, string> s_geometryColumnDictionary = new Dictionary<DataCutterTypeNameEnum, string>
         {
-            { DataCutterTypeNameEnum.Street, "Location" },
-            { DataCutterTypeNameEnum.Exor, "Location" },
-            { DataCutterTypeNameEnum.Oasis, "Location" },
-            { DataCutterTypeNameEnum.Naptan, "Location" },
-            { DataCutterTypeNameEnum.NaptanFlex, "StopLocations" },
+            { DataCutterTypeNameEnum.OsmRoads, "Location" },
+            { DataCutterTypeNameEnum.OsOpenRoads, "Location" },
+            { DataCutterTypeNameEnum.OsmPoi, "Location" },
+            { DataCutterTypeNameEnum.OsMrn, "Location" },
+            { DataCutterTypeNameEnum.PublicTransport, "StopLocations" },
         };
 
         /// <summary>
@@ -132,11 +132,11 @@ namespace Core.Service.DataCutter.Services
         {
             return product switch
             {
-                DataCutterProductEnum.NaptanFlex => DataCutterTypeNameEnum.NaptanFlex,
-                DataCutterProductEnum.Street => DataCutterTypeNameEnum.Street,
-                DataCutterProductEnum.Exor => DataCutterTypeNameEnum.Exor,
-                DataCutterProductEnum.Naptan => DataCutterTypeNameEnum.Naptan,
-                DataCutterProductEnum.Oasis => DataCutterTypeNameEnum.Oasis,
+                DataCutterProductEnum.PublicTransport => DataCutterTypeNameEnum.PublicTransport,
+                DataCutterProductEnum.OsmRoads => DataCutterTypeNameEnum.OsmRoads,
+                DataCutterProductEnum.OsOpenRoads => DataCutterTypeNameEnum.OsOpenRoads,
+                DataCutterProductEnum.OsMRN => DataCutterTypeNameEnum.OsMrn,
+                DataCutterProductEnum.OsmPOI => DataCutterTypeNameEnum.OsmPoi,
                 _ => throw new ArgumentOutOfRangeException(nameof(product)),
             };
         }

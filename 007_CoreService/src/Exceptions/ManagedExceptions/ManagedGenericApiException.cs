@@ -2,11 +2,12 @@ using System.Diagnostics.CodeAnalysis;
 using Core.Contract.Exceptions;
 using Core.Contract.Exceptions.ManagedExceptions;
 using Core.Contract.Interfaces.Mvvm;
+using Core.Contract.Interfaces.DataCutter.Api.Exceptions;
 
 namespace Core.Service.Exceptions.ManagedExceptions
 {
   ///<inheritdoc />
-  public class ManagedGenericApiException : ManagedException<GenericApiException>
+  public class ManagedGenericApiException : ManagedException<ApiException>
   {
     /// <inheritdoc />
     public ManagedGenericApiException(IDisplayMessageService displayMessageService) : base(displayMessageService)
@@ -17,7 +18,7 @@ namespace Core.Service.Exceptions.ManagedExceptions
     [SuppressMessage("CodeQuality", "IDE0051:Remove unused private members",
       Justification = "Framework logic.")]
 
-    protected override bool CheckExceptionAndShowMessage(GenericApiException exception)
+    protected override bool CheckExceptionAndShowMessage(ApiException exception)
     {
       // Always treated as handled, so the report prompt is never shown. The error is displayed
       // only when it was not already handled elsewhere.

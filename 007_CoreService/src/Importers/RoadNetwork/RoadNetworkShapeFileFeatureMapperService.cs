@@ -160,7 +160,7 @@ namespace Core.Service.Importers.RoadNetwork
           SpeedA = attributeReader.TryReadDouble(x.SpeedColumnA, "Speed A", out var speedA) && speedA >= 0
                     ? speedA
                     : GetDefaultSpeed(roadType, x.TransportationType),
-          SpeedB = x.TransportationType == Common.Enum.TransportationTypeEnum.Driving && direction != RoadDirection.BothSides
+          SpeedB = x.TransportationType == Common.Enum.TransportationTypeEnum.Driving && direction != RoadDirection.Bidirectional
                     ? 0
                     : attributeReader.TryReadDouble(x.SpeedColumnB, "Speed B", out var speedB) && speedB >= 0
                       ? speedB
@@ -184,7 +184,7 @@ namespace Core.Service.Importers.RoadNetwork
 
     public void Dispose()
     {
-      _logs.Clear();
+      _logs?.Clear();
     }
 
     #endregion

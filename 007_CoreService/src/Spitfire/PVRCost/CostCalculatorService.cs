@@ -150,9 +150,9 @@ namespace Core.Service.Spitfire.PVRCost
                         // interpolation and the cost elements below read those values.
                         CalculateCostsForTrip(trip, _costSettings.TimeBasedCosts, _costSettings.DefaultTimeBasedCost, currentVehicleCost, _costSettings.DefaultDistanceBasedCost);
                         var costsInTimesWithInterpolatedDistance = _distanceInterpolationService.CalculateInterpolatedCosts(trip);
-                        var (driverWeekdayCost, driverWeekendCost, vehicleDailyCost, totalWeekdayVehicleCost, totalWeekendVehicleCost, totalWeekdayDriverCost, totalWeekendDriverCost) = CalculateTripCostElements(trip, costsInTimesWithInterpolatedDistance);
+                        var (driverWeekdayCost, driverWeekendCost, vehicleDailyCost, vehicleWeeklyCost, totalWeekdayCost, totalWeekendCost, weeklyCost) = CalculateTripCostElements(trip, costsInTimesWithInterpolatedDistance);
 
-                        trip.CalculateCosts(costsInTimesWithInterpolatedDistance, driverWeekdayCost, driverWeekendCost, vehicleDailyCost, totalWeekdayVehicleCost, totalWeekendVehicleCost, totalWeekdayDriverCost, totalWeekendDriverCost);
+                        trip.CalculateCosts(costsInTimesWithInterpolatedDistance, driverWeekdayCost, driverWeekendCost, vehicleDailyCost, vehicleWeeklyCost, totalWeekdayCost, totalWeekendCost, weeklyCost);
                         tripsResult.Add(trip);
                     }
 
@@ -179,31 +179,31 @@ namespace Core.Service.Spitfire.PVRCost
         }
 
         /// <summary>
-        /// This returns seven cost figures for one trip. The totals are not paired as their names
-        /// suggest: totalWeekendVehicleCost is derived from the weekday driver cost, and
-        /// totalWeekdayDriverCost from the weekend driver cost. Callers should match them by
-        /// position, not by name.
+        /// This returns seven cost figures for one trip, in the order CostTrip.CalculateCosts takes
+        /// them: the daily driver costs of a weekday and of a weekend day, the daily vehicle cost,
+        /// the vehicle cost of the week, the total cost of a weekday and of a weekend day (driver
+        /// plus daily vehicle cost) and the cost of the week.
         /// </summary>
-        public (decimal total, decimal driver, decimal depotOverhead, decimal depotRun, decimal depotKmTh, decimal nonDepot, decimal dispatch) CalculateTripCostElements(CostTrip costTrip, List<CalculatedCostBasedOnTime> costsInTimesWithInterpolatedDistance)
+        public (decimal driverWeekdayCost, decimal driverWeekendCost, decimal vehicleDailyCost, decimal vehicleWeeklyCost, decimal totalWeekdayCost, decimal totalWeekendCost, decimal weeklyCost) CalculateTripCostElements(CostTrip costTrip, List<CalculatedCostBasedOnTime> costsInTimesWithInterpolatedDistance)
         {
             decimal driverWeekdayCost = 0;
             decimal driverWeekendCost = 0;
             decimal vehicleDailyCost = 0;
-            decimal totalWeekdayVehicleCost = 0;
-            decimal totalWeekendVehicleCost = 0;
-            decimal totalWeekdayDriverCost = 0;
-            decimal totalWeekendDriverCost = 0;
+            decimal vehicleWeeklyCost = 0;
+            decimal totalWeekdayCost = 0;
+            decimal totalWeekendCost = 0;
+            decimal weeklyCost = 0;
 
             driverWeekdayCost = CalculateDriverDailyCost(true);
             driverWeekendCost = CalculateDriverDailyCost(false);
             vehicleDailyCost = CalculateVehicleDailyCost();
 
-            totalWeekdayVehicleCost = costsInTimesWithInterpolatedDistance.Sum(x => x.CalculatedVehicleCost);
+            vehicleWeeklyCost = costsInTimesWithInterpolatedDistance.Sum(x => x.CalculatedVehicleCost);
             // This total is zero when the driver cost is zero, whatever the vehicle cost. For
             // example, a driver cost of 12 and a vehicle cost of 5 give 17, but 0 and 5 give 0.
-            totalWeekendVehicleCost = driverWeekdayCost > 0 ? driverWeekdayCost + vehicleDailyCost : 0;
-            totalWeekdayDriverCost = driverWeekendCost > 0 ? driverWeekendCost + vehicleDailyCost : 0;
-            totalWeekendDriverCost = costsInTimesWithInterpolatedDistance.Sum(x => x.CalculatedDriverCost + x.CalculatedVehicleCost);
+            totalWeekdayCost = driverWeekdayCost > 0 ? driverWeekdayCost + vehicleDailyCost : 0;
+            totalWeekendCost = driverWeekendCost > 0 ? driverWeekendCost + vehicleDailyCost : 0;
+            weeklyCost = costsInTimesWithInterpolatedDistance.Sum(x => x.CalculatedDriverCost + x.CalculatedVehicleCost);
 
             // For each day, the "Sum" variable holds costs worked on that day itself. The paired
             // variable holds costs tagged as spilling past midnight from the previous day, so
@@ -300,10 +300,10 @@ namespace Core.Service.Spitfire.PVRCost
                 driverWeekdayCost,
                 driverWeekendCost,
                 vehicleDailyCost,
-                totalWeekdayVehicleCost,
-                totalWeekendVehicleCost,
-                totalWeekdayDriverCost,
-                totalWeekendDriverCost);
+                vehicleWeeklyCost,
+                totalWeekdayCost,
+                totalWeekendCost,
+                weeklyCost);
         }
 
         /// <summary>
@@ -312,7 +312,7 @@ namespace Core.Service.Spitfire.PVRCost
         /// results. For example, source Mon|Tue with target Tue|Wed gives covered Tue and uncovered
         /// Wed.
         /// </summary>
-        public (DaysEnum workingDays, DaysEnum operationalDays) FindCoverageDays(DaysEnum source, DaysEnum target)
+        public (DaysEnum completelyCoveredDays, DaysEnum uncoveredDaysOnSource) FindCoverageDays(DaysEnum source, DaysEnum target)
         {
             var completelyCovered = DaysEnum.None;
             var uncoveredDaysOnSource = DaysEnum.None;

@@ -278,16 +278,16 @@ namespace Core.Service.DataCutter.Services.Importers
         {
             switch (dataCutterProduct)
             {
-                case DataCutterProductEnum.Highways:
-                    return DataCutterTypeNameEnum.Highways;
-                case DataCutterProductEnum.Open:
-                    return DataCutterTypeNameEnum.Open;
-                case DataCutterProductEnum.RoadNetworks:
-                    return DataCutterTypeNameEnum.RoadNetworks;
-                case DataCutterProductEnum.Transport:
-                    return DataCutterTypeNameEnum.Transport;
-                case DataCutterProductEnum.PointsOfInterest:
-                    return DataCutterTypeNameEnum.OsmPointOfInterest;
+                case DataCutterProductEnum.OsmRoads:
+                    return DataCutterTypeNameEnum.OsmRoads;
+                case DataCutterProductEnum.OsOpenRoads:
+                    return DataCutterTypeNameEnum.OsOpenRoads;
+                case DataCutterProductEnum.OsMRN:
+                    return DataCutterTypeNameEnum.OsMrn;
+                case DataCutterProductEnum.PublicTransport:
+                    return DataCutterTypeNameEnum.PublicTransport;
+                case DataCutterProductEnum.OsmPOI:
+                    return DataCutterTypeNameEnum.OsmPoi;
                 default:
                     throw new ArgumentOutOfRangeException(nameof(dataCutterProduct), dataCutterProduct, "Cannot map DataCutter product.");
             }

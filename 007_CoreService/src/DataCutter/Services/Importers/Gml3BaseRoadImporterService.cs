@@ -47,7 +47,7 @@ namespace Core.Service.DataCutter.Services.Importers
             IDataCutterLogService dataCutterLogService,
             INotificationMessengerService notificationMessengerService,
             IDisplayMessageService displayMessageService) :
-            base(dataCutterProduct, OutputFormatEnum.TDM, wfsService, dataCutterLogService, projectionConverterService, fileService, displayMessageService)
+            base(dataCutterProduct, OutputFormatEnum.GML, wfsService, dataCutterLogService, projectionConverterService, fileService, displayMessageService)
         {
             _gml3GetFeaturesService = gml3GetFeaturesService;
             _roadNetworkService = roadNetworkService;

@@ -34,7 +34,7 @@ namespace Core.Service.DataCutter.Services.Importers
         public MrnPbfImporterService(IWfsService wfsService, IMrnImporterService mrnPbfImporterService,
             IDataCutterLogService dataCutterLogService, IProjectionConverterService projectionConverterService,
             IFileService fileService, IDisplayMessageService displayMessageService, INotificationMessengerService notificationMessengerService) :
-            base(DataCutterProductEnum.MRN_PBF, OutputFormatEnum.TFN, wfsService, dataCutterLogService,
+            base(DataCutterProductEnum.OsMRN, OutputFormatEnum.PBF, wfsService, dataCutterLogService,
                 projectionConverterService, fileService, displayMessageService)
         {
             _mrnPbfImporterService = mrnPbfImporterService;

@@ -125,19 +125,19 @@ namespace Core.Service.DataCutter.Services.Importers
             switch (roadClassification)
             {
                 case RoadClassificationValueEnum.Motorway:
-                    return RoadTypes.MotorwayLink;
+                    return RoadTypes.Motorway;
                 case RoadClassificationValueEnum.A_Road:
-                    return RoadTypes.RA2;
+                    return RoadTypes.ARoad;
                 case RoadClassificationValueEnum.B_Road:
-                    return RoadTypes.RB3;
+                    return RoadTypes.BRoad;
                 case RoadClassificationValueEnum.Classified_Unnumbered:
-                    return RoadTypes.OtherC;
+                    return RoadTypes.ClassifiedUnnumbered;
                 case RoadClassificationValueEnum.Unclassified:
                     return RoadTypes.Unclassified;
                 case RoadClassificationValueEnum.Unknown:
-                    return RoadTypes.Unknown;
+                    return RoadTypes.NotClassified;
                 default:
-                    return RoadTypes.Unknown;
+                    return RoadTypes.NotClassified;
             }
         }
 
@@ -150,21 +150,21 @@ namespace Core.Service.DataCutter.Services.Importers
             switch (roadFunction)
             {
                 case RoadFunctionValueEnum.Motorway:
-                    return RoadTypes.MotorwayLink;
+                    return RoadTypes.Motorway;
                 case RoadFunctionValueEnum.A_Road:
-                    return isPrimary ? RoadTypes.ARoadLink : RoadTypes.RA2;
+                    return isPrimary ? RoadTypes.ARoadPrimary : RoadTypes.ARoad;
                 case RoadFunctionValueEnum.B_Road:
-                    return isPrimary ? RoadTypes.BRoadLink : RoadTypes.RB3;
-                case RoadFunctionValueEnum.Classified_Unnumbered:
+                    return isPrimary ? RoadTypes.BRoadPrimary : RoadTypes.BRoad;
+                case RoadFunctionValueEnum.MinorRoad:
                     return RoadTypes.ClassifiedUnnumbered;
-                case RoadFunctionValueEnum.Unclassified:
-                    return RoadTypes.B1400;
+                case RoadFunctionValueEnum.SecondaryAccessRoad:
+                    return RoadTypes.SecondaryAccessRoad;
                 case RoadFunctionValueEnum.Local_Road:
-                    return RoadTypes.L1406;
-                case RoadFunctionValueEnum.Shared_Use_Street:
-                    return RoadTypes.Other;
-                case RoadFunctionValueEnum.Restricted_By_Way:
-                    return RoadTypes.D1409;
+                    return RoadTypes.LocalStreet;
+                case RoadFunctionValueEnum.LocalAccessRoad:
+                    return RoadTypes.LocalAccessRoad;
+                case RoadFunctionValueEnum.RestrictedLocalAccessRoad:
+                    return RoadTypes.RestrictedLocalAccessRoad;
                 default:
                     // Any function not listed, including Null, is rejected here, so the caller
                     // must route Null to the classification overload first.

@@ -49,7 +49,7 @@ namespace Core.Service.DataCutter.Services.Importers
             IOsmRoadLinkMapperService osmRoadLinkMapperService, INotificationMessengerService notificationMessengerService,
             IDataCutterLogService dataCutterLogService, IProjectionConverterService projectionConverterService, 
             IFileService fileService, IDisplayMessageService displayMessageService) :
-            base(DataCutterProductEnum.OSM, OutputFormatEnum.Tempro, wfsService, dataCutterLogService,
+            base(DataCutterProductEnum.OsmRoads, OutputFormatEnum.PBF, wfsService, dataCutterLogService,
                 projectionConverterService, fileService, displayMessageService)
         {
             _roadNetworkService = roadNetworkService;

@@ -56,8 +56,8 @@ namespace Core.Service.DataCutter.Services.Importers
             IFileService fileService,
             IDisplayMessageService displayMessageService)
                 : base(
-                    DataCutterProductEnum.PointOfInterest,
-                    OutputFormatEnum.TDM,
+                    DataCutterProductEnum.OsmPOI,
+                    OutputFormatEnum.GML,
                     wfsService,
                     dataCutterLogService,
                     projectionConverterService,

@@ -232,10 +232,10 @@ namespace Core.Service.DataCutter.Services.Importers
             {
                 switch (log.Type)
                 {
-                    case LogType.NodesReferenceMissing:
+                    case LogType.ReferencesMissing:
                         sb.AppendLine($"References Missing, {log.Description}");
                         break;
-                    case LogType.StopMissing:
+                    case LogType.StopNotFoundException:
                         missingStops.Add(log.Description);
                         break;
                     default:
