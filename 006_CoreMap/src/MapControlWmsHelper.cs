@@ -3,14 +3,11 @@ using Core.Contract;
 using Core.Contract.Extensions;
 using Core.Contract.Interfaces;
 using Core.Contract.Interfaces.Spitfire;
-using Core.Contract.Location;
-using Core.Contract.Location.Builders;
 using Core.Contract.Params;
 using Core.Contract.Setting.WMSMapSetting;
 using Core.Contract.Sources;
 using Core.Map.Layers;
 using Core.Map.Resources;
-using Core.Service.Logging;
 using PointMap;
 using PointMap.Geometry;
 using System;
@@ -675,8 +672,8 @@ namespace Core.Map
             if (_mapControl.SimpleMarkerOverlay != null)
             {
                 var markerPointersList = _mapControl.SimpleMarkerOverlay.Markers
-                    .Select(marker => new PrivoraPoint(marker.Position.X, marker.Position.Y)
-                        .Project(args))
+                    .Select(marker => new PrivoraPoint(marker.Position.X, marker.Position.Y))
+                    .Project(args)
                     .Select(point => MapControl.GetMarker(point.XCoord, point.YCoord))
                     .ToList();
 

@@ -18,10 +18,10 @@ namespace Core.Map.Layers
         private bool _isNotPremiumAccount;
         private readonly Regex _regex = new Regex(@"status code:\s*(\w+)");
 
-        public OsDataHubMapType MapType { get; set; } = OsDataHubMapType.LR;
+        public OsDataHubMapType MapType { get; set; } = OsDataHubMapType.Road;
         public int MapTypeProjection { get; set; } = 3857; //The default value is 3857
         /// <summary>
-        /// Builds the layer segment of the URL, e.g. "LR_3857" for the defaults.
+        /// Builds the layer segment of the URL, e.g. "Road_3857" for the defaults.
         /// </summary>
         public string LayerType => $"{MapType}_{MapTypeProjection}";
         public string MapKey { get; set; }

@@ -1,5 +1,6 @@
 using System;
 using System.Threading.Tasks;
+using Core.Common.Enumerations;
 using Core.Contract.Properties;
 using Core.Service.Styles;
 using ThinkGeo.Core;

@@ -15,7 +15,7 @@ namespace Core.Contract.Setting.WMSMapSetting
         public BingMapSetting BingMapSetting { get; set; } = new BingMapSetting();
         public CustomMapSetting CustomMapSetting { get; set; } = new CustomMapSetting();
         public OsDataHubMapSetting OsDataHubMapSetting { get; set; } = new OsDataHubMapSetting();
-        public MapSettingBase OpenStreetMapSetting { get; set; } = new MapSettingBase();
+        public OpenStreetMapSetting OpenStreetMapSetting { get; set; } = new OpenStreetMapSetting();
 
         /// <summary>
         /// The settings of the provider BackgroundMapType names (null for None).
