@@ -35,11 +35,11 @@ namespace Core.Service.Exporters
         private static void OpenFile(string fileName)
         {
             // ".tmp" has no usual shell association, so it is opened in Notepad; other files use
-            // the default application.
+            // the default application, through the shell.
             if (Path.GetExtension(fileName) == ".tmp")
                 Process.Start("notepad.exe", fileName);
             else
-                Process.Start(fileName);
+                Process.Start(new ProcessStartInfo(fileName) { UseShellExecute = true });
         }
 
         /// <summary>

@@ -48,9 +48,10 @@ namespace Core.Service.Importers
 
                 foreach (var field in fields)
                 {
-                    if (field.FieldType == DbfType.Numeric)
+                    // A numeric field with decimals holds fractions, which an int column would round.
+                    if (field.FieldType == DbfType.Numeric && field.NumericScale == 0)
                         dataTable.Columns.Add(field.Name, typeof(int));
-                    else if (field.FieldType == DbfType.Float)
+                    else if (field.FieldType == DbfType.Float || field.FieldType == DbfType.Numeric)
                         dataTable.Columns.Add(field.Name, typeof(double));
                     else if (field.FieldType == DbfType.Date)
                         dataTable.Columns.Add(field.Name, typeof(DateTime));

@@ -15,7 +15,8 @@ namespace Core.Service.Mailing
         /// mail clients open it as an editable draft. The message is written by an SMTP client
         /// that drops it into an empty folder of its own (its pickup directory) and is copied from
         /// there, behind the header, to the file; the private members of System.Net.Mail that
-        /// wrote it directly differ on this framework.
+        /// wrote it directly differ on this framework. As they did, it writes addresses and headers
+        /// with non-ASCII characters as they are (the international delivery format).
         /// </summary>
         private void Save(MailMessage message, string filePath, bool addUnsentHeader = true)
         {
@@ -23,7 +24,7 @@ namespace Core.Service.Mailing
             Directory.CreateDirectory(pickupDirectory);
             try
             {
-                using (var smtpClient = new SmtpClient { DeliveryMethod = SmtpDeliveryMethod.SpecifiedPickupDirectory, PickupDirectoryLocation = pickupDirectory })
+                using (var smtpClient = new SmtpClient { DeliveryMethod = SmtpDeliveryMethod.SpecifiedPickupDirectory, PickupDirectoryLocation = pickupDirectory, DeliveryFormat = SmtpDeliveryFormat.International })
                 {
                     smtpClient.Send(message);
                 }

@@ -239,8 +239,9 @@ namespace Core.Service.Spitfire
             }
             catch (InvalidOperationException ex)
             {
-                //if file is damaged this will caught here!
-                if (ex.Source == "System.Xml")
+                //if file is damaged this will caught here! (the serializer's assembly: System.Xml
+                //on .NET Framework, System.Private.Xml on .NET)
+                if (ex.Source == typeof(XmlSerializer).Assembly.GetName().Name)
                 {
                     //so just delete and reload it.
                     SaveBatchCalculationFile(new Dictionary<Guid, List<BaseCalculationOptionSource>>());

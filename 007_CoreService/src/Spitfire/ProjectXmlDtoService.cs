@@ -181,9 +181,8 @@ namespace Core.Service.Spitfire
             var serializer = new XmlSerializer(typeof(T));
 
             serializer.Serialize(memoryStream, projectXmlDto);
-            // Bytes are decoded as ASCII, so characters outside that range in the serialized
-            // output would not survive the round trip.
-            return XElement.Parse(Encoding.ASCII.GetString(memoryStream.ToArray()));
+            // The serializer writes UTF-8, so a name such as "Zürich" survives the round trip.
+            return XElement.Parse(Encoding.UTF8.GetString(memoryStream.ToArray()));
         }
 
         /// <summary>

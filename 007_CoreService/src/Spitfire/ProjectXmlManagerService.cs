@@ -31,13 +31,13 @@ namespace Core.Service.Spitfire
 
         public Project SingleOrDefault(Guid projectGuid)
         {
-            var dto = _projectXmlDtoService.SingleOrDefault(ProjectsFile, projectGuid);
+            var dto = Find(projectGuid);
             return dto == null || dto.IsDeleted ? null : ToProject(dto);
         }
 
         public void AddOrUpdate(Project project)
         {
-            var dto = _projectXmlDtoService.SingleOrDefault(ProjectsFile, project.Guid) ?? new ProjectXmlDto { Guid = project.Guid, CreatedOn = DateTime.Now };
+            var dto = Find(project.Guid) ?? new ProjectXmlDto { Guid = project.Guid, CreatedOn = DateTime.Now };
             dto.Name = project.Name;
             dto.Description = project.Description;
             dto.Projection = project.Projection;
@@ -61,7 +61,7 @@ namespace Core.Service.Spitfire
 
         public void Delete(Project project)
         {
-            var dto = _projectXmlDtoService.SingleOrDefault(ProjectsFile, project.Guid);
+            var dto = Find(project.Guid);
             if (dto == null)
             {
                 return;
@@ -89,7 +89,7 @@ namespace Core.Service.Spitfire
         private void SetShared(Project project, bool isShared)
         {
             AddOrUpdate(project);
-            var dto = _projectXmlDtoService.SingleOrDefault(ProjectsFile, project.Guid);
+            var dto = Find(project.Guid);
             dto.IsShared = isShared;
             _projectXmlDtoService.AddOrUpdate(ProjectsFile, dto);
             if (isShared)
@@ -100,6 +100,14 @@ namespace Core.Service.Spitfire
             {
                 _projectXmlDtoService.Delete(SharedProjectsFile, dto.Guid);
             }
+        }
+
+        /// <summary>
+        /// Null also while the project file does not exist yet, as before the first project.
+        /// </summary>
+        private ProjectXmlDto Find(Guid projectGuid)
+        {
+            return File.Exists(ProjectsFile) ? _projectXmlDtoService.SingleOrDefault(ProjectsFile, projectGuid) : null;
         }
 
         private static Project ToProject(ProjectXmlDto dto)

@@ -187,7 +187,7 @@ namespace Core.Service.Spitfire
             MakeSureLogDirectoryExists();
             // Opens the folder with the shell's default handler, so the directory must exist
             // before the call.
-            Process.Start(_workingDirectory);
+            Process.Start(new ProcessStartInfo(_workingDirectory) { UseShellExecute = true });
         }
 
         public string GetLogDirectorySize()

@@ -1,8 +1,8 @@
 using System;
 using System.Data;
 using System.Linq;
+using Core.Common;
 using Privora.IO.Contract.Services.DataFile;
-using Privora.IO.Core.Services.DataFile;
 
 namespace GARLELIO.Start.Commands.PrivoraIOCore
 {
@@ -42,9 +42,7 @@ namespace GARLELIO.Start.Commands.PrivoraIOCore
 
         public override int Run(string[] arguments)
         {
-            // Privora_IO_Setup registers CSVFileService as ICSVFileService; that setup waits for
-            // 007, so the service is made as the container makes it.
-            using (ICSVFileService csvFileService = new CSVFileService())
+            using (ICSVFileService csvFileService = AutofacDependencyInjector.ResolveService<ICSVFileService>())
             {
                 OutputDataFile file;
                 try
@@ -76,7 +74,7 @@ namespace GARLELIO.Start.Commands.PrivoraIOCore
 
         public override int Run(string[] arguments)
         {
-            using (IExcelFileService excelFileService = new ExcelFileService())
+            using (IExcelFileService excelFileService = AutofacDependencyInjector.ResolveService<IExcelFileService>())
             {
                 OutputDataFile file;
                 try
@@ -112,7 +110,7 @@ namespace GARLELIO.Start.Commands.PrivoraIOCore
 
         public override int Run(string[] arguments)
         {
-            using (IDBFFileService dbfFileService = new DBFFileService())
+            using (IDBFFileService dbfFileService = AutofacDependencyInjector.ResolveService<IDBFFileService>())
             {
                 OutputDataFile file;
                 try

@@ -1,8 +1,8 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
-using System.IO.Abstractions;
 using System.Linq;
+using Core.Common;
 using Privora.IO.Core.Helper.PTNetworkToGTFS;
 using Privora.IO.Core.Helper.PTNetworkToGTFS.Contracts;
 using Privora.IO.Core.Helper.TicketMachine;
@@ -114,9 +114,7 @@ namespace GARLELIO.Start.Commands.PrivoraIOCore
             }
             var feed = new FaresToGtfsConverter(arguments[5], new List<TicketMachineService> { service },
                 new Dictionary<string, string> { { service.Servicecode, arguments[4] } }).Convert();
-            // Privora_IO_Setup registers GTFSFareV2Writer as IGTFSFareV2Writer with the real
-            // FileSystem; that setup waits for 007, so the writer is made as the container makes it.
-            IGTFSFareV2Writer writer = new GTFSFareV2Writer(new FileSystem());
+            IGTFSFareV2Writer writer = AutofacDependencyInjector.ResolveService<IGTFSFareV2Writer>();
             writer.Write(feed, arguments[5]);
             Console.WriteLine($"products {feed.FareProducts.Count()}, stages {feed.FareStages.Count()}, attributes {feed.FareAttributes.Count()}, rules {feed.FareRules.Count()}");
             foreach (var file in Directory.GetFiles(arguments[5], "*.txt").OrderBy(f => f))

@@ -3,6 +3,7 @@ using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Xml;
+using Core.Common;
 using Privora.IO.Contract.Model.TXC.Interfaces;
 using Privora.IO.Core.Helper.TXC;
 using Privora.IO.Core.Importers;
@@ -60,9 +61,7 @@ namespace GARLELIO.Start.Commands.PrivoraIOCore
 
         public override int Run(string[] arguments)
         {
-            // Privora_IO_Setup registers TxcMetaDataReader as ITxcMetaDataReader; that setup waits
-            // for 007, so the reader is made as the container makes it.
-            ITxcMetaDataReader reader = new TxcMetaDataReader();
+            ITxcMetaDataReader reader = AutofacDependencyInjector.ResolveService<ITxcMetaDataReader>();
             global::Privora.IO.Contract.Model.TXC.Outputs.TxcMetaData metaData;
             try
             {
@@ -100,7 +99,7 @@ namespace GARLELIO.Start.Commands.PrivoraIOCore
         public override int Run(string[] arguments)
         {
             var txc = TxcFiles.Import(arguments[0]);
-            ITxcReferencesChecker checker = new TxcReferencesChecker();
+            ITxcReferencesChecker checker = AutofacDependencyInjector.ResolveService<ITxcReferencesChecker>();
             var missed = checker.CheckAndRemovedMissedReferences(txc);
             Console.WriteLine($"services: {string.Join(",", missed.Services)}");
             Console.WriteLine($"lines: {string.Join(",", missed.Lines)}");

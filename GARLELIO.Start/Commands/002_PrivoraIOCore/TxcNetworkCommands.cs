@@ -3,7 +3,9 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Threading;
+using Core.Common;
 using Privora.IO.Contract.CIF.Lite;
+using Privora.IO.Contract.Model.TXC.Interfaces;
 using Privora.IO.Core.Helper.TXC;
 using Privora.IO.Txc.Services;
 
@@ -21,7 +23,7 @@ namespace GARLELIO.Start.Commands.PrivoraIOCore
             {
                 throw new FileNotFoundException($"Could not find file '{path}'.", path);
             }
-            var converter = new global::Privora.IO.Core.Helper.TXCToPT.Converter(new TxcReferencesChecker(), path, TxcFiles.Date(start), TxcFiles.Date(end));
+            var converter = new global::Privora.IO.Core.Helper.TXCToPT.Converter(AutofacDependencyInjector.ResolveService<ITxcReferencesChecker>(), path, TxcFiles.Date(start), TxcFiles.Date(end));
             PTNetwork network;
             try
             {

@@ -1,9 +1,9 @@
 using System;
 using System.IO;
 using System.Linq;
+using Core.Common;
 using ICSharpCode.SharpZipLib.Zip;
 using Privora.IO.Contract.Interfaces.Zip;
-using Privora.IO.Core.Services;
 
 namespace GARLELIO.Start.Commands.PrivoraIOCore
 {
@@ -22,9 +22,7 @@ namespace GARLELIO.Start.Commands.PrivoraIOCore
 
         public override int Run(string[] arguments)
         {
-            // Privora_IO_Setup registers ZipService as IZipService; that setup waits for 007, so
-            // the service is made as the container makes it.
-            IZipService zipService = new ZipService();
+            IZipService zipService = AutofacDependencyInjector.ResolveService<IZipService>();
             try
             {
                 foreach (var entry in zipService.GetZipContents(arguments[0]))
@@ -58,7 +56,7 @@ namespace GARLELIO.Start.Commands.PrivoraIOCore
 
         public override int Run(string[] arguments)
         {
-            IZipService zipService = new ZipService();
+            IZipService zipService = AutofacDependencyInjector.ResolveService<IZipService>();
             var filter = arguments.Length > 2 ? arguments.Skip(2).ToList() : null;
             try
             {
@@ -95,7 +93,7 @@ namespace GARLELIO.Start.Commands.PrivoraIOCore
 
         public override int Run(string[] arguments)
         {
-            IZipService zipService = new ZipService();
+            IZipService zipService = AutofacDependencyInjector.ResolveService<IZipService>();
             var files = arguments.Skip(1).ToList();
             foreach (var file in files.Where(f => !File.Exists(f)))
             {

@@ -3,9 +3,11 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Threading;
-using Privora.IO.OSM;
+using Core.Common;
+using Core.Contract.Importers.RoadNetwork;
 using Privora.IO.OSM.Interfaces.MRN;
 using Privora.IO.OSM.Models.MRN;
+using RoadTypeEnum = Privora.IO.OSM.Models.Output.RoadTypeEnum;
 
 namespace GARLELIO.Start.Commands.Privora
 {
@@ -25,15 +27,14 @@ namespace GARLELIO.Start.Commands.Privora
 
         public override int Run(string[] arguments)
         {
-            // Core_Services_Setup registers MrnToRoadLinkConverter as IMrnToRoadLinkConverter; until
-            // that setup compiles, the converter is made as Autofac makes it, by its public constructor.
-            IMrnToRoadLinkConverter converter = new MrnToRoadLinkConverter();
+            IMrnToRoadLinkConverter converter = AutofacDependencyInjector.ResolveService<IMrnToRoadLinkConverter>();
+            var roadTypesOutput = new OsmHighwayToGARLELIOTypeMapper().GetMapper().ToDictionary(x => x.Key, x => (RoadTypeEnum)x.Value);
             List<RoadLink> roadLinks;
             using (var stream = File.OpenRead(arguments[0]))
             {
                 try
                 {
-                    roadLinks = converter.Convert(stream, HighwayTypeMapping.Create(), null, CancellationToken.None).ToList();
+                    roadLinks = converter.Convert(stream, roadTypesOutput, null, CancellationToken.None).ToList();
                 }
                 catch (IOException exception)
                 {
@@ -42,7 +43,7 @@ namespace GARLELIO.Start.Commands.Privora
             }
 
             Console.WriteLine($"road links: {roadLinks.Count}");
-            OsmPbfRoadLinksCommand.Print("road types", roadLinks.Select(x => HighwayTypeMapping.Describe(x.RoadType)));
+            OsmPbfRoadLinksCommand.Print("road types", roadLinks.Select(x => OsmPbfRoadLinksCommand.Describe(x.RoadType)));
             OsmPbfRoadLinksCommand.Print("route", roadLinks.Select(x => x.Route.ToString()));
             OsmPbfRoadLinksCommand.Print("access", roadLinks.Select(x => OsmPbfRoadLinksCommand.Access(x.AccessModes.Access)));
             OsmPbfRoadLinksCommand.Print("car", roadLinks.Select(x => OsmPbfRoadLinksCommand.Access(x.AccessModes.Car)));

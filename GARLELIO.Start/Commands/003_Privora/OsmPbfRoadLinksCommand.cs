@@ -2,7 +2,9 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
-using Privora.IO.OSM;
+using Core.Common;
+using Core.Common.Enum;
+using Core.Contract.Importers.RoadNetwork;
 using Privora.IO.OSM.Interfaces;
 using Privora.IO.OSM.Models;
 using Privora.IO.OSM.Models.Output;
@@ -25,16 +27,15 @@ namespace GARLELIO.Start.Commands.Privora
 
         public override int Run(string[] arguments)
         {
-            // Core_Services_Setup registers OsmToRoadLinkConverter as IOsmToRoadLinkConverter; until
-            // that setup compiles, the converter is made as Autofac makes it, by its public constructor.
-            IOsmToRoadLinkConverter converter = new OsmToRoadLinkConverter();
+            IOsmToRoadLinkConverter converter = AutofacDependencyInjector.ResolveService<IOsmToRoadLinkConverter>();
+            var roadTypeMapper = new OsmHighwayToGARLELIOTypeMapper().GetMapper().ToDictionary(x => x.Key, x => (RoadTypeEnum)x.Value);
             IReadOnlyList<RoadLink> roadLinks;
             using (var stream = File.OpenRead(arguments[0]))
             {
                 try
                 {
                     var ways = converter.Read(stream);
-                    roadLinks = converter.Convert(ways, HighwayTypeMapping.Create());
+                    roadLinks = converter.Convert(ways, roadTypeMapper);
                 }
                 catch (Exception exception) when (exception is IOException || exception is ProtoBuf.ProtoException)
                 {
@@ -43,7 +44,7 @@ namespace GARLELIO.Start.Commands.Privora
             }
 
             Console.WriteLine($"road links: {roadLinks.Count}");
-            Print("road types", roadLinks.Select(x => HighwayTypeMapping.Describe(x.Type)));
+            Print("road types", roadLinks.Select(x => Describe(x.Type)));
             Print("car", roadLinks.Select(x => Access(x.Car)));
             Print("foot", roadLinks.Select(x => Access(x.Foot)));
             Print("cycle", roadLinks.Select(x => Access(x.Cycle)));
@@ -64,6 +65,14 @@ namespace GARLELIO.Start.Commands.Privora
             PrintLog("log", converter.GetLogs());
             PrintLog("errors", converter.GetErrors());
             return 0;
+        }
+
+        /// <summary>
+        /// A road type as the converter returns it and as the program reads it back.
+        /// </summary>
+        internal static string Describe(RoadTypeEnum type)
+        {
+            return $"{type}/{(GarlelioRoadTypeEnum)type}";
         }
 
         internal static string Access(bool? access)

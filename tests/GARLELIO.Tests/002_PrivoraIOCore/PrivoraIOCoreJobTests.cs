@@ -1,23 +1,26 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
-using System.IO.Abstractions;
 using System.Linq;
 using System.Threading;
+using Core.Common;
+using StartDependencyInjectionService = GARLELIO.Start.StartDependencyInjectionService;
 using GTFS.GTFSReadWriter.Contracts;
 using Privora.IO.Contract;
+using Privora.IO.Contract.Interfaces.Zip;
 using Privora.IO.Contract.Model.GTFS.Traveline;
+using Privora.IO.Contract.Model.TXC.Interfaces;
+using Privora.IO.Contract.Services.DataFile;
 using Privora.IO.Core.Helper;
 using Privora.IO.Core.Helper.CIF;
 using Privora.IO.Core.Helper.CIFToTXC.Contract;
 using Privora.IO.Core.Helper.CIFToTXCPTI;
 using Privora.IO.Core.Helper.PTNetworkToGTFS;
+using Privora.IO.Core.Helper.PTNetworkToGTFS.Contracts;
 using Privora.IO.Core.Helper.TicketMachine;
 using Privora.IO.Core.Helper.TXC;
 using Privora.IO.Core.Importers;
 using Privora.IO.Core.Importers.TicketMachine;
-using Privora.IO.Core.Services;
-using Privora.IO.Core.Services.DataFile;
 using Privora.IO.Txc.Contracts;
 using Xunit;
 using CifToTxcConverter = Privora.IO.Core.Helper.CIFToTXC.Converter;
@@ -30,23 +33,31 @@ using TicketMachineService = Privora.IO.Contract.Model.TicketMachine.Service;
 namespace GARLELIO.Tests.PrivoraIOCore
 {
     /// <summary>
-    /// One test per 002 job, on files made in the test. Privora_IO_Setup, which registers the
-    /// services, waits for 007; the services are made as the container makes them.
+    /// One test per 002 job, on files made in the test, through the services that
+    /// Privora_IO_Setup registers in the program's container.
     /// </summary>
+    [Collection("Container")]
     public class PrivoraIOCoreJobTests : IDisposable
     {
+        private readonly StartDependencyInjectionService _dependencyInjection = new StartDependencyInjectionService();
         private readonly DirectoryInfo _directory = Directory.CreateTempSubdirectory("privora-io");
 
         private string Folder => _directory.FullName;
 
+        public PrivoraIOCoreJobTests()
+        {
+            _dependencyInjection.Initialize();
+        }
+
         public void Dispose()
         {
+            _dependencyInjection.Dispose();
             _directory.Delete(true);
         }
 
         private LitePTNetwork TxcToPt(string path)
         {
-            return new TxcToPtConverter(new TxcReferencesChecker(), path, new DateTime(2024, 3, 1), new DateTime(2024, 3, 31))
+            return new TxcToPtConverter(AutofacDependencyInjector.ResolveService<ITxcReferencesChecker>(), path, new DateTime(2024, 3, 1), new DateTime(2024, 3, 31))
                 .ConvertSync(CancellationToken.None);
         }
 
@@ -61,7 +72,7 @@ namespace GARLELIO.Tests.PrivoraIOCore
             var csv = SampleFiles.Write(Folder, "a.csv", "x\n1\n");
             var txc = SampleFiles.Txc(Folder);
             var zip = Path.Combine(Folder, "a.zip");
-            var zipService = new ZipService();
+            var zipService = AutofacDependencyInjector.ResolveService<IZipService>();
 
             zipService.Compress(new[] { csv, txc }, zip);
             var extracted = zipService.ExtractZipFile(zip, Path.Combine(Folder, "out"), new List<string> { "two.xml" });
@@ -78,9 +89,9 @@ namespace GARLELIO.Tests.PrivoraIOCore
                 ("Routes", new[] { new object[] { "Route" }, new object[] { "1" }, new object[] { "2" } }));
             var dbf = SampleFiles.Dbf(Folder, ("Alpha", 3), ("Beta", 12));
 
-            var csvFile = new CSVFileService().LoadFile(csv, ",", true);
-            var excelFile = new ExcelFileService().LoadFile(book, true);
-            var dbfFile = new DBFFileService().LoadFile(dbf);
+            var csvFile = AutofacDependencyInjector.ResolveService<ICSVFileService>().LoadFile(csv, ",", true);
+            var excelFile = AutofacDependencyInjector.ResolveService<IExcelFileService>().LoadFile(book, true);
+            var dbfFile = AutofacDependencyInjector.ResolveService<IDBFFileService>().LoadFile(dbf);
 
             Assert.Equal("Alpha, East", csvFile.Data["stops.csv"].Rows[0]["Name"]);
             Assert.Equal(new[] { "Code", "Easting" }, excelFile.ColumnsNames["Stops"]);
@@ -92,7 +103,7 @@ namespace GARLELIO.Tests.PrivoraIOCore
         [Fact]
         public void TxcMetaData_GivesVersionPeriodAndModes()
         {
-            var metaData = new TxcMetaDataReader().GetAllMetaData(SampleFiles.Txc(Folder));
+            var metaData = AutofacDependencyInjector.ResolveService<ITxcMetaDataReader>().GetAllMetaData(SampleFiles.Txc(Folder));
 
             Assert.Equal("2.4", metaData.SchemaVersion);
             Assert.Equal(new DateTime(2024, 1, 1), metaData.StartDate);
@@ -106,7 +117,7 @@ namespace GARLELIO.Tests.PrivoraIOCore
             var path = SampleFiles.Txc(Folder, extraJourneys: "<VehicleJourney><VehicleJourneyCode>9</VehicleJourneyCode><ServiceRef>TB_1</ServiceRef><LineRef>L_TB_1</LineRef><JourneyPatternRef>JP9</JourneyPatternRef><DepartureTime>10:00:00</DepartureTime></VehicleJourney>");
             var txc = new TransXChangeImporter(path).Import();
 
-            var missed = new TxcReferencesChecker().CheckAndRemovedMissedReferences(txc);
+            var missed = AutofacDependencyInjector.ResolveService<ITxcReferencesChecker>().CheckAndRemovedMissedReferences(txc);
 
             Assert.Equal(new[] { "JP9" }, missed.JourneyPatterns);
             Assert.Equal(1, missed.NumberOfRemovedVehicleJourneys);
@@ -284,8 +295,8 @@ namespace GARLELIO.Tests.PrivoraIOCore
 
             var service = reader.ReadFareData();
             var feed = new FaresToGtfsConverter(Folder, new List<TicketMachineService> { service }, new Dictionary<string, string> { { "ticketer", "TBUS" } }).Convert();
-            new GTFSFareV2Writer(new FileSystem()).Write(feed, Path.Combine(Folder, "gtfs"));
-            var stages = new GTFSEntityReader<FareStage>().Read(Path.Combine(Folder, "gtfs", "fare_stages.txt"));
+            AutofacDependencyInjector.ResolveService<IGTFSFareV2Writer>().Write(feed, Path.Combine(Folder, "gtfs"));
+            var stages = AutofacDependencyInjector.ResolveService<IGTFSEntityReader<FareStage>>().Read(Path.Combine(Folder, "gtfs", "fare_stages.txt"));
 
             Assert.Empty(reader.Exceptions);
             Assert.Equal(new[] { "1800A", "1800B", "1800C" }, service.OutboundStops.Select(s => s.NaptanCode));

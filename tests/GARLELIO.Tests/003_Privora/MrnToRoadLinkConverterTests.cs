@@ -1,7 +1,9 @@
+using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Threading;
-using Privora.IO.OSM;
+using Core.Common;
+using GARLELIO.Start;
 using Privora.IO.OSM.Interfaces.MRN;
 using Privora.IO.OSM.Models;
 using Privora.IO.OSM.Models.MRN;
@@ -11,18 +13,30 @@ using RoadLink = Privora.IO.OSM.Models.MRN.RoadLink;
 
 namespace GARLELIO.Tests.Privora
 {
-    public class MrnToRoadLinkConverterTests
+    [Collection("Container")]
+    public class MrnToRoadLinkConverterTests : IDisposable
     {
         private static readonly Dictionary<string, RoadTypeEnum> s_highwayMapper = new Dictionary<string, RoadTypeEnum>
         {
             { "primary", RoadTypeEnum.ARoad }, { "secondary", RoadTypeEnum.BRoad }, { "residential", RoadTypeEnum.LocalStreet }
         };
 
+        private readonly StartDependencyInjectionService _dependencyInjection = new StartDependencyInjectionService();
+
+        public MrnToRoadLinkConverterTests()
+        {
+            _dependencyInjection.Initialize();
+        }
+
+        public void Dispose()
+        {
+            _dependencyInjection.Dispose();
+        }
+
         [Fact]
         public void Convert_MakesRoadLinksWithAccessSpeedsAndRestrictions()
         {
-            // The converter that the services setup registers.
-            IMrnToRoadLinkConverter converter = new MrnToRoadLinkConverter();
+            IMrnToRoadLinkConverter converter = AutofacDependencyInjector.ResolveService<IMrnToRoadLinkConverter>();
             var progress = new List<double>();
 
             var links = converter.Convert(SmallPbf.Network(
@@ -55,7 +69,7 @@ namespace GARLELIO.Tests.Privora
         [Fact]
         public void GetLogs_KeepsWhatItGaveAfterClearLogs()
         {
-            IMrnToRoadLinkConverter converter = new MrnToRoadLinkConverter();
+            IMrnToRoadLinkConverter converter = AutofacDependencyInjector.ResolveService<IMrnToRoadLinkConverter>();
             var links = converter.Convert(SmallPbf.Write(
                     SmallPbf.Node(1, 51, -1.000), SmallPbf.Node(2, 51, -0.999),
                     SmallPbf.Way(1, new long[] { 1, 2, 99 }, "highway", "primary", "avgspeed:backward", "fast")),

@@ -1,8 +1,10 @@
+using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using Core.Common;
+using GARLELIO.Start;
 using OsmSharp;
-using Privora.IO.OSM;
 using Privora.IO.OSM.Interfaces;
 using Privora.IO.OSM.Models;
 using Privora.IO.OSM.Models.Output;
@@ -10,20 +12,33 @@ using Xunit;
 
 namespace GARLELIO.Tests.Privora
 {
-    public class OsmToRoadLinkConverterTests
+    [Collection("Container")]
+    public class OsmToRoadLinkConverterTests : IDisposable
     {
         private static readonly Dictionary<string, RoadTypeEnum> s_highwayMapper = new Dictionary<string, RoadTypeEnum>
         {
             { "primary", RoadTypeEnum.ARoad }, { "secondary", RoadTypeEnum.BRoad }, { "residential", RoadTypeEnum.LocalStreet }
         };
 
+        private readonly StartDependencyInjectionService _dependencyInjection = new StartDependencyInjectionService();
+
+        public OsmToRoadLinkConverterTests()
+        {
+            _dependencyInjection.Initialize();
+        }
+
+        public void Dispose()
+        {
+            _dependencyInjection.Dispose();
+        }
+
         /// <summary>
         /// Read then Convert, as the OSM PBF importer runs them, on the converter that the services
-        /// setup registers.
+        /// setup registers in the program's container.
         /// </summary>
         private static List<RoadLink> Convert(MemoryStream pbf, out IOsmToRoadLinkConverter converter)
         {
-            converter = new OsmToRoadLinkConverter();
+            converter = AutofacDependencyInjector.ResolveService<IOsmToRoadLinkConverter>();
             return converter.Convert(converter.Read(pbf), s_highwayMapper).ToList();
         }
 

@@ -1,11 +1,13 @@
 using System;
+using System.Xml.Serialization;
 
 namespace Core.Contract.Spitfire.DataTransferObjects
 {
     /// <summary>
-    /// A project as written to its project file.
+    /// A project as written to its project file, as one "Project" element of the list.
     /// </summary>
     [Serializable]
+    [XmlRoot("Project")]
     public class ProjectXmlDto
     {
         public Guid Guid { get; set; }

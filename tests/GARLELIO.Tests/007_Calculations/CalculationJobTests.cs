@@ -1,0 +1,227 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Threading;
+using System.Threading.Tasks;
+using Core.Common;
+using Core.Common.Enumerations;
+using Core.Common.Mvvm;
+using Core.Contract;
+using Core.Contract.Data;
+using Core.Contract.Interfaces.PTAL;
+using Core.Contract.Interfaces.Spitfire;
+using Core.Contract.Interfaces.Spitfire.Fares;
+using Core.Contract.Spitfire;
+using Core.Contract.Spitfire.Fares;
+using Core.Contract.Spitfire.PVRCostService;
+using Core.Contract.Spitfire.Sources;
+using Core.Service.Spitfire;
+using GARLELIO.Start;
+using NPOI.XSSF.UserModel;
+using PointMap.Geometry;
+using Spitfire.Contract;
+using Xunit;
+
+namespace GARLELIO.Tests.Calculations
+{
+    /// <summary>
+    /// The calculation jobs of Core.Service as the program runs them: through the container that
+    /// the start builds (CensusExcelReportService, which nothing registers, as the program creates
+    /// it).
+    /// </summary>
+    [Collection("Container")]
+    public class CalculationJobTests : IDisposable
+    {
+        private readonly StartDependencyInjectionService _dependencyInjection = new StartDependencyInjectionService();
+        private readonly DirectoryInfo _directory = Directory.CreateTempSubdirectory("calculations");
+
+        public CalculationJobTests()
+        {
+            _dependencyInjection.Initialize();
+        }
+
+        public void Dispose()
+        {
+            _dependencyInjection.Dispose();
+            _directory.Delete(true);
+        }
+
+        internal static string[][] Cells(string file, string sheetName)
+        {
+            using var workbook = new XSSFWorkbook(file);
+            var sheet = workbook.GetSheet(sheetName);
+            return Enumerable.Range(0, sheet.LastRowNum + 1)
+                             .Select(r => sheet.GetRow(r)?.Cells.Select(c => c.StringCellValue).ToArray() ?? new string[0])
+                             .ToArray();
+        }
+
+        [Fact]
+        public void ExportFareToExcel_WritesTheFareTriangleAndTheFareInfo()
+        {
+            var settingsService = AutofacDependencyInjector.ResolveService<ISettingsService>();
+            settingsService.FilePath = Path.Combine(_directory.FullName, "settings.xml");
+            settingsService.CurrentSettings.CurrencySettings.SelectedCurrency = new CurrencySettingItem("GBP", "Pound sterling");
+            var stops = new[] { "Market", "Station", "Park" }.Select(n => new FareStopModel { StopName = n }).ToList();
+            FareHeaderModel Row(int stop, params float?[] prices) => new FareHeaderModel
+            {
+                Stop = stops[stop],
+                FareValues = prices.Select((p, i) => new FareValueModel { DestinationStop = stops[stop + 1 + i], Price = p }).ToList()
+            };
+            var file = Path.Combine(_directory.FullName, "fares.xlsx");
+
+            AutofacDependencyInjector.ResolveService<IExportFareToExcel>().ExportToExcel(
+                file,
+                new List<FareHeaderModel> { Row(0, 1.5f, null), Row(1, 2f), Row(2) },
+                new FarePassModel { Name = "Day rider", Duration = "1 day", Price = 5 },
+                new UserTicketModel { Name = "Adult single", SalesOfferPackage = "Onboard" },
+                new RouteHeaderWithServiceContract { ServiceNumber = "X1", Code = "R1" },
+                new ServiceContract { VehicleType = global::Privora.IO.Contract.CIF.Lite.VehicleType.Bus });
+
+            // Each stop heads its column (merged to the right edge) and its row; a missing price is "-".
+            var triangle = Cells(file, "Fare Combinations").Select(r => string.Join("|", r)).ToArray();
+            Assert.Equal(new[] { "|Market||", "Station|£1.50|Station|", "Park|-|£2.00|Park" }, triangle);
+            Assert.Equal("Service: X1,Route: R1,Travel Mode: Bus,,Fare Pass: Day rider,Pass Price: 5,Pass Duration: 1 day,Ticket Type: Adult single,Ticket Price: Onboard",
+                         string.Join(",", Cells(file, "Fare Info").Select(r => r.Single())));
+        }
+
+        [Fact]
+        public void CensusExcelReport_WritesTheRowsThenASheetOfTheReportOptions()
+        {
+            var file = Path.Combine(_directory.FullName, "census.xlsx");
+            var report = new CensusExcelReportService(file, false, new List<string> { "Census: 2021", "Catchment: 400 m" });
+
+            report.CreateExcelFile("Cover", new List<List<string>> { new List<string> { "Zone", "Population", "Share" }, new List<string> { "Z1", "1200", "0.50" }, new List<string> { "Z2" } });
+
+            using (var workbook = new XSSFWorkbook(file))
+            {
+                Assert.Equal(new[] { "Cover", "Report's Options" }, Enumerable.Range(0, workbook.NumberOfSheets).Select(workbook.GetSheetName));
+            }
+
+            // Numbers are written through double.ToString: "0.50" becomes "0.5".
+            Assert.Equal(new[] { "Zone|Population|Share", "Z1|1200|0.5", "Z2" }, Cells(file, "Cover").Select(r => string.Join("|", r)));
+            Assert.Equal(new[] { "Census: 2021", "Catchment: 400 m" }, Cells(file, "Report's Options").Select(r => r.Single()));
+        }
+
+        [Fact]
+        public void CalculationService_KeepsEachProjectsQueuedOptionSourcesInTheBatchFile()
+        {
+            var calculationService = AutofacDependencyInjector.ResolveService<ICalculationService>();
+            var project = Guid.NewGuid();
+            var other = Guid.NewGuid();
+            var walk = new ODCalculationOptionSource { AccessibilityType = AccessibilityType.WalkOnRoadNetwork, SelectedTemplateName = "Walk" };
+            var raptor = new RaptorCalculationOptionSource { AccessibilityType = AccessibilityType.PT, HasPTNetwork = true, PTNetworkId = 3 };
+            try
+            {
+                calculationService.SaveOptionSource(project, walk);
+                calculationService.SaveOptionSource(project, raptor);
+                calculationService.SaveOptionSource(other, new RaptorCalculationOptionSource { HasPTNetwork = true, PTNetworkId = 4 });
+
+                Assert.Equal(new[] { (walk.Id, "ODCalculationOptionSource", "Walk"), (raptor.Id, "RaptorCalculationOptionSource", null) },
+                             calculationService.LoadOptionSource(project).Select(s => (s.Id, s.GetType().Name, s.SelectedTemplateName)));
+                Assert.False(calculationService.HasPTNetworkAnyDependencyWithBatchedCalculations(3, project));
+                Assert.True(calculationService.HasPTNetworkAnyDependencyWithBatchedCalculations(4, project));
+
+                calculationService.RemoveOptionSource(project, walk.Id);
+
+                Assert.Equal(new[] { raptor.Id }, calculationService.LoadOptionSource(project).Select(s => s.Id));
+                Assert.Single(calculationService.LoadOptionSource(other));
+            }
+            finally
+            {
+                calculationService.RemoveOptionSource(project, raptor.Id);
+                calculationService.RemoveOptionSource(project, walk.Id);
+                calculationService.LoadOptionSource(other).ToList().ForEach(s => calculationService.RemoveOptionSource(other, s.Id));
+            }
+        }
+
+        [Fact]
+        public void SaveODPathReport_WritesARoadRoutePerResultWithSpeedsInKmPerHour()
+        {
+            var option = new ODCalculationOptionSource { AccessibilityType = AccessibilityType.WalkOnRoadNetwork, ODPathFolder = _directory.FullName, SaveODPathReport = true };
+            var results = new List<Result>
+            {
+                new MDResult { OriginId = 1, DestinationId = 10, Route = new List<MDRouteItem> { new MDRouteItem { Row = 1, Name = "High Street", Length = 400, Speed = 1.3333, CumulativeDistance = 400, CumulativeCost = 5.0049 } } },
+                new MDResult { OriginId = 2, DestinationId = 99, Route = new List<MDRouteItem> { new MDRouteItem { Row = 1, Name = "Mill Lane", Length = 250, Speed = 1.3889, CumulativeDistance = 250, CumulativeCost = 3 } } }
+            };
+
+            AutofacDependencyInjector.ResolveService<ICalculationService>().SaveODPathReport(option,
+                new[] { new PrivoraPoint(451200.7, 206300.2) { Id = 1 }, new PrivoraPoint(452100, 207050) { Id = 2 } },
+                new[] { new PrivoraPoint(453000.5, 208000.5) { Id = 10 } }, results, 0);
+
+            // Both points known: ids and the truncated coordinates name the file; else the ids alone.
+            Assert.Equal(new[] { "1_10_451200_208000.csv", "2_99.csv" }, _directory.GetFiles("*.csv").Select(f => f.Name).OrderBy(n => n));
+            Assert.Equal(new[] { "Row,RoadLinkId,Name,Length,Speed,CumulativeDistance,CumulativeCost", "1,,High Street,400,4.8,400,5" },
+                         File.ReadAllLines(Path.Combine(_directory.FullName, "1_10_451200_208000.csv")));
+        }
+
+        [Fact]
+        public void GetPTALScore_GivesTheBandOfTheIndex()
+        {
+            var ptalScoreService = AutofacDependencyInjector.ResolveService<IPTALScoreService>();
+
+            Assert.Equal(new[] { "0", "1a", "2", "5", "6b" }, new[] { 0, 1.2, 7.3, 24.99, 55 }.Select(ptalScoreService.GetPTALScore));
+        }
+
+        [Fact]
+        public async Task ConnectivityScore_ScoresEachOriginAndWritesTheScoresCsv()
+        {
+            var school = new ConnectivityScoreCategory { Name = "School", PT = new ConnectivityScoreCategoryItem { Weight = 2, Saturation = 1, Catchment = 30 } };
+            var health = new ConnectivityScoreCategory { Name = "Health", PT = new ConnectivityScoreCategoryItem { Weight = 3, Saturation = 2, Catchment = 30 } };
+            var destinations = new List<DestinationContract>
+            {
+                new DestinationContract { DestinationId = 10, Name = "North School", Category = school },
+                new DestinationContract { DestinationId = 11, Name = "South School", Category = school },
+                new DestinationContract { DestinationId = 12, Name = "Clinic", Category = health }
+            };
+            ResultReportContract Row(int origin, int destination, double minutes) => new ResultReportContract { OriginId = origin, OriginName = $"O{origin}", DestinationId = destination, TotalJourneyTime = minutes };
+            var service = AutofacDependencyInjector.ResolveService<IConnectivityScoreService>();
+
+            var scores = service.CalculateConnectivityScore(new[] { Row(2, 11, 5), Row(1, 12, 40), Row(1, 11, 20), Row(1, 10, 10) }, destinations, AccessibilityType.PT, CancellationToken.None).ToList();
+            var file = Path.Combine(_directory.FullName, "scores.csv");
+            await service.SaveCsv(scores, AccessibilityType.PT, file, CancellationToken.None);
+
+            // Origin 1: the school at 10 min scores 2 * exp(-0.05); the one at 20 min exceeds the
+            // saturation of 1 and the clinic at 40 min the catchment. The most is 2 + 3 = 5.
+            Assert.Equal(new[] { "N/A", "Saturation Exceeded", "Time Catchment Exceeded" }, scores[0].DestinationConnectivityDetails.Select(d => d.SkipReason ?? "N/A"));
+            Assert.Equal(2 * Math.Exp(-0.05), scores[0].TotalConnectivityScore, 10);
+            Assert.Equal(new[] { "1,O1,0,0,1.9,38.05", "2,O2,0,0,1.95,39.01" }, File.ReadAllLines(file).Skip(3));
+        }
+
+        [Fact]
+        public async Task PVRCalculator_CountsTheVehiclesOfPairedAndSingleWorkings()
+        {
+            using var calculator = AutofacDependencyInjector.ResolveService<IPVRCalculatorService>();
+
+            await calculator.InitializeAsync(SmallTimetable.Service(), SmallTimetable.Trips(), SmallTimetable.CostSettings());
+            var result = await calculator.CalculateAsync();
+
+            // Weekdays: out 07:00 / back 07:40 frees its vehicle at 08:15 (5 min layover), too late
+            // for the 08:00 working, so three vehicles; Saturday: 10:00-10:45 and 10:30, two.
+            string Vehicles(PVRInformation pvr) => string.Join(" ", pvr.Trips.Where(t => t.Key >= 0).Select(t => string.Join(",", t.Value.Select(v => $"{v.FirstDepartureTime:hh\\:mm}-{v.LastDepartureTimeWithLayover:hh\\:mm}"))));
+            var monday = result.Output.Where(o => o.Key.Type == PVRCalculationType.Pair).SelectMany(o => o.Value).Single(p => p.WorkingDay == Core.Common.Enum.DaysEnum.Monday);
+            var saturday = result.Output.Where(o => o.Key.Type == PVRCalculationType.Single).SelectMany(o => o.Value).Single();
+            Assert.Equal("07:00-08:15 07:20-08:35 08:00-09:15", Vehicles(monday));
+            Assert.Equal("10:00-10:45 10:30-11:15", Vehicles(saturday));
+            Assert.Equal((1, 3), (result.MinPVR, result.MaxPVR));
+        }
+
+        [Fact]
+        public async Task CostCalculator_CostsEachTripAndTotalsTheWeek()
+        {
+            using var calculator = AutofacDependencyInjector.ResolveService<ICostCalculatorService>();
+
+            await calculator.InitializeAsync(SmallTimetable.Service(), SmallTimetable.Trips(), SmallTimetable.CostSettings(), SpeedUnit.Kmph);
+            var result = await calculator.CalculateAsync(SmallTimetable.VehicleCost(SpeedUnit.Kmph));
+
+            // A weekday trip: 30 min at 18/h = 9 and 4.5 km at 2/km = 9, five days a week; a
+            // Saturday trip: 40 min at 24/h = 16 and 9.
+            string Costs(CostTrip t) => $"{t.DriverWeekdayCost:0.##} {t.DriverWeekendCost:0.##} {t.VehicleDailyCost:0.##} {t.VehicleWeeklyCost:0.##} {t.TotalWeekdayCost:0.##} {t.TotalWeekendCost:0.##} {t.WeeklyCost:0.##}";
+            var trips = result.Output.SelectMany(o => o.Value).ToDictionary(t => t.Trip.TripHeaderId);
+            Assert.Equal("9 0 9 45 18 0 90", Costs(trips[1]));
+            Assert.Equal("0 16 9 9 0 25 25", Costs(trips[7]));
+            Assert.Equal((108m, 50m, 0m), (result.TotalMondayCost, result.TotalSaturdayCost, result.TotalSundayCost));
+            Assert.Equal((6 * 18m + 2 * 25m, 6 * 90m + 2 * 25m), (result.TotalCost, result.WeeklyCost));
+        }
+    }
+}
