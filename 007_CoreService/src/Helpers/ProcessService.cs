@@ -11,6 +11,6 @@ public class ProcessService : IProcessService
    {
       // The path is handed to the shell, so a document opens in its associated application; null
       // comes back when no new process is started.
-      return Process.Start(filePath);
+      return Process.Start(new ProcessStartInfo(filePath) { UseShellExecute = true });
    }
 }

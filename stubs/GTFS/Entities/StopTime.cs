@@ -8,5 +8,25 @@ namespace GTFS.Entities
         /// trip_id of the trip this stop time belongs to.
         /// </summary>
         public string TripId { get; set; }
+
+        /// <summary>
+        /// stop_id of the stop called at.
+        /// </summary>
+        public string StopId { get; set; }
+
+        /// <summary>
+        /// stop_sequence: the order of the call within the trip.
+        /// </summary>
+        public uint StopSequence { get; set; }
+
+        /// <summary>
+        /// arrival_time; null when the file leaves it empty.
+        /// </summary>
+        public TimeOfDay? ArrivalTime { get; set; }
+
+        /// <summary>
+        /// departure_time; null when the file leaves it empty.
+        /// </summary>
+        public TimeOfDay? DepartureTime { get; set; }
     }
 }

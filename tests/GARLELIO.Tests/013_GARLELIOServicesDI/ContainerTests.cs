@@ -67,7 +67,6 @@ namespace GARLELIO.Tests.DI
             { "IOsmPbfImporterService", "the DataCutter importers take IDisplayMessageService" },
             { "IOsmPoiImporterService", "the DataCutter importers take IDisplayMessageService" },
             { "IOsOpenRoadImporterService", "the DataCutter importers take IDisplayMessageService" },
-            // Its IGTFSService has no implementation in the first commit either.
             { "IPublicTransportImporterService", "the DataCutter importers take IDisplayMessageService" }
         };
 

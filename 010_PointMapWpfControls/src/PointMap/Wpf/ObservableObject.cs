@@ -12,6 +12,8 @@ namespace PointMap.Wpf
     /// Base for objects that tell bindings about property changes.
     /// </summary>
     [Serializable]
+    // Its own XML type name: GalaSoft's ObservableObject, reachable from the same option sources, has the plain one.
+    [System.Xml.Serialization.XmlType("PointMapObservableObject")]
     public class ObservableObject : INotifyPropertyChanged
     {
         [field: NonSerialized]
