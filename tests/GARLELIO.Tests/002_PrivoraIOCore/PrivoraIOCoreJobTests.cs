@@ -150,6 +150,42 @@ namespace GARLELIO.Tests.PrivoraIOCore
         }
 
         [Fact]
+        public void TxcPatternStops_KeepsTheLongestPatternOfEachDirection()
+        {
+            global::Privora.IO.Txc.Model.TransXChange txc;
+            using (var stream = File.OpenRead(SampleFiles.Txc(Folder)))
+            {
+                txc = new TxcXmlService().Load(stream);
+            }
+
+            var patterns = ExtractJourneyPatterStops.FindStopsByJourneyPattern(txc);
+
+            Assert.Equal(new[] { "JP1 outbound", "JP2 inbound" }, patterns.Keys.Select(k => $"{k.Key} {k.Value}"));
+            Assert.Equal(SampleFiles.Stops, patterns.Values.First());
+            Assert.Equal(SampleFiles.Stops.Reverse(), patterns.Values.Last());
+        }
+
+        [Fact]
+        public void TxcPatternStops_KeepsAPatternRunningTheOtherWayInTheSameDirection()
+        {
+            global::Privora.IO.Txc.Model.TransXChange txc;
+            using (var stream = File.OpenRead(SampleFiles.Txc(Folder)))
+            {
+                txc = new TxcXmlService().Load(stream);
+            }
+            // JP4 runs JP2's stops (C, B, A) but is marked outbound, beside JP1 (A, B, C).
+            var back = txc.Services[0].StandardServices[0].JourneyPatterns.Single(p => p.Id == "JP2");
+            txc.Services[1].StandardServices[0].JourneyPatterns.Add(new global::Privora.IO.Txc.Model.JourneyPattern
+            {
+                Id = "JP4", Direction = "outbound", JourneyPatternSectionRefs = back.JourneyPatternSectionRefs
+            });
+
+            var patterns = ExtractJourneyPatterStops.FindStopsByJourneyPattern(txc);
+
+            Assert.Equal(new[] { "JP1 outbound", "JP4 outbound", "JP2 inbound" }, patterns.Keys.Select(k => $"{k.Key} {k.Value}"));
+        }
+
+        [Fact]
         public void TxcToPt_GivesServicesTripsAndTheirDays()
         {
             var network = TxcToPt(SampleFiles.Txc(Folder));

@@ -66,10 +66,10 @@ namespace Privora.IO.Core.Helper.TXC
                 {
                     ListPatternFinder patternfinder = new ListPatternFinder();
 
-                    // Every entry gets the candidate's own stop list, not the kept results' lists;
-                    // the counter i carries across candidates, so keys keep growing.
+                    // The kept results' stop lists, then the candidate's; the counter i carries
+                    // across candidates, so keys keep growing.
                     Dictionary<int, List<string>> compareJourneyLists =
-                        results.ToDictionary(e => i++, e => counterSequence.Value);
+                        results.ToDictionary(e => i++, e => e.Value);
 
                     compareJourneyLists.Add(i++, counterSequence.Value);
 
