@@ -88,11 +88,6 @@ namespace ThinkGeo.Core
 
     public class SendingWebRequestEventArgs : EventArgs
     {
-        public SendingWebRequestEventArgs(WebRequest webRequest)
-        {
-            WebRequest = webRequest;
-        }
-
         public WebRequest WebRequest { get; set; }
     }
 }

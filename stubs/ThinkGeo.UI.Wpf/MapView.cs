@@ -22,11 +22,6 @@ namespace ThinkGeo.Core
 
         public GeographyUnit MapUnit { get; set; } = GeographyUnit.Meter;
 
-        public Task RefreshAsync()
-        {
-            return Task.CompletedTask;
-        }
-
         public Task RefreshAsync(Overlay overlay)
         {
             return overlay.RefreshAsync();

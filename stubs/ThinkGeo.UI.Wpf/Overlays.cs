@@ -131,20 +131,16 @@ namespace ThinkGeo.Core
 
     public enum DrawingExceptionMode
     {
-        ThrowException = 0,
-        DrawException = 1,
         DrawTileImage = 2
     }
 
     public enum TileType
     {
-        MultiTile = 0,
         SingleTile = 1
     }
 
     public enum TileSizeMode
     {
-        Default = 0,
         Dynamic = 1
     }
 }

@@ -1,5 +1,5 @@
 // Stands in for ThinkGeo.Core's drawing types (the ThinkGeo map engine, which no registry serves).
-// Pens, brushes, fonts and the canvas hold what is set on them; the canvas draws nothing.
+// Pens, brushes and fonts hold what is set on them; the canvas draws nothing.
 using System;
 
 namespace ThinkGeo.Core
@@ -58,20 +58,20 @@ namespace ThinkGeo.Core
         public DrawingFontStyles Style { get; }
     }
 
-    /// <summary>A drawing surface of a given size and extent; the stand-in draws nothing on it.</summary>
+    /// <summary>A drawing surface; the stand-in makes none and draws nothing on it.</summary>
     public class GeoCanvas
     {
-        public float Width { get; set; }
+        public float Width { get; }
 
-        public float Height { get; set; }
+        public float Height { get; }
 
-        public float Dpi { get; set; } = 96;
+        public float Dpi { get; } = 96;
 
-        public GeographyUnit MapUnit { get; set; }
+        public GeographyUnit MapUnit { get; }
 
-        public double CurrentScale { get; set; }
+        public double CurrentScale { get; }
 
-        public RectangleShape CurrentWorldExtent { get; set; }
+        public RectangleShape CurrentWorldExtent { get; }
 
         public void DrawScreenImage(GeoImage image, float centerXInScreen, float centerYInScreen, float widthInScreen, float heightInScreen, DrawingLevel drawingLevel, float xOffsetInPixel, float yOffsetInPixel, float rotateAngle)
         {
@@ -93,10 +93,8 @@ namespace ThinkGeo.Core
     public enum DrawingLevel
     {
         LevelOne = 0,
-        LevelTwo = 1,
         LevelThree = 2,
-        LevelFour = 3,
-        LabelLevel = 4
+        LevelFour = 3
     }
 
     [Flags]
@@ -120,18 +118,12 @@ namespace ThinkGeo.Core
 
     public enum PointSymbolType
     {
-        Circle = 0,
-        Square = 1,
-        Triangle = 2,
-        Cross = 3,
-        Diamond = 4,
-        Star = 5
+        Circle = 0
     }
 
     public enum GeoImageFormat
     {
-        Png = 0,
-        Jpeg = 1
+        Png = 0
     }
 
     /// <summary>A cell of a value grid; the callers name only the type.</summary>

@@ -26,8 +26,6 @@ namespace ThinkGeo.Core
 
     public enum TileAccessMode
     {
-        Default = 0,
-        ReadOnly = 1,
         ReadWrite = 2
     }
 

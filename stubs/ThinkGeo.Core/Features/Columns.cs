@@ -43,7 +43,6 @@ namespace ThinkGeo.Core
 
     public enum DbfColumnType
     {
-        Null = 0,
         Character = 1,
         Date = 2,
         Double = 3,

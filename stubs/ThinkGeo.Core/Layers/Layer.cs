@@ -8,8 +8,6 @@ namespace ThinkGeo.Core
     [Serializable]
     public abstract class LayerBase
     {
-        public string Name { get; set; }
-
         public bool IsVisible { get; set; } = true;
     }
 
@@ -97,7 +95,7 @@ namespace ThinkGeo.Core
     [Serializable]
     public class ImagePrinterLayer : Layer
     {
-        public GeoImage Image { get; set; }
+        public GeoImage Image { get; }
     }
 
     public static class PrinterHelper

@@ -20,16 +20,6 @@ namespace ThinkGeo.Core
     [Serializable]
     public class ShapeFileFeatureLayer : FeatureLayer
     {
-        public ShapeFileFeatureLayer()
-            : this(null, FileAccess.Read)
-        {
-        }
-
-        public ShapeFileFeatureLayer(string shapePathFilename)
-            : this(shapePathFilename, FileAccess.Read)
-        {
-        }
-
         public ShapeFileFeatureLayer(string shapePathFilename, FileAccess readWriteMode)
         {
             FeatureSource = new ShapeFileFeatureSource(shapePathFilename, readWriteMode);

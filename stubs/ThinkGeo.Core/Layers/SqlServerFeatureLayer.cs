@@ -91,7 +91,6 @@ namespace ThinkGeo.Core
 
     public enum DatabaseConnectionMode
     {
-        Default = 0,
         NonPooled = 1,
         SqlServer2012 = 2
     }
@@ -139,7 +138,6 @@ namespace ThinkGeo.Core
 
     public enum TabStylingType
     {
-        StandardStyling = 0,
         EmbeddedStyling = 1
     }
 }

@@ -41,11 +41,6 @@ namespace ThinkGeo.Core
             IsOpen = true;
         }
 
-        public void Close()
-        {
-            IsOpen = false;
-        }
-
         public BaseShape ConvertToExternalProjection(BaseShape baseShape)
         {
             return Convert(baseShape, ConvertToExternalProjectionCore);
@@ -64,12 +59,6 @@ namespace ThinkGeo.Core
         public Feature ConvertToInternalProjection(Feature feature)
         {
             return new Feature(ConvertToInternalProjection(feature.GetShape()), feature.Id, feature.ColumnValues);
-        }
-
-        public RasterProjectionResult ConvertToExternalProjection(GeoImage image, RectangleShape imageExtent, RectangleShape targetExtent, int width, int height)
-        {
-            CheckOpen();
-            return ConvertToExternalProjectionCore(image, imageExtent, targetExtent, width, height);
         }
 
         /// <summary>
@@ -195,11 +184,6 @@ namespace ThinkGeo.Core
         public Projection(int srid)
         {
             Srid = srid;
-        }
-
-        public Projection(string projString)
-        {
-            ProjString = projString;
         }
 
         public int Srid { get; }

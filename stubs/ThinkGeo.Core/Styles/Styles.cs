@@ -53,8 +53,6 @@ namespace ThinkGeo.Core
     {
         public GeoPen OuterPen { get; set; }
 
-        public GeoPen InnerPen { get; set; }
-
         public GeoPen CenterPen { get; set; }
 
         public DrawingLevel OuterPenDrawingLevel { get; set; }
