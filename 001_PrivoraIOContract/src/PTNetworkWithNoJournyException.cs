@@ -10,9 +10,5 @@ namespace Privora.IO.Contract
         public PTNetworkWithNoJournyException() : base("The network has no journeys.")
         {
         }
-
-        public PTNetworkWithNoJournyException(string message) : base(message)
-        {
-        }
     }
 }

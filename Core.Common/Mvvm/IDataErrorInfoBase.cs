@@ -7,6 +7,5 @@ namespace Core.Common.Mvvm
     /// </summary>
     public interface IDataErrorInfoBase : IDataErrorInfo, INotifyPropertyChanged
     {
-        bool HasError { get; }
     }
 }

@@ -7,9 +7,5 @@ namespace Core.Contract.Exceptions
     /// </summary>
     public class BusyOperationCanceledException : OperationCanceledException
     {
-        public BusyOperationCanceledException(string message)
-            : base(message)
-        {
-        }
     }
 }

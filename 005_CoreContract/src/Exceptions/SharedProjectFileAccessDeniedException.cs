@@ -7,9 +7,5 @@ namespace Core.Contract.Exceptions
     /// </summary>
     public class SharedProjectFileAccessDeniedException : UnauthorizedAccessException
     {
-        public SharedProjectFileAccessDeniedException(string message)
-            : base(message)
-        {
-        }
     }
 }

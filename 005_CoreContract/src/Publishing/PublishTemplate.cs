@@ -8,8 +8,5 @@ namespace Core.Contract.Publishing
     [Serializable]
     public class PublishTemplate
     {
-        public Guid TemplateId { get; set; } = Guid.NewGuid();
-        public string Name { get; set; }
-        public string FilePath { get; set; }
     }
 }

@@ -8,9 +8,5 @@ namespace Core.Contract.Spitfire
     [Serializable]
     public class DRTRouteContract
     {
-        public int DRTRouteId { get; set; }
-        public int PTNetworkId { get; set; }
-        public int ServiceId { get; set; }
-        public string Name { get; set; }
     }
 }

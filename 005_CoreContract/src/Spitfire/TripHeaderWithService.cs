@@ -9,8 +9,5 @@ namespace Core.Contract.Spitfire
     [Serializable]
     public class TripHeaderWithService : TripHeader
     {
-        public int ServiceId { get; set; }
-        public string ServiceNumber { get; set; }
-        public string OperatorId { get; set; }
     }
 }

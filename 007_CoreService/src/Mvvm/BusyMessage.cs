@@ -8,7 +8,7 @@ namespace Core.Service.Mvvm
 {
     /// <summary>
     /// A busy notification: shown (as a busy notification of its own key) from the first message
-    /// until it is disposed. A cancellable one hands out the token that its cancel ends.
+    /// until it is disposed. A cancellable one hands out a token of its own.
     /// </summary>
     public class BusyMessage : IBusyMessage
     {
@@ -33,16 +33,6 @@ namespace Core.Service.Mvvm
             cancellationToken = withCancelButton ? _cancellationTokenSource.Token : CancellationToken.None;
             CancellationMessage = new BusyCancellationMessage(cancelingMessage, cancellationToken);
             ChangeNotificationMessage(message);
-        }
-
-        /// <summary>
-        /// Ends the work started with a cancellable message: its token is cancelled and the
-        /// cancelling message shows.
-        /// </summary>
-        public void Cancel()
-        {
-            _cancellationTokenSource?.Cancel();
-            ChangeNotificationMessage(CancellationMessage.CancellingMessage);
         }
 
         public void ChangeNotificationHeader(string header)

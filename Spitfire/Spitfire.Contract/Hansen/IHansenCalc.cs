@@ -9,11 +9,6 @@ namespace Spitfire.Contract.Hansen
     public interface IHansenCalc
     {
         /// <summary>
-        /// The score of one pair: weight × e^(-deterrence × journeyTime).
-        /// </summary>
-        double CalculateScore(double destinationWeight, double journeyTime, double deterrence);
-
-        /// <summary>
         /// The index of every origin: the sum of the scores of its results. Results at the ignore
         /// value and destinations without a weight add nothing; an origin that reaches nothing
         /// scores 0.

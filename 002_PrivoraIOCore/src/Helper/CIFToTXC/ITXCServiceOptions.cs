@@ -17,10 +17,6 @@ namespace Privora.IO.Core.Helper.CIFToTXC
 
         List<QYLine> QyLines { get; }
 
-        List<QDLine> QdLines { get; }
-
-        List<ZSLine> ZsLines { get; }
-
         /// <summary>
         /// Licence number by operator code (PTI profile only).
         /// </summary>

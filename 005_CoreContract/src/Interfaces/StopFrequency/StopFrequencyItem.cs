@@ -5,9 +5,5 @@ namespace Core.Contract.Interfaces.StopFrequency
     /// </summary>
     public class StopFrequencyItem
     {
-        public int StopId { get; set; }
-        public int ServiceId { get; set; }
-        public int NumberOfDepartures { get; set; }
-        public double Frequency { get; set; }
     }
 }

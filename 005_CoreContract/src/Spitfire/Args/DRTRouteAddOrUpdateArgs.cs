@@ -1,5 +1,4 @@
 using System;
-using System.Collections.Generic;
 
 namespace Core.Contract.Spitfire.Args
 {
@@ -9,7 +8,5 @@ namespace Core.Contract.Spitfire.Args
     [Serializable]
     public class DRTRouteAddOrUpdateArgs
     {
-        public DRTRouteContract Route { get; set; }
-        public IList<int> StopIds { get; set; } = new List<int>();
     }
 }

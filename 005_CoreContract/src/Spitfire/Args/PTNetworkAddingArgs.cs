@@ -14,7 +14,6 @@ namespace Core.Contract.Spitfire.Args
         public PTNetworkImportMode SelectedImportType { get; set; }
         public PTNetworkSource SourceFileType { get; set; }
         public string Name { get; set; }
-        public string Description { get; set; }
         public SpitfirePTNetwork SelectedPTNetwork { get; set; }
         public IList<GTFSVehicleMapper> GTFSVehicleTypeMapper { get; set; } = new List<GTFSVehicleMapper>();
     }

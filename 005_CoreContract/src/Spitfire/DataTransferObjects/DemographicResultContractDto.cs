@@ -8,9 +8,5 @@ namespace Core.Contract.Spitfire.DataTransferObjects
     [Serializable]
     public class DemographicResultContractDto
     {
-        public int OriginId { get; set; }
-        public int CensusId { get; set; }
-        public int DestinationId { get; set; }
-        public double Value { get; set; }
     }
 }

@@ -11,7 +11,6 @@ namespace Core.Contract.Spitfire.DataTransferObjects
         public int Id { get; set; }
         public string Name { get; set; }
         public SpitfireType Type { get; set; }
-        public bool IsSelected { get; set; }
 
         public override string ToString()
         {

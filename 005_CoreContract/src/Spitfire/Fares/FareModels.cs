@@ -9,7 +9,6 @@ namespace Core.Contract.Spitfire.Fares
     [Serializable]
     public class FareStopModel
     {
-        public int StopId { get; set; }
         public string StopCode { get; set; }
         public string StopName { get; set; }
     }

@@ -5,7 +5,5 @@ namespace Core.Contract.Spitfire.Hansen
     /// </summary>
     public class HansenReportArgs
     {
-        public string FilePath { get; set; }
-        public string ResultName { get; set; }
     }
 }

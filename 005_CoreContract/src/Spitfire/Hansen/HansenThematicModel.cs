@@ -5,10 +5,5 @@ namespace Core.Contract.Spitfire.Hansen
     /// </summary>
     public class HansenThematicModel
     {
-        public int OriginId { get; set; }
-        public string OriginName { get; set; }
-        public double OriginXCoord { get; set; }
-        public double OriginYCoord { get; set; }
-        public double HansenScore { get; set; }
     }
 }

@@ -9,17 +9,6 @@ namespace Core.Contract.Spitfire.ObservableObjects
     [Serializable]
     public class SpitfirerHeaderInformation
     {
-        public SpitfirerHeaderInformation()
-        {
-        }
-
-        public SpitfirerHeaderInformation(string id, string name, string description)
-        {
-            Id = id;
-            Name = name;
-            Description = description;
-        }
-
         public string Id { get; set; }
         public string Name { get; set; }
         public string Description { get; set; }

@@ -5,8 +5,5 @@ namespace Core.Contract.Interfaces.DataCutter.Responses
     /// </summary>
     public class BoundaryResponse
     {
-        public int Id { get; set; }
-        public string Name { get; set; }
-        public string Wkt { get; set; }
     }
 }

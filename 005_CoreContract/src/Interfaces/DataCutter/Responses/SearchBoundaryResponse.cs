@@ -1,5 +1,3 @@
-using System.Collections.Generic;
-
 namespace Core.Contract.Interfaces.DataCutter.Responses
 {
     /// <summary>
@@ -7,6 +5,5 @@ namespace Core.Contract.Interfaces.DataCutter.Responses
     /// </summary>
     public class SearchBoundaryResponse
     {
-        public List<BoundaryResponse> Boundaries { get; set; } = new List<BoundaryResponse>();
     }
 }
