@@ -208,7 +208,6 @@ namespace GARLELIO.Tests.PrivoraIOCore
             network.TripHeaders = whole.TripHeaders.Where(t => network.RouteHeaders.Any(r => r.RouteHeaderId == t.RouteHeaderId)).ToList();
             network.TripTimes = whole.TripTimes.Where(tt => network.TripHeaders.Any(t => t.TripHeaderId == tt.TripHeaderId)).ToList();
             network.Stops = whole.Stops;
-            // The converter drops each trip's last stop time (no next stop) from the network.
             var arrivals = network.TripTimes.Select(tt => tt.ArrivalTime).ToList();
 
             var txc = new PtToTxcConverter(network, new DateTime(2024, 3, 1), new DateTime(2024, 3, 31), "TB").Convert();
@@ -225,6 +224,14 @@ namespace GARLELIO.Tests.PrivoraIOCore
             Assert.Equal(new[] { "1111100", "1111100", "0000010", "1111100" },
                 back.TripHeaders.Select(t => t.Monday + t.Tuesday + t.Wednesday + t.Thursday + t.Friday + t.Saturday + t.Sunday));
             Assert.Equal(arrivals, back.TripTimes.Select(tt => tt.ArrivalTime));
+        }
+
+        [Fact]
+        public void PtToTxc_TakesOriginAndDestinationFromTheLongestTripsEnds()
+        {
+            var txc = new PtToTxcConverter(TxcToPt(SampleFiles.Txc(Folder)), new DateTime(2024, 3, 1), new DateTime(2024, 3, 31), "TB").Convert();
+
+            Assert.Equal(("Alpha", "Gamma"), (txc.Services[0].StandardServices[0].Origin, txc.Services[0].StandardServices[0].Destination));
         }
 
         [Fact]

@@ -124,6 +124,37 @@ namespace GARLELIO.Tests.PrivoraIOCore
         }
 
         /// <summary>
+        /// A journey listed after another service's journeys keeps its own pattern: TB_1's 18:00
+        /// journey back (JP2) after TB_2's 15:20 runs C, B, A.
+        /// </summary>
+        [Fact]
+        public void TxcJourneyListedAfterAnotherService_KeepsItsOwnPattern()
+        {
+            var path = SampleFiles.Txc(Folder, extraJourneys: "<VehicleJourney><VehicleJourneyCode>9</VehicleJourneyCode><ServiceRef>TB_1</ServiceRef><LineRef>L_TB_1</LineRef><JourneyPatternRef>JP2</JourneyPatternRef><DepartureTime>18:00:00</DepartureTime></VehicleJourney>");
+
+            var network = TxcToPt(path);
+
+            var trip = network.TripHeaders.Single(t => t.Code == "9");
+            Assert.Equal(new[] { 1800, 1806, 1815 }, network.TripTimes.Where(tt => tt.TripHeaderId == trip.TripHeaderId).Select(tt => tt.ArrivalTime));
+        }
+
+        /// <summary>
+        /// The second service's pattern direction (TB_2 clockwise) is a route direction of the
+        /// network, and its trips' route points at it.
+        /// </summary>
+        [Fact]
+        public void TxcSecondServiceDirection_BecomesARouteDirection()
+        {
+            var path = SampleFiles.Txc(Folder);
+            File.WriteAllText(path, File.ReadAllText(path).Replace("\"JP3\"><Direction>outbound", "\"JP3\"><Direction>clockwise"));
+
+            var network = TxcToPt(path);
+
+            var route = network.RouteHeaders.Single(r => r.RouteHeaderId == network.TripHeaders.Single(t => t.Code == "2001").RouteHeaderId);
+            Assert.Equal("C", network.RouteDirections.Single(d => d.RouteDirectionId == route.RouteDirectionId).Name);
+        }
+
+        /// <summary>
         /// The journey pattern matcher: a run of timing links that two journeys both make becomes a
         /// section of that run for each of them (the converter then keeps one of equal sections);
         /// the link only the longer journey makes becomes a section of its own.

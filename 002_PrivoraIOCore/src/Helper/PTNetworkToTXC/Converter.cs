@@ -52,10 +52,7 @@ namespace Privora.IO.Core.Helper.PTNetworkToTXC
             txc.ModificationDateTime = DateTime.Now.ToString("o", culture);
             txc.Modification = "new";
 
-            // Trips are merged before dropping trip times with no next stop, so merging still sees
-            // those final entries.
             _mergingTripsService.MergeTrips(network);
-            network.TripTimes.RemoveAll(tt => tt.NextStopId == 0);
 
             // Stop points come from trip times first; stops unused by any trip are appended
             // afterwards.

@@ -408,8 +408,6 @@ namespace Privora.IO.Core.Helper.TXCToPT
 
             var allJourneys = _TXC.VehicleJourneys.Where(j => j != null).ToList();
 
-            int pattern = 0;
-
             foreach (var service in _TXC.Services)
             {
                 if (service.Description == "IGNORE")
@@ -424,6 +422,9 @@ namespace Privora.IO.Core.Helper.TXCToPT
 
                 foreach (var journey in journeysForService)
                 {
+                    // Each journey's slot is its position in the null-filtered journey list, which
+                    // FillServiceJourneys reads the pattern finder's keys back into.
+                    var pattern = allJourneys.IndexOf(journey);
                     // If the journey's line reference matches no line, FirstOrDefault returns null
                     // and this throws.
                     var key = (operatorCode, service.Lines.FirstOrDefault(l => l.Id == journey.LineRef).LineName);
@@ -466,11 +467,6 @@ namespace Privora.IO.Core.Helper.TXCToPT
                             }
                         }
                     }
-                    // The pattern counter runs across all services and journeys, so each journey
-                    // gets its own slot; FillServiceJourneys reads the pattern finder's keys back
-                    // as indexes into the null-filtered journey list, which only lines up while
-                    // both are built in the same order.
-                    pattern++;
                 }
             }
         }
@@ -731,19 +727,11 @@ namespace Privora.IO.Core.Helper.TXCToPT
 
         private void GetRouteDirections()
         {
-            // Directions are taken only from the first service's first standard service, plus the
-            // directions on vehicle journeys; a file with no services throws here.
-            StandardService service = _TXC.Services.FirstOrDefault().StandardServices.FirstOrDefault();
-            if (service == null)
-            {
-                return;
-            }
-
             // Only the first letter of each direction name is compared, matching how directions
             // are keyed in FindJourneysInEachService.
             var systemDirections = Enum.GetValues(typeof(Direction)).Cast<Direction>().Select((d) => d.ToString().ToUpper().Substring(0, 1)).ToArray();
 
-            var directions = service.JourneyPatterns.Select(jp => jp.Direction).Distinct().ToList();
+            var directions = _TXC.Services.SelectMany(s => s.StandardServices).SelectMany(ss => ss.JourneyPatterns).Select(jp => jp.Direction).Distinct().ToList();
             directions.AddRange(_TXC.VehicleJourneys.Where(j => j != null && j.Direction != null).Select(j => j.Direction).Distinct().ToList());
 
             foreach (var direction in directions)
