@@ -83,11 +83,12 @@ namespace Privora.IO.Contract
         }
 
         /// <summary>
-        /// T1 (a timing point) is a principal timing point, T0 any other point.
+        /// T1 (a timing point) is a principal timing point, T0 any other point, by their TXC 2.1
+        /// names PTP and OTH.
         /// </summary>
         public static TimingPointIndicator ToTXCTimingPointIndicator(this CIFTimingPointIndicator indicator)
         {
-            return indicator == CIFTimingPointIndicator.T1 ? TimingPointIndicator.principalTimingPoint : TimingPointIndicator.other;
+            return indicator == CIFTimingPointIndicator.T1 ? TimingPointIndicator.PTP : TimingPointIndicator.OTH;
         }
 
         /// <summary>
@@ -99,6 +100,7 @@ namespace Privora.IO.Contract
             {
                 case TimingPointIndicator.other:
                 case TimingPointIndicator.OTH:
+                case TimingPointIndicator.otherPoint:
                     return CIFTimingPointIndicator.T0;
                 default:
                     return CIFTimingPointIndicator.T1;

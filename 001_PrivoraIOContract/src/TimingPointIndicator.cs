@@ -2,7 +2,7 @@ namespace Privora.IO.Contract
 {
     /// <summary>
     /// Short codes are aliases of the long names: PPT and PTP both mean a principal timing point,
-    /// TIP means a time info point, and OTH means other.
+    /// TIP means a time info point, and OTH and otherPoint mean other.
     /// </summary>
     public enum TimingPointIndicator
     {
@@ -21,6 +21,8 @@ namespace Privora.IO.Contract
         /// <summary>Other</summary>
         other,
         /// <summary>Alias for other</summary>
-        OTH
+        OTH,
+        /// <summary>Other point (TXC 2.4 name) / OTH</summary>
+        otherPoint
     }
 }

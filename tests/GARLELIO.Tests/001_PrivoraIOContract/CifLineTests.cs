@@ -2,6 +2,7 @@ using System;
 using System.Linq;
 using Privora.IO.Contract;
 using Privora.IO.Contract.CIF.Lite;
+using Privora.IO.Contract.Extensions;
 using Xunit;
 using LitePTNetwork = Privora.IO.Contract.CIF.Lite.PTNetwork;
 
@@ -75,6 +76,24 @@ namespace GARLELIO.Tests.PrivoraIOContract
             Assert.Equal(new[] { 0, 8, 5 }, journey.Stops.Select(s => s.RunTime));
             Assert.Equal("0100000002", journey.Stops[2].PrivStopLocation);
             Assert.Equal(CIFActivity.B, journey.Stops[2].PrivStopActivityFlag);
+        }
+
+        [Theory]
+        [InlineData("T1", "PTP")]
+        [InlineData("T0", "OTH")]
+        public void CifTimingPoint_BecomesTheTxc21TimingStatus(string indicator, string status)
+        {
+            var stop = new QILine($"QI0100000002  23582359B   {indicator}F0");
+
+            Assert.Equal(status, stop.TimingPointIndicator.ToTXCTimingPointIndicator().ToString());
+        }
+
+        [Theory]
+        [InlineData("principalTimingPoint", CIFTimingPointIndicator.T1)]
+        [InlineData("otherPoint", CIFTimingPointIndicator.T0)]
+        public void TxcTimingStatus_BecomesTheCifTimingPoint(string status, CIFTimingPointIndicator indicator)
+        {
+            Assert.Equal(indicator, status.TPIConverter());
         }
 
         [Fact]

@@ -6,10 +6,14 @@ using System.Threading;
 using Privora.IO.Contract;
 using Privora.IO.Contract.Exceptions.TicketMachine;
 using Privora.IO.Core.Helper.CIFToTXC;
+using Privora.IO.Core.Helper.CIFToTXC.Contract;
+using Privora.IO.Core.Helper.CIFToTXCPTI;
 using Privora.IO.Core.Helper.TXC;
 using Privora.IO.Core.Importers;
 using Privora.IO.Core.Importers.TicketMachine;
 using Privora.IO.Txc.Model;
+using Privora.IO.Txc.Contracts;
+using Privora.IO.Txc.Services;
 using Xunit;
 using CifToTxcConverter = Privora.IO.Core.Helper.CIFToTXC.Converter;
 using LitePTNetwork = Privora.IO.Contract.CIF.Lite.PTNetwork;
@@ -124,6 +128,23 @@ namespace GARLELIO.Tests.PrivoraIOCore
         }
 
         /// <summary>
+        /// Downgrading to TXC 2.1 gives the 2.4 timing statuses their 2.1 names, which the 2.1
+        /// schema takes.
+        /// </summary>
+        [Fact]
+        public void TxcDowngrade_Gives24TimingStatusesTheir21Names()
+        {
+            var path = SampleFiles.Txc(Folder);
+            File.WriteAllText(path, File.ReadAllText(path).Replace("PTP</TimingStatus></From>", "otherPoint</TimingStatus></From>").Replace("PTP</TimingStatus></To>", "timeInfoPoint</TimingStatus></To>"));
+            var helper = new TxcDowngradeHelper(new TransXChangeImporter(path).Import(), TxcVersion.V21);
+
+            helper.ConsistencyUpdate();
+
+            Assert.Empty(new TxcXmlService().SchemaChecker(helper.Txc));
+            Assert.Equal(("OTH", "TIP"), (helper.Txc.JourneyPatternSections[0].JourneyPatternTimingLinks[0].Froms[0].TimingStatus, helper.Txc.JourneyPatternSections[0].JourneyPatternTimingLinks[0].Tos[0].TimingStatus));
+        }
+
+        /// <summary>
         /// The journey pattern matcher: a run of timing links that two journeys both make becomes a
         /// section of that run for each of them (the converter then keeps one of equal sections);
         /// the link only the longer journey makes becomes a section of its own.
@@ -148,6 +169,29 @@ namespace GARLELIO.Tests.PrivoraIOCore
             Assert.Equal("L1,L2", sections[journeys[0].Stops[1].JourneyPatternSectionRef]);
             Assert.Equal("L1,L2", sections[journeys[1].Stops[2].JourneyPatternSectionRef]);
             Assert.Equal("L3", sections[journeys[1].Stops[3].JourneyPatternSectionRef]);
+        }
+
+        /// <summary>
+        /// CIF to TXC PTI: a route's end date reaches its operating period unless it is open
+        /// (blank), each service's licence number goes on its own operator, and the outbound
+        /// patterns describe the line's outbound direction.
+        /// </summary>
+        [Fact]
+        public void CifToTxcPti_KeepsEachServicesEndDateLicenceAndDirections()
+        {
+            var stops = SampleFiles.Stops;
+            var path = SampleFiles.Cif(Folder, stops,
+                SampleFiles.CifJourney("TBUS", "1", "1111100", "1", 'O', stops, 450, new[] { 10, 5 }),
+                SampleFiles.CifJourney("TBUS", "2", "1111100", "1", 'I', stops.Reverse().ToArray(), 720, new[] { 6, 9 }),
+                SampleFiles.CifJourney("OTHR", "3", "1111100", "2", 'O', stops, 920, new[] { 10, 5 }).Select(l => l.Replace("20241231", "        ")));
+            var network = new CIFImporter(path, new List<Command>()).Import("Coach", null, false, true, false, false, false, false);
+
+            var txc = new TXCPTIConverter(new TXCPTIConverterOptions { PtNetwork = network, Stops = new Dictionary<string, NaPTANStop>(), NocLicenceMapUsedInCifFile = new Dictionary<string, string>() }).Convert();
+
+            Assert.Equal(new[] { "2024-12-31", null }, txc.Services.Select(s => s.OperatingPeriods[0].EndDate));
+            Assert.Equal(new[] { "UZ000TBUS:1", "UZ000OTHR:2" }, txc.Operators.Operators.Select(o => o.LicenceNumber));
+            var line = txc.Services[0].Lines[0];
+            Assert.Equal(("1800A", "1800C"), (line.OutboundDescription.Origin, line.InboundDescription.Origin));
         }
 
         /// <summary>

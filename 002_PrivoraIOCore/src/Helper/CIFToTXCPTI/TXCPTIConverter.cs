@@ -157,10 +157,9 @@ namespace Privora.IO.Core.Helper.CIFToTXCPTI
         {
             foreach (var service in _txc.Services)
             {
-                // Each service overwrites the licence number on the first operator, so the last
-                // service in the list decides the value. The value is the part of the service code
-                // before the first ':' plus ':' and the private code.
-                _txc.Operators.Operators.FirstOrDefault().LicenceNumber = service.ServiceCode.Split(':').First() + ":" + service.PrivateCode;
+                // Each service writes the licence number on its own operator: the part of the
+                // service code before the first ':' plus ':' and the private code.
+                _txc.Operators.Operators.FirstOrDefault(o => o.Id == service.RegisteredOperatorRef)?.LicenceNumber = service.ServiceCode.Split(':').First() + ":" + service.PrivateCode;
             }
         }
 

@@ -296,7 +296,8 @@ namespace Privora.IO.Core.Helper.CIFToTXCPTI
         {
             // The dates span every journey with this route number, whatever the operator.
             DateTime endDateOfOperationMax = _tXCServiceOptions.Journeys.Where(qs => qs.Header.RouteNumberId == journey.Header.RouteNumberId).Max(qs => qs.Header.EndDateOfOperation);
-            DateTime? endDateOfOperation = endDateOfOperationMax > endDateOfOperationMax.AddYears(1)
+            // QSLine reads a blank end date as 2099-12-31, which leaves the range open.
+            DateTime? endDateOfOperation = endDateOfOperationMax < new DateTime(2099, 12, 31)
                                              ? endDateOfOperationMax
                                              : (DateTime?)null;
 
@@ -334,7 +335,7 @@ namespace Privora.IO.Core.Helper.CIFToTXCPTI
                     string outboundDisplay = outboundJPs.FirstOrDefault().DestinationDisplay;
                     string inboundDisplay = outboundJPs.LastOrDefault().DestinationDisplay;
 
-                    line.InboundDescription = new InboundDescription()
+                    line.OutboundDescription = new OutboundDescription()
                     {
                         Origin = outboundDisplay.Split('-').FirstOrDefault().Trim(),
                         Destination = inboundDisplay.Split('-').LastOrDefault().Trim(),
@@ -345,14 +346,12 @@ namespace Privora.IO.Core.Helper.CIFToTXCPTI
                 IEnumerable<JourneyPatternPTI> inboundJPs = standardService
                         ?.JourneyPatterns.Where(jp => jp.Direction == TXCDirection.Inbound.ToString().ToLower()).Distinct();
 
-                // The inbound patterns fill OutboundDescription, and the outbound patterns above
-                // fill InboundDescription.
                 if (inboundJPs != null && inboundJPs.Any())
                 {
                     string outboundDisplay = inboundJPs.FirstOrDefault().DestinationDisplay;
                     string inboundDisplay = inboundJPs.LastOrDefault().DestinationDisplay;
 
-                    line.OutboundDescription = new OutboundDescription()
+                    line.InboundDescription = new InboundDescription()
                     {
                         Origin = outboundDisplay.Split('-').FirstOrDefault().Trim(),
                         Destination = inboundDisplay.Split('-').LastOrDefault().Trim(),

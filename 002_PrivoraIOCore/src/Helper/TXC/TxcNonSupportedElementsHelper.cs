@@ -56,20 +56,12 @@ namespace Privora.IO.Core.Helper.TXC
                 foreach (From from in item.VehicleJourneyTimingLinks?.SelectMany(vjtl => vjtl.Froms.OrEmptyIfNull()) ?? new List<From>())
                 {
                     from.Vias = null;
-                    // The status is compared in lower case, so any casing of
-                    // "principaltimingpoint" becomes "PTP"; other values stay as they are.
-                    if (from?.TimingStatus?.ToLower() == "principaltimingpoint")
-                    {
-                        from.TimingStatus = "PTP";
-                    }
+                    from.TimingStatus = ToVersion21TimingStatus(from.TimingStatus);
                 }
                 foreach (To to in item.VehicleJourneyTimingLinks?.SelectMany(vjtl => vjtl.Tos.OrEmptyIfNull()) ?? new List<To>())
                 {
                     to.Vias = null;
-                    if (to?.TimingStatus?.ToLower() == "principaltimingpoint")
-                    {
-                        to.TimingStatus = "PTP";
-                    }
+                    to.TimingStatus = ToVersion21TimingStatus(to.TimingStatus);
                 }
             }
         }
@@ -85,20 +77,14 @@ namespace Privora.IO.Core.Helper.TXC
                     from.DynamicDestinationDisplay = null;
                     from.Vias = null;
                     from.StopAccessibility = null;
-                    if (from?.TimingStatus?.ToLower() == "principaltimingpoint")
-                    {
-                        from.TimingStatus = "PTP";
-                    }
+                    from.TimingStatus = ToVersion21TimingStatus(from.TimingStatus);
                 }
                 foreach (To to in journeyPatternTimingLink.Tos ?? new List<To>())
                 {
                     to.DynamicDestinationDisplay = null;
                     to.Vias = null;
                     to.StopAccessibility = null;
-                    if (to?.TimingStatus?.ToLower() == "principaltimingpoint")
-                    {
-                        to.TimingStatus = "PTP";
-                    }
+                    to.TimingStatus = ToVersion21TimingStatus(to.TimingStatus);
                 }
             }
         }
@@ -137,20 +123,33 @@ namespace Privora.IO.Core.Helper.TXC
                 {
                     from.Vias = null;
                     from.StopAccessibility = null;
-                    if (from?.TimingStatus?.ToLower() == "principaltimingpoint")
-                    {
-                        from.TimingStatus = "PTP";
-                    }
+                    from.TimingStatus = ToVersion21TimingStatus(from.TimingStatus);
                 }
                 foreach (var to in routeSection.RouteLinks.SelectMany(rl => rl.Tos))
                 {
                     to.Vias = null;
                     to.StopAccessibility = null;
-                    if (to?.TimingStatus?.ToLower() == "principaltimingpoint")
-                    {
-                        to.TimingStatus = "PTP";
-                    }
+                    to.TimingStatus = ToVersion21TimingStatus(to.TimingStatus);
                 }
+            }
+        }
+
+        /// <summary>
+        /// The TXC 2.1 name of a 2.4 timing status in any casing: principalTimingPoint is PTP,
+        /// timeInfoPoint TIP and otherPoint OTH; other values stay as they are.
+        /// </summary>
+        private static string ToVersion21TimingStatus(string timingStatus)
+        {
+            switch (timingStatus?.ToLower())
+            {
+                case "principaltimingpoint":
+                    return "PTP";
+                case "timeinfopoint":
+                    return "TIP";
+                case "otherpoint":
+                    return "OTH";
+                default:
+                    return timingStatus;
             }
         }
 
@@ -160,17 +159,17 @@ namespace Privora.IO.Core.Helper.TXC
             {
                 // Each stop classification path is walked with null checks, so a stop with none of
                 // these parts is left untouched.
-                if (stopPoint?.StopClassification?.OnStreet?.Bus?.TimingStatus?.ToLower() == "principaltimingpoint")
+                if (stopPoint?.StopClassification?.OnStreet?.Bus != null)
                 {
-                    stopPoint.StopClassification.OnStreet.Bus.TimingStatus = "PTP";
+                    stopPoint.StopClassification.OnStreet.Bus.TimingStatus = ToVersion21TimingStatus(stopPoint.StopClassification.OnStreet.Bus.TimingStatus);
                 }
-                if (stopPoint?.StopClassification?.OffStreet?.BusAndCoach?.Bay?.TimingStatus?.ToLower() == "principaltimingpoint")
+                if (stopPoint?.StopClassification?.OffStreet?.BusAndCoach?.Bay != null)
                 {
-                    stopPoint.StopClassification.OffStreet.BusAndCoach.Bay.TimingStatus = "PTP";
+                    stopPoint.StopClassification.OffStreet.BusAndCoach.Bay.TimingStatus = ToVersion21TimingStatus(stopPoint.StopClassification.OffStreet.BusAndCoach.Bay.TimingStatus);
                 }
-                if (stopPoint?.StopClassification?.OffStreet?.BusAndCoach?.VariableBay?.TimingStatus?.ToLower() == "principaltimingpoint")
+                if (stopPoint?.StopClassification?.OffStreet?.BusAndCoach?.VariableBay != null)
                 {
-                    stopPoint.StopClassification.OffStreet.BusAndCoach.VariableBay.TimingStatus = "PTP";
+                    stopPoint.StopClassification.OffStreet.BusAndCoach.VariableBay.TimingStatus = ToVersion21TimingStatus(stopPoint.StopClassification.OffStreet.BusAndCoach.VariableBay.TimingStatus);
                 }
             }
         }
