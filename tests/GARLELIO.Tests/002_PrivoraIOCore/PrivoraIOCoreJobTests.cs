@@ -186,6 +186,26 @@ namespace GARLELIO.Tests.PrivoraIOCore
         }
 
         [Fact]
+        public void TxcPatternStops_DropsARepeatOfTheLongestInboundPatternAsOfTheOutbound()
+        {
+            global::Privora.IO.Txc.Model.TransXChange txc;
+            using (var stream = File.OpenRead(SampleFiles.Txc(Folder)))
+            {
+                txc = new TxcXmlService().Load(stream);
+            }
+            // JP5 repeats JP2 inbound, as JP3 repeats JP1 outbound.
+            var back = txc.Services[0].StandardServices[0].JourneyPatterns.Single(p => p.Id == "JP2");
+            txc.Services[1].StandardServices[0].JourneyPatterns.Add(new global::Privora.IO.Txc.Model.JourneyPattern
+            {
+                Id = "JP5", Direction = "inbound", JourneyPatternSectionRefs = back.JourneyPatternSectionRefs
+            });
+
+            var patterns = ExtractJourneyPatterStops.FindStopsByJourneyPattern(txc);
+
+            Assert.Equal(new[] { "JP1 outbound", "JP2 inbound" }, patterns.Keys.Select(k => $"{k.Key} {k.Value}"));
+        }
+
+        [Fact]
         public void TxcToPt_GivesServicesTripsAndTheirDays()
         {
             var network = TxcToPt(SampleFiles.Txc(Folder));

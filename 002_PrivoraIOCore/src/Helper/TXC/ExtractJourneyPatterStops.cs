@@ -66,17 +66,18 @@ namespace Privora.IO.Core.Helper.TXC
                 {
                     ListPatternFinder patternfinder = new ListPatternFinder();
 
-                    // The kept results' stop lists, then the candidate's; the counter i carries
-                    // across candidates, so keys keep growing.
+                    // The stop lists kept for this direction, then the candidate's; the counter i
+                    // carries across candidates, so keys keep growing.
                     Dictionary<int, List<string>> compareJourneyLists =
-                        results.ToDictionary(e => i++, e => e.Value);
+                        results.Where(e => e.Key.Value == direction).ToDictionary(e => i++, e => e.Value);
 
                     compareJourneyLists.Add(i++, counterSequence.Value);
 
                     var searchResult = patternfinder.Find(compareJourneyLists,
                         TypeOfPatternFinder.FindOverlapPatternFromStart);
 
-                    // A candidate is kept only when the finder reports more than one pattern.
+                    // A candidate is kept only when the finder reports more than one pattern among
+                    // this direction's lists.
                     if (searchResult.Patterns.Count > 1)
                         results.Add(counterSequence.Key, counterSequence.Value);
                 }
