@@ -45,9 +45,8 @@ namespace Privora.IO.Core.Services
                 List<string> result = new List<string>();
 
                 var entries = zipFile.Cast<ZipEntry>().ToList();
-                // The total uses exact name matches while the loop below matches by suffix, so
-                // with a filter the reported total can differ from the bytes actually copied.
-                long totalLength = entries.Where(z => filteredFileNames == null || filteredFileNames.Contains(z.Name)).Sum(z => z.Size);
+                // The total uses the same name-ending match as the loop below.
+                long totalLength = entries.Where(z => filteredFileNames == null || filteredFileNames.Any(z.Name.EndsWith)).Sum(z => z.Size);
                 var processedPerFile = new Dictionary<string, long>();
 
                 // Normalised to an absolute path with a trailing separator so the prefix check

@@ -82,6 +82,20 @@ namespace GARLELIO.Tests.PrivoraIOCore
         }
 
         [Fact]
+        public void Zip_ProgressTotalsTheEntriesTheFilterEndingMatches()
+        {
+            var txc = SampleFiles.Txc(Folder);
+            var zip = Path.Combine(Folder, "a.zip");
+            var zipService = AutofacDependencyInjector.ResolveService<IZipService>();
+            zipService.Compress(new[] { txc }, zip);
+            var totals = new List<long>();
+
+            zipService.ExtractZipFile(zip, Path.Combine(Folder, "out"), new List<string> { "wo.xml" }, p => totals.Add(p.Total));
+
+            Assert.Equal(new FileInfo(txc).Length, totals.Last());
+        }
+
+        [Fact]
         public void DataFiles_CsvExcelAndDbfLoadTheirColumnsAndRows()
         {
             var csv = SampleFiles.Write(Folder, "stops.csv", "Code,Name\n1800A,\"Alpha, East\"\n1800B,Beta\n");
