@@ -89,6 +89,18 @@ namespace GARLELIO.Tests.Geometry
             Assert.Equal(rounded, simplified.NumPoints == circle.NumPoints);
         }
 
+        [Fact]
+        public void SimplifyPolygon_RoundsTheCoordinatesToTwoDecimals()
+        {
+            var circle = (Polygon)new NetTopologySuite.Geometries.Point(530500.123456789, 180200.987654321).Buffer(100, 8);
+            circle.SRID = 27700;
+
+            var simplified = Resolve<IDataCutterGeometryService>().SimplifyPolygon(circle);
+
+            Assert.Equal(530600.12, simplified.Coordinates.Max(c => c.X));
+            Assert.Equal(27700, simplified.SRID);
+        }
+
         [Theory]
         [InlineData("GEOMETRYCOLLECTION(POLYGON((0 0,10 0,10 10,0 10,0 0)),POLYGON((5 5,15 5,15 15,5 15,5 5)))", 175)]
         [InlineData("GEOMETRYCOLLECTION(POLYGON((0 0,10 0,10 10,0 10,0 0)),POLYGON((20 0,30 0,30 10,20 10,20 0)))", 300)]

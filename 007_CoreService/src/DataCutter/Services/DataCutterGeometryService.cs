@@ -2,6 +2,7 @@ using Core.Contract.Extensions;
 using Core.Contract.Interfaces.DataCutter.Services;
 using NetTopologySuite.Geometries;
 using NetTopologySuite.Operation.Union;
+using NetTopologySuite.Precision;
 using NetTopologySuite.Simplify;
 using System;
 using System.Linq;
@@ -61,8 +62,8 @@ namespace Core.Service.DataCutter.Services
 
         private Polygon ReduceCoordinatePrecision(Polygon polygon)
         {
-            var gf = new GeometryFactory(_precisionModel, polygon.SRID);
-            return gf.CreateGeometry(polygon) as Polygon;
+            // Pointwise, so each coordinate is rounded and the polygon stays a polygon.
+            return GeometryPrecisionReducer.ReducePointwise(polygon, _precisionModel) as Polygon;
         }
 
         public Polygon ConvertToPolygon(GeometryCollection geometryCollection)
