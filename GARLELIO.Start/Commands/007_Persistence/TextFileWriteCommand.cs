@@ -27,7 +27,8 @@ namespace GARLELIO.Start.Commands.Persistence
         {
             try
             {
-                AutofacDependencyInjector.ResolveService<IFileWriterService>().WriteToText(arguments[0], arguments.Skip(1).ToList());
+                // The full path, as the program's save dialogs give it.
+                AutofacDependencyInjector.ResolveService<IFileWriterService>().WriteToText(Path.GetFullPath(arguments[0]), arguments.Skip(1).ToList());
             }
             catch (CoreGenericException exception)
             {
