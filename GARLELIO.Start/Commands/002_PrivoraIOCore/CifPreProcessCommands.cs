@@ -50,6 +50,11 @@ namespace GARLELIO.Start.Commands.PrivoraIOCore
 
         private static string Text(object value)
         {
+            // An exception step's QE line by its dates and whether the journeys run on them.
+            if (value is QELine exception)
+            {
+                return $"{exception.StartOfExceptionalPeriod:yyyy-MM-dd}..{exception.EndOfExceptionalPeriod:yyyy-MM-dd},{exception.OperationCode}";
+            }
             return value is IEnumerable list && !(value is string) ? "[" + string.Join(",", list.Cast<object>()) + "]" : value?.ToString();
         }
     }
