@@ -26,7 +26,7 @@ namespace GARLELIO.Start.Commands.Geometry
 
         public override string Usage => "<stops.csv> <distance-m> | <stops.csv> <time-min> <walk-km/h>";
 
-        public override string Description => "prints the catchment grid points around the stops (lines code,name,x,y)";
+        public override string Description => "prints the catchment grid points around the stops (stops.csv lines code,name,x,y; printed lines id,x,y)";
 
         public override int MinimumArguments => 2;
 
