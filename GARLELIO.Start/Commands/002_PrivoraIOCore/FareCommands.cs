@@ -13,13 +13,14 @@ namespace GARLELIO.Start.Commands.PrivoraIOCore
 {
     /// <summary>
     /// Reading a ticket-machine fare workbook with the reader of its kind; the NaPTAN codes the
-    /// stops are checked against are the ones the stop sheets hold.
+    /// stops are checked against are the ones of the known-stops file (a code a line) when given,
+    /// else the ones the stop sheets hold.
     /// </summary>
     internal static class FareWorkbooks
     {
         public const string Usage = "<workbook.xls|xlsx> <ticketer|vixerg> <inbound-sheet> <outbound-sheet>";
 
-        public static TicketMachineService Read(string[] arguments, out List<string> exceptions)
+        public static TicketMachineService Read(string[] arguments, string knownStops, out List<string> exceptions)
         {
             if (!File.Exists(arguments[0]))
             {
@@ -28,13 +29,14 @@ namespace GARLELIO.Start.Commands.PrivoraIOCore
             BaseReader reader;
             try
             {
-                var naptan = new HashSet<string>();
+                var naptan = knownStops == null ? new HashSet<string>() : new HashSet<string>(File.ReadAllLines(knownStops).Select(l => l.Trim()));
                 var notFareSheets = new[] { arguments[2], arguments[3] };
                 reader = arguments[1] == "ticketer" ? new TicketerFareReader(arguments[0], arguments[2], arguments[3], notFareSheets, naptan)
                     : arguments[1] == "vixerg" ? (BaseReader)new VixErgFareReader(arguments[0], arguments[2], arguments[3], notFareSheets, naptan)
                     : throw new UsageException($"'{arguments[1]}' is not ticketer or vixerg");
-                // Stops are checked against NaPTAN; here every code of a stop sheet counts as known.
-                foreach (var sheet in notFareSheets)
+                // Stops are checked against NaPTAN; without a known-stops file every code of a stop
+                // sheet counts as known.
+                foreach (var sheet in knownStops == null ? notFareSheets : new string[0])
                 {
                     var workbook = reader.LoadWorkbook(arguments[0]);
                     if (workbook.GetSheet(sheet) != null)
@@ -65,15 +67,17 @@ namespace GARLELIO.Start.Commands.PrivoraIOCore
     {
         public override string Name => "fares-read";
 
-        public override string Usage => FareWorkbooks.Usage;
+        public override string Usage => FareWorkbooks.Usage + " [known-stops.txt]";
 
         public override string Description => "reads a ticket-machine fare workbook and prints its stops, fare triangles and problems";
 
         public override int MinimumArguments => 4;
 
+        public override int MaximumArguments => 5;
+
         public override int Run(string[] arguments)
         {
-            var service = FareWorkbooks.Read(arguments, out var exceptions);
+            var service = FareWorkbooks.Read(arguments, arguments.Length > 4 ? arguments[4] : null, out var exceptions);
             exceptions.ForEach(e => Console.WriteLine($"problem {e}"));
             if (service == null)
             {
@@ -98,15 +102,17 @@ namespace GARLELIO.Start.Commands.PrivoraIOCore
     {
         public override string Name => "fares-to-gtfs";
 
-        public override string Usage => FareWorkbooks.Usage + " <operator> <out-folder>";
+        public override string Usage => FareWorkbooks.Usage + " <operator> <out-folder> [known-stops.txt]";
 
         public override string Description => "converts the fares of a workbook into GTFS fare files (attributes, rules, products, stages)";
 
         public override int MinimumArguments => 6;
 
+        public override int MaximumArguments => 7;
+
         public override int Run(string[] arguments)
         {
-            var service = FareWorkbooks.Read(arguments, out var exceptions);
+            var service = FareWorkbooks.Read(arguments, arguments.Length > 6 ? arguments[6] : null, out var exceptions);
             exceptions.ForEach(e => Console.WriteLine($"problem {e}"));
             if (service == null)
             {
