@@ -82,6 +82,20 @@ namespace GARLELIO.Tests.PrivoraIOCore
         }
 
         [Fact]
+        public void Zip_ProgressTotalsTheEntriesTheFilterEndingMatches()
+        {
+            var txc = SampleFiles.Txc(Folder);
+            var zip = Path.Combine(Folder, "a.zip");
+            var zipService = AutofacDependencyInjector.ResolveService<IZipService>();
+            zipService.Compress(new[] { txc }, zip);
+            var totals = new List<long>();
+
+            zipService.ExtractZipFile(zip, Path.Combine(Folder, "out"), new List<string> { "wo.xml" }, p => totals.Add(p.Total));
+
+            Assert.Equal(new FileInfo(txc).Length, totals.Last());
+        }
+
+        [Fact]
         public void DataFiles_CsvExcelAndDbfLoadTheirColumnsAndRows()
         {
             var csv = SampleFiles.Write(Folder, "stops.csv", "Code,Name\n1800A,\"Alpha, East\"\n1800B,Beta\n");
@@ -183,6 +197,26 @@ namespace GARLELIO.Tests.PrivoraIOCore
             var patterns = ExtractJourneyPatterStops.FindStopsByJourneyPattern(txc);
 
             Assert.Equal(new[] { "JP1 outbound", "JP4 outbound", "JP2 inbound" }, patterns.Keys.Select(k => $"{k.Key} {k.Value}"));
+        }
+
+        [Fact]
+        public void TxcPatternStops_DropsARepeatOfTheLongestInboundPatternAsOfTheOutbound()
+        {
+            global::Privora.IO.Txc.Model.TransXChange txc;
+            using (var stream = File.OpenRead(SampleFiles.Txc(Folder)))
+            {
+                txc = new TxcXmlService().Load(stream);
+            }
+            // JP5 repeats JP2 inbound, as JP3 repeats JP1 outbound.
+            var back = txc.Services[0].StandardServices[0].JourneyPatterns.Single(p => p.Id == "JP2");
+            txc.Services[1].StandardServices[0].JourneyPatterns.Add(new global::Privora.IO.Txc.Model.JourneyPattern
+            {
+                Id = "JP5", Direction = "inbound", JourneyPatternSectionRefs = back.JourneyPatternSectionRefs
+            });
+
+            var patterns = ExtractJourneyPatterStops.FindStopsByJourneyPattern(txc);
+
+            Assert.Equal(new[] { "JP1 outbound", "JP2 inbound" }, patterns.Keys.Select(k => $"{k.Key} {k.Value}"));
         }
 
         [Fact]
