@@ -28,6 +28,10 @@ namespace Core.Service
                     .RemoveAll(method => !method.IsPublic);
 
                 cfg.CreateMissingTypeMaps = true;
+                // Missing maps take the members of the same names and leave the others as they are
+                // (a calculation's header gets its id, valid range and results set after mapping),
+                // so they are not checked for members without a source.
+                cfg.ValidateInlineMaps = false;
 
                 // Results is ignored so mapping a header never pulls its result rows into the
                 // contract.

@@ -217,8 +217,10 @@ namespace Core.Service.Spitfire
         /// One result per origin and destination pair of the adaptor's output, ordered by origin id
         /// and then destination id. A pair that is not connected gets the ignore value as its time
         /// and distance. The distance is part of the enhanced output: without it the distance is
-        /// the ignore value too. The path steps are kept, and the path is saved, when the adaptor
-        /// returned them.
+        /// the ignore value too. Whether a connected pair is walked all the way is kept, as the CSV
+        /// output writes it; the interchanges, the waiting and walking times and the time on each
+        /// mode only with the enhanced output. The path steps are kept, and the path is saved, when
+        /// the adaptor returned them.
         /// </summary>
         private static List<global::Spitfire.Contract.Result> ConvertODPathToResult(Dictionary<(int, int), ExtendedODPathItem> results, int ignoreValue, bool calculateEnhancedOutput, CancellationToken cancellationToken)
         {
@@ -236,6 +238,11 @@ namespace Core.Service.Spitfire
                     TotalJourneyTime = isConnected ? pathItem.TotalJourneyTime : ignoreValue,
                     TotalJourneyDistance = isConnected && calculateEnhancedOutput ? pathItem.TotalJourneyDistance : ignoreValue,
                     BestDepartureTime = pathItem.BestDepartureTime,
+                    IsDirectWalk = isConnected ? pathItem.BreakDown == JourneyBreakDown.TotalWalk : null,
+                    NumberOfInterchanges = calculateEnhancedOutput ? pathItem.NumberOfInterchanges : null,
+                    TotalWaitingTime = calculateEnhancedOutput ? pathItem.TotalWaitTime : null,
+                    TotalWalkingTime = calculateEnhancedOutput ? pathItem.TimeOnEachMode.GetValueOrDefault(JourneyType.Walk) : null,
+                    TimeOnEachMode = calculateEnhancedOutput ? pathItem.TimeOnEachMode : null,
                     Route = pathItem.Route,
                     SavePath = pathItem.Route != null
                 });
@@ -268,5 +275,15 @@ namespace Core.Service.Spitfire
     class RaptorPTResult : PTResult
     {
         public short BestDepartureTime { get; set; }
+
+        public bool? IsDirectWalk { get; set; }
+
+        public int? NumberOfInterchanges { get; set; }
+
+        public double? TotalWaitingTime { get; set; }
+
+        public double? TotalWalkingTime { get; set; }
+
+        public Dictionary<JourneyType, float> TimeOnEachMode { get; set; }
     }
 }

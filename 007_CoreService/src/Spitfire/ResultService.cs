@@ -7,6 +7,7 @@ using Core.Contract.Interfaces.Spitfire;
 using Core.Contract.Spitfire;
 using Core.Contract.Spitfire.DataTransferObjects;
 using Core.Contract.ViewModels;
+using GARLELIO.Services.Data.Entities;
 using PointMap.Geometry;
 
 namespace Core.Service.Spitfire
@@ -18,9 +19,10 @@ namespace Core.Service.Spitfire
     public class ResultService : BaseService, IResultService
     {
         /// <summary>
-        /// Stores one row per result, numbered from 1, with its origin's name and coordinates, and
-        /// then one row for every origin without any result, with no destination and the ignore
-        /// value as its time and distance.
+        /// Stores one row per result, numbered from 1, with its origin's name and coordinates and the
+        /// journey's detail (with its time on each mode) that a public transport result carries,
+        /// and then one row for every origin without any result, with no destination and the
+        /// ignore value as its time and distance.
         /// </summary>
         public void InsertResultsAddMissing(IReadOnlyList<global::Spitfire.Contract.Result> results, IEnumerable<PrivoraPoint> origins, ResultHeaderContract resultHeader, IBusyMessage busyMessage = null, CancellationToken cancellationToken = default)
         {
@@ -31,7 +33,7 @@ namespace Core.Service.Spitfire
                 cancellationToken.ThrowIfCancellationRequested();
                 originsById.TryGetValue(result.OriginId, out var origin);
                 rows.Add(CreateRow(resultHeader, origin, result.OriginId, result.DestinationId, result.TotalJourneyTime, result.TotalJourneyDistance,
-                                   (result as RaptorPTResult)?.BestDepartureTime));
+                                   result as RaptorPTResult));
             }
 
             var originsWithResult = new HashSet<int>(results.Select(r => r.OriginId));
@@ -43,9 +45,10 @@ namespace Core.Service.Spitfire
             var resultId = 1;
             rows.ForEach(r => r.ResultId = resultId++);
             InsertRange(rows, resultHeader.HeaderId, true, busyMessage, cancellationToken);
+            InsertJourneyBreakDowns(rows, busyMessage, cancellationToken);
         }
 
-        private static GARLELIO.Services.Data.Entities.Result CreateRow(ResultHeaderContract resultHeader, PrivoraPoint origin, int originId, int? destinationId, double time, double distance, short? bestVisitTime)
+        private static GARLELIO.Services.Data.Entities.Result CreateRow(ResultHeaderContract resultHeader, PrivoraPoint origin, int originId, int? destinationId, double time, double distance, RaptorPTResult raptorResult)
         {
             return new GARLELIO.Services.Data.Entities.Result
             {
@@ -59,8 +62,44 @@ namespace Core.Service.Spitfire
                 DestinationId = destinationId,
                 TotalJourneyTime = time,
                 TotalJourneyDistance = distance,
-                BestVisitTime = bestVisitTime
+                BestVisitTime = raptorResult?.BestDepartureTime,
+                IsDirectWalk = raptorResult?.IsDirectWalk,
+                NumberOfInterchanges = raptorResult?.NumberOfInterchanges,
+                TotalWaitingTime = raptorResult?.TotalWaitingTime,
+                TotalWalkingTime = raptorResult?.TotalWalkingTime,
+                JourneyBreakDowns = raptorResult?.TimeOnEachMode?.Select(mode => new JourneyBreakDowns
+                {
+                    ResultHeaderId = resultHeader.HeaderId,
+                    JourneyType = (int)mode.Key,
+                    JourneyTime = mode.Value
+                }).ToList()
             };
+        }
+
+        /// <summary>
+        /// Stores the time on each mode of the rows, each under its row, with one bulk copy; the
+        /// database numbers them.
+        /// </summary>
+        private void InsertJourneyBreakDowns(List<GARLELIO.Services.Data.Entities.Result> rows, IBusyMessage busyMessage, CancellationToken cancellationToken)
+        {
+            var breakDowns = rows.Where(r => r.JourneyBreakDowns != null).SelectMany(r => r.JourneyBreakDowns, (r, breakDown) => { breakDown.ResultId = r.ResultId; return breakDown; }).ToList();
+            if (breakDowns.Count == 0)
+            {
+                return;
+            }
+
+            using (var table = BulkCopyService.CreateTable<JourneyBreakDowns>())
+            {
+                table.Columns.Remove(nameof(JourneyBreakDowns.JourneyBreakDownsId));
+                foreach (var breakDown in breakDowns)
+                {
+                    cancellationToken.ThrowIfCancellationRequested();
+                    BulkCopyService.AddRow(table, breakDown, cancellationToken);
+                }
+
+                BulkCopyService.NumberOfRecords = breakDowns.Count;
+                BulkCopyService.CopyData(table, false, SettingsService.GetBulkCopyChunkSize(), busyMessage, cancellationToken);
+            }
         }
 
         /// <summary>

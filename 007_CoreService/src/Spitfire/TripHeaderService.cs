@@ -5,6 +5,7 @@ using System.Threading;
 using Core.Common.Enum;
 using Core.Contract.Interfaces.Spitfire;
 using Core.Contract.Spitfire;
+using Core.Service.StopFrequency;
 using TripHeader = GARLELIO.Services.Data.Entities.TripHeader;
 
 namespace Core.Service.Spitfire
@@ -57,7 +58,63 @@ namespace Core.Service.Spitfire
 
         public IList<TripHeaderModel> GetSuspendedItems(int headerId) => throw new NotSupportedException("Nothing in the program calls GetSuspendedItems.");
 
+        /// <summary>
+        /// The trips of the network that run on the day on services of the vehicle types, each with
+        /// its service's vehicle type and its times, in the order of their ids, at the stops it
+        /// leaves at or after the start time and reaches by the end time; a trip with no such time
+        /// is left out.
+        /// </summary>
         public IList<TripHeaderWithService> GetTripHeadersForSpecificDay(int ptNetworkId, IEnumerable<Privora.IO.Contract.CIF.Lite.VehicleType> vehicleTypes, DaysEnum day, int startTime, int endTime, CancellationToken cancellationToken = default)
-            => throw new NotSupportedException("Nothing in the program calls GetTripHeadersForSpecificDay.");
+        {
+            var types = vehicleTypes.Select(v => (int)v).ToList();
+            using (var dbContext = DbContextFactory.CreateContextBasedonActiveProject())
+            {
+                var tripTimes = (from tripTime in dbContext.TripTimes
+                                 where tripTime.PTNetworkId == ptNetworkId && tripTime.StopId != null
+                                       && tripTime.DepartureTime >= startTime && tripTime.ArrivalTime <= endTime
+                                 join tripHeader in StopFrequencyService.RunningOn(dbContext.TripHeaders.Where(t => t.PTNetworkId == ptNetworkId), day) on tripTime.TripHeaderId equals (int?)tripHeader.TripHeaderId
+                                 join routeHeader in dbContext.RouteHeaders.Where(r => r.PTNetworkId == ptNetworkId) on tripHeader.RouteHeaderId equals (int?)routeHeader.RouteHeaderId
+                                 join service in dbContext.Services.Where(s => s.PTNetworkId == ptNetworkId && types.Contains(s.VehicleType)) on routeHeader.ServiceId equals (int?)service.ServiceId
+                                 orderby tripTime.TripTimeId
+                                 select new { tripTime.TripTimeId, tripTime.StopId, tripTime.ArrivalTime, tripTime.DepartureTime, TripHeader = tripHeader, service.VehicleType })
+                                .ToList();
+                cancellationToken.ThrowIfCancellationRequested();
+
+                return tripTimes.GroupBy(t => t.TripHeader.TripHeaderId).Select(trip =>
+                {
+                    var tripHeader = trip.First().TripHeader;
+                    var vehicleType = (Privora.IO.Contract.CIF.Lite.VehicleType)trip.First().VehicleType;
+                    return new TripHeaderWithService
+                    {
+                        PTNetworkId = ptNetworkId,
+                        TripHeaderId = trip.Key,
+                        RouteHeaderId = tripHeader.RouteHeaderId.Value,
+                        Code = tripHeader.Code,
+                        StartDate = tripHeader.StartDate.GetValueOrDefault(),
+                        EndDate = tripHeader.EndDate.GetValueOrDefault(),
+                        Monday = tripHeader.Monday,
+                        Tuesday = tripHeader.Tuesday,
+                        Wednesday = tripHeader.Wednesday,
+                        Thursday = tripHeader.Thursday,
+                        Friday = tripHeader.Friday,
+                        Saturday = tripHeader.Saturday,
+                        Sunday = tripHeader.Sunday,
+                        BankHoliday = tripHeader.BankHoliday,
+                        Suspend = tripHeader.Suspend,
+                        VehicleType = vehicleType,
+                        TripTimes = trip.Select(t => new Privora.IO.Contract.CIF.Lite.TripTime
+                        {
+                            PTNetworkId = ptNetworkId,
+                            TripTimeId = t.TripTimeId,
+                            TripHeaderId = trip.Key,
+                            StopId = t.StopId.Value,
+                            ArrivalTime = t.ArrivalTime.Value,
+                            DepartureTime = t.DepartureTime.Value,
+                            VehicleType = vehicleType
+                        }).ToList()
+                    };
+                }).ToList();
+            }
+        }
     }
 }

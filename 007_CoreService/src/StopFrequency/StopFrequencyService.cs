@@ -160,7 +160,7 @@ namespace Core.Service.StopFrequency
         /// The trips that run on the day (its column holds "1"); for several days, the ones that run
         /// on the first of them.
         /// </summary>
-        private static IQueryable<TripHeaderEntity> RunningOn(IQueryable<TripHeaderEntity> tripHeaders, DaysEnum day)
+        internal static IQueryable<TripHeaderEntity> RunningOn(IQueryable<TripHeaderEntity> tripHeaders, DaysEnum day)
         {
             if (day.HasFlag(DaysEnum.Monday)) return tripHeaders.Where(t => t.Monday == "1");
             if (day.HasFlag(DaysEnum.Tuesday)) return tripHeaders.Where(t => t.Tuesday == "1");

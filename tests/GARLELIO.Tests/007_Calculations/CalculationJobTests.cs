@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Threading;
 using System.Threading.Tasks;
 using Core.Common;
@@ -21,6 +22,7 @@ using GARLELIO.Start;
 using NPOI.XSSF.UserModel;
 using PointMap.Geometry;
 using Spitfire.Contract;
+using Spitfire.Contract.Model.ShortestPathFinder.PublicTransportV2;
 using Xunit;
 
 namespace GARLELIO.Tests.Calculations
@@ -153,6 +155,36 @@ namespace GARLELIO.Tests.Calculations
             Assert.Equal(new[] { "1_10_451200_208000.csv", "2_99.csv" }, _directory.GetFiles("*.csv").Select(f => f.Name).OrderBy(n => n));
             Assert.Equal(new[] { "Row,RoadLinkId,Name,Length,Speed,CumulativeDistance,CumulativeCost", "1,,High Street,400,4.8,400,5" },
                          File.ReadAllLines(Path.Combine(_directory.FullName, "1_10_451200_208000.csv")));
+        }
+
+        [Fact]
+        public void RunRaptorCalculation_KeepsEachJourneysDetailForTheResultStore()
+        {
+            var calcParams = GARLELIO.Tests.Spitfire.RaptorAdaptorTests.Params((1, 1, 800, 800), (1, 2, 810, 810), (2, 2, 815, 815), (2, 3, 830, 830));
+            calcParams.Destinations.Add(new PrivoraPoint(0, 110) { Id = 10 });
+            calcParams.CalculateEnhancedOutput = true;
+            var source = new RaptorCalculationOptionSource { RaptorCalculationType = RaptorCalculationType.DepartAt, WorkingPeriodDepartureTime = new DateTime(2025, 1, 6, 7, 55, 0) };
+            var resultStore = DispatchProxy.Create<IResultHeaderService, ResultStore>();
+
+            new RaptorIntegrationService(new RaptorAdaptor(), AutofacDependencyInjector.ResolveService<ICalculationService>(), resultStore, null, null).RunRaptorCalculation(source, calcParams);
+
+            // To C: A to B and B to C with 9 minutes of waiting; to the point 50 m off: walked.
+            string Detail(RaptorPTResult r) => $"{r.IsDirectWalk} {r.NumberOfInterchanges} {r.TotalWaitingTime:0.##} {r.TotalWalkingTime:0.##} " + string.Join(",", r.TimeOnEachMode.Select(m => $"{m.Key}={m.Value:0.##}"));
+            Assert.Equal(new[] { "False 1 9 3 Walk=3,Journey=25", "True 0 0 0.83 Walk=0.83" }, ((ResultStore)resultStore).Header.Results.Cast<RaptorPTResult>().Select(Detail));
+        }
+
+        /// <summary>
+        /// Takes the place of the database's result store: keeps the header it is given to insert.
+        /// </summary>
+        public class ResultStore : DispatchProxy
+        {
+            public ResultHeaderContract Header;
+
+            protected override object Invoke(MethodInfo targetMethod, object[] args)
+            {
+                Header = (ResultHeaderContract)args[1];
+                return 0;
+            }
         }
 
         [Fact]

@@ -18,7 +18,7 @@ namespace GARLELIO.Tests.Spitfire
     /// </summary>
     public class RaptorAdaptorTests
     {
-        private static PTCalculationParams Params(params (int Trip, int Stop, int Arrival, int Departure)[] times)
+        internal static PTCalculationParams Params(params (int Trip, int Stop, int Arrival, int Departure)[] times)
         {
             var network = new PTNetwork();
             network.Stops.AddRange(new[] { Stop(1, "A", 0), Stop(2, "B", 1000), Stop(3, "C", 2000) });
