@@ -63,6 +63,13 @@ namespace DataCutterServer
         public TimeSpan TokenLifetime { get; set; } = TimeSpan.FromHours(1);
 
         /// <summary>
+        /// The one login that gets a token; while Username is null every login is refused.
+        /// </summary>
+        public string Username { get; set; }
+
+        public string Password { get; set; }
+
+        /// <summary>
         /// The requests answered so far, as "METHOD /path STATUS".
         /// </summary>
         public IReadOnlyList<string> Requests
@@ -180,7 +187,9 @@ namespace DataCutterServer
         }
 
         /// <summary>
-        /// Any non-empty user name and password gets a token for <see cref="TokenLifetime"/>.
+        /// Only <see cref="Username"/> with <see cref="Password"/> gets a token, valid for
+        /// <see cref="TokenLifetime"/>: a JWT whose "exp" claim is its expiry (unsigned, as only this
+        /// server checks it, by its whole text).
         /// </summary>
         private void Login(HttpListenerRequest request, HttpListenerResponse response)
         {
@@ -207,14 +216,15 @@ namespace DataCutterServer
             {
             }
 
-            if (string.IsNullOrEmpty(username) || string.IsNullOrEmpty(password))
+            if (Username == null || username != Username || password != Password)
             {
-                Write(response, HttpStatusCode.Unauthorized, "text/plain", Encoding.UTF8.GetBytes("A user name and a password are needed."));
+                Write(response, HttpStatusCode.Unauthorized, "text/plain", Encoding.UTF8.GetBytes("The user name or password is incorrect."));
                 return;
             }
 
-            var token = Convert.ToBase64String(Guid.NewGuid().ToByteArray());
-            _tokens[token] = DateTime.UtcNow + TokenLifetime;
+            var expiry = DateTime.UtcNow + TokenLifetime;
+            var token = $"{Base64Url(Json(new { Alg = "none", Typ = "JWT" }))}.{Base64Url(Json(new { Sub = username, Exp = new DateTimeOffset(expiry).ToUnixTimeSeconds() }))}.{Base64Url(Guid.NewGuid().ToByteArray())}";
+            _tokens[token] = expiry;
             Write(response, HttpStatusCode.OK, "application/json", Json(new { AccessToken = token, RefreshToken = Convert.ToBase64String(Guid.NewGuid().ToByteArray()) }));
         }
 
@@ -384,6 +394,11 @@ namespace DataCutterServer
             }
 
             return values;
+        }
+
+        private static string Base64Url(byte[] value)
+        {
+            return Convert.ToBase64String(value).TrimEnd('=').Replace('+', '-').Replace('/', '_');
         }
 
         private static byte[] Json(object value)

@@ -12,17 +12,19 @@ namespace DataCutterServer
         {
             if (args.Length == 0 || args.Length % 2 == 0)
             {
-                Console.Error.WriteLine("usage: DataCutterServer <data-folder> [--port N] [--releases release-notes.xml] [--defer-above N]");
+                Console.Error.WriteLine("usage: DataCutterServer <data-folder> [--port N] [--login user:password] [--releases release-notes.xml] [--defer-above N]");
                 return 1;
             }
 
             int port = 0, deferAbove = 1000;
             string releases = null;
+            string[] login = { null, null };
             for (var i = 1; i < args.Length; i += 2)
             {
                 switch (args[i])
                 {
                     case "--port": port = int.Parse(args[i + 1]); break;
+                    case "--login": login = args[i + 1].Split(':', 2); break;
                     case "--releases": releases = args[i + 1]; break;
                     case "--defer-above": deferAbove = int.Parse(args[i + 1]); break;
                     default:
@@ -31,7 +33,7 @@ namespace DataCutterServer
                 }
             }
 
-            using (var server = new DataCutterServer(args[0], releases, port) { DeferAbove = deferAbove })
+            using (var server = new DataCutterServer(args[0], releases, port) { DeferAbove = deferAbove, Username = login[0], Password = login.Length > 1 ? login[1] : string.Empty })
             using (var stop = new ManualResetEventSlim())
             {
                 Console.CancelKeyPress += (sender, e) =>

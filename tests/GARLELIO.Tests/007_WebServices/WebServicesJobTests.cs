@@ -20,7 +20,6 @@ using Core.Contract.Interfaces.DataCutter.Api;
 using Core.Contract.Interfaces.DataCutter.Api.Exceptions;
 using Core.Contract.Interfaces.DataCutter.Api.Requests;
 using Core.Contract.Interfaces.DataCutter.Api.Results;
-using Core.Contract.Interfaces.DataCutter.Responses;
 using Core.Contract.Interfaces.DataCutter.Services;
 using Core.Contract.Interfaces.DataCutter.Services.Models;
 using Core.Contract.Interfaces.DataCutter.Wfs;
@@ -54,7 +53,7 @@ namespace GARLELIO.Tests.WebServices
             File.WriteAllText(Path.Combine(_folder, "OS_OpenRoads.tsv"), "Location\tRoadClassification\nLINESTRING (0.1 0.1, 0.2 0.2)\tA Road\nLINESTRING (0.5 0.5, 2 2)\tB Road\nLINESTRING (5 5, 6 6)\tA Road\n");
             File.WriteAllText(Path.Combine(_folder, "Privora_PublicTransport.tsv"), "StopLocations\tImportQuarter\nMULTIPOINT ((0.1 0.1))\t2024Q1\nMULTIPOINT ((7 7))\t2024Q2\n");
             File.WriteAllText(Path.Combine(_folder, "Privora_PublicTransport.snapshots.tsv"), "Name\tStart\tEnd\nSpring\t2024-04-08\t2024-04-14\n");
-            _server = new DataCutterServer.DataCutterServer(_folder, Path.Combine(_folder, "releases.xml"));
+            _server = new DataCutterServer.DataCutterServer(_folder, Path.Combine(_folder, "releases.xml")) { Username = "user", Password = "password" };
             _server.Start();
             Settings.Default.DataCutterApiAddress = _server.Address;
             Settings.Default.UpdatesLink = _server.Address + "Releases.xml";
@@ -136,6 +135,17 @@ namespace GARLELIO.Tests.WebServices
         }
 
         [Fact]
+        public async Task Login_WithAWrongPassword_IsRefusedAndCachesNoToken()
+        {
+            var login = await AutofacDependencyInjector.ResolveService<IDataCutterAuthenticateService>().Login("user", "wrong", default);
+
+            Assert.False(login.Succeeded);
+            Assert.Equal(HttpStatusCode.Unauthorized, login.StatusCode);
+            Assert.Contains("The username or password is incorrect.", login.Messages);
+            Assert.False(AutofacDependencyInjector.ResolveService<IMemoryCacheService>().TryGet<DataCutterTokenCacheItem>(out _));
+        }
+
+        [Fact]
         public async Task DownloadFileAsync_TheOrderOfADeferredRequest_IsDownloadedWithANewTokenAfter401()
         {
             _server.DeferAbove = 0;
@@ -193,15 +203,12 @@ namespace GARLELIO.Tests.WebServices
         }
 
         /// <summary>
-        /// Logs in to the stand-in and caches the token as the sign-in does.
+        /// Logs in to the stand-in through the sign-in service, which caches the token.
         /// </summary>
         private static async Task<string> LoginAsync()
         {
-            using var client = new HttpClient();
-            using var response = await client.PostAsJsonAsync(DataCutterApiAddress.Login, new { Username = "user", Password = "password" });
-            var token = (await response.Content.ReadFromJsonAsync<LoginResponse>()).AccessToken;
-            AutofacDependencyInjector.ResolveService<IMemoryCacheService>().Save(new DataCutterTokenCacheItem("user", new NetworkCredential(string.Empty, token).SecurePassword, DateTime.UtcNow.AddHours(1)));
-            return token;
+            var login = await AutofacDependencyInjector.ResolveService<IDataCutterAuthenticateService>().Login("user", "password", default);
+            return login.Data.AccessToken;
         }
     }
 }
