@@ -218,8 +218,8 @@ namespace Core.Map
                     throw new Exception(string.Format("Create a map overlay for {0}", ApplicationLifeTimeService.CurrentSettings.MapTypeSettings.BackgroundMapType));
             }
 
-            // The proxy is applied only to layers that implement IHttpRequestService. If no proxy
-            // is built, the layer's existing proxy stays.
+            // Every tile layer implements IHttpRequestService. If no proxy is built, the layer's
+            // existing proxy stays.
             if (asyncLayer != null && Settings.SelectedMapType.WebProxyEnabled)
             {
                 var instance = asyncLayer as IHttpRequestService;

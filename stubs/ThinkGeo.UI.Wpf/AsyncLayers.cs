@@ -8,7 +8,7 @@ using System.Windows.Controls;
 
 namespace ThinkGeo.Core
 {
-    public abstract class AsyncLayer : LayerBase
+    public abstract class AsyncLayer : LayerBase, IHttpRequestService
     {
         public bool IsOpen { get; private set; }
 

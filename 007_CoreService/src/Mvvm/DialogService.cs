@@ -1,6 +1,8 @@
 using System;
 using System.Collections.Generic;
+using Core.Contract.Controls;
 using Core.Contract.Interfaces.Mvvm;
+using Core.Themes.Controls;
 using Microsoft.Win32;
 
 namespace Core.Service.Mvvm
@@ -8,7 +10,8 @@ namespace Core.Service.Mvvm
     /// <summary>
     /// The file and folder dialogs of WPF. Filter applies to the file dialogs, DialogResult tells
     /// whether the last dialog was confirmed, and Projection is the projection the chosen files are
-    /// taken to be in: it is kept as set, as there is no projection dialog among these services.
+    /// in: when asked for, the user gives it as an EPSG code (the projection set is offered), and a
+    /// cancelled question cancels the choice.
     /// </summary>
     public class DialogService : IDialogService
     {
@@ -20,15 +23,20 @@ namespace Core.Service.Mvvm
 
         public IEnumerable<string> GetFiles(bool askForProjection = true, bool askForProjectionForEachFile = false)
         {
+            if (askForProjectionForEachFile)
+            {
+                throw new NotSupportedException("Nothing in the program asks a projection for each file: Projection holds one.");
+            }
+
             var dialog = new OpenFileDialog { Filter = Filter, Multiselect = true };
-            DialogResult = dialog.ShowDialog() == true;
+            DialogResult = dialog.ShowDialog() == true && (!askForProjection || AskForProjection(string.Join(", ", dialog.SafeFileNames)));
             return DialogResult ? dialog.FileNames : Array.Empty<string>();
         }
 
         public string GetFile(bool askForProjection = true)
         {
             var dialog = new OpenFileDialog { Filter = Filter };
-            DialogResult = dialog.ShowDialog() == true;
+            DialogResult = dialog.ShowDialog() == true && (!askForProjection || AskForProjection(dialog.SafeFileName));
             return DialogResult ? dialog.FileName : null;
         }
 
@@ -59,6 +67,23 @@ namespace Core.Service.Mvvm
         public string SaveToFolder(Guid? stateGuid = null, string initDirectory = null, string title = null)
         {
             return GetFolder(stateGuid, initDirectory, title);
+        }
+
+        /// <summary>
+        /// Asks the EPSG code of the files named and sets Projection from it; false when the
+        /// question is cancelled.
+        /// </summary>
+        private bool AskForProjection(string fileNames)
+        {
+            var input = new InputRequest { Label = "Projection (EPSG code) of " + fileNames, Value = Projection.ToString() };
+            input.CanSaveOnValueChange = () => int.TryParse(input.Value, out var code) && code > 0;
+            if (DialogHost.Show(new InputRequestControl("Projection", new List<InputRequest> { input })).GetAwaiter().GetResult() is not List<InputRequest>)
+            {
+                return false;
+            }
+
+            Projection = int.Parse(input.Value);
+            return true;
         }
     }
 }

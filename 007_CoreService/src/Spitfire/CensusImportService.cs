@@ -157,7 +157,7 @@ namespace Core.Service.Spitfire
                             }
                         }
 
-                        var demographicFilePathFromShape = GetFile("All Supported Types|*.xls;*.xlsx;*.csv|Excel Files (*.xls,*.xlsx)|*.xls;*.xlsx|CSV Files (*.csv)|*.csv");
+                        var demographicFilePathFromShape = GetFile("All Supported Types|*.xls;*.xlsx;*.csv|Excel Files (*.xls,*.xlsx)|*.xls;*.xlsx|CSV Files (*.csv)|*.csv", askForProjection: false);
                         if (string.IsNullOrEmpty(demographicFilePathFromShape))
                         {
                             return null;
@@ -231,10 +231,8 @@ namespace Core.Service.Spitfire
                 // type, so for shape imports that name must be one of the mapped (renamed) columns
                 // kept by ReadCensus.
                 var code = item.Attributes[importingParams.SelectedDemographicFileColumn].ToString();
-                // Source geometry is taken to be in the projection last set on the dialog service,
-                // which GetFile always sets to the active project's projection, so in practice
-                // this converts between the same two systems unless something else changes the
-                // dialog's projection.
+                // Source geometry is in the projection the user gave for the last file chosen
+                // with a projection (the spatial file, or a CSV with geometries).
                 var geometry = _projectionConverterService.ReProjection(item.Geometry, _dialogService.Projection, _activeProjectService.GetActiveProjectProjection());
                 var censusContract = new CensusContract
                 {
@@ -413,14 +411,18 @@ namespace Core.Service.Spitfire
             }
         }
 
-        private string GetFile(string filter)
+        private string GetFile(string filter, bool askForProjection = true)
         {
             _dialogService.Filter = filter;
-            // Every file dialog gets the active project projection, which the import later uses as
-            // the source projection.
-            _dialogService.Projection = _activeProjectService.GetActiveProjectProjection();
+            // The active project projection is offered for the file; the user's answer is the
+            // source projection of the import. A file chosen without the question (one without
+            // geometry) leaves the answer given for the spatial file.
+            if (askForProjection)
+            {
+                _dialogService.Projection = _activeProjectService.GetActiveProjectProjection();
+            }
 
-            return _dialogService.GetFile();
+            return _dialogService.GetFile(askForProjection);
         }
 
         private DemographicImportingSource CreateImportingSource(CensusImportingTypeEnum importingType, string fileDataPath, string shapeFilePath, IReadOnlyDictionary<string, string> columnMapper = null)

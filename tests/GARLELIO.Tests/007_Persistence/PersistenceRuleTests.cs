@@ -8,6 +8,7 @@ using System.Threading;
 using System.Xml.Linq;
 using Core.Common;
 using Core.Contract.Data;
+using Core.Contract.Data.Engines;
 using Core.Contract.Exceptions;
 using Core.Contract.IGeoCoder;
 using Core.Contract.Interfaces;
@@ -22,7 +23,7 @@ namespace GARLELIO.Tests.Persistence
     /// <summary>
     /// The rules the file jobs rest on: the summary form of the timetable log, a missing geocoder
     /// database, the project file's updates, migration and soft delete, the writer's way round a
-    /// locked file and the encryption key.
+    /// locked file, the encryption key and the names a database error gives its SQL Server engine.
     /// </summary>
     [Collection("Container")]
     public class PersistenceRuleTests : IDisposable
@@ -81,6 +82,17 @@ namespace GARLELIO.Tests.Persistence
 
             Assert.StartsWith("OSCodepoint is not installed", exception.Message);
             Assert.Equal(100, geocoder.Progress);
+        }
+
+        [Fact]
+        public void SqlServerEngines_NameTheLocalDbInstanceAndTheWindowsServiceOfTheConnection()
+        {
+            var localDb = AutofacDependencyInjector.ResolveService<ISqlServerLocalDbService>();
+            var sqlServer = AutofacDependencyInjector.ResolveService<ISqlServerService>();
+
+            Assert.Equal("MSSQLLocalDB", localDb.GetInstanceNameFromConnectionString(@"Data Source=(localdb)\MSSQLLocalDB;Initial Catalog=p"));
+            Assert.Equal("MSSQLSERVER", sqlServer.GetServiceNameFromConnectionString("Data Source=tcp:db01,1433;Initial Catalog=p"));
+            Assert.Equal("MSSQL$SQLEXPRESS", sqlServer.GetServiceNameFromConnectionString(@"Server=.\SQLEXPRESS;Database=p"));
         }
 
         [Fact]

@@ -143,6 +143,15 @@ namespace GARLELIO.Tests.DI
                     {
                         failures.Add($"{service.FullName}: {exception.GetBaseException().GetType().Name} {exception.GetBaseException().Message}");
                     }
+                    else
+                    {
+                        // WPF must be the only reason: each implementation has a constructor that
+                        // takes only registered services and services that need WPF.
+                        failures.AddRange(container.ComponentRegistry.RegistrationsFor(new TypedService(service))
+                                                   .Select(r => r.Activator.LimitType)
+                                                   .Where(t => !t.GetConstructors().Any(c => c.GetParameters().All(p => container.IsRegistered(p.ParameterType) || s_needWpf.ContainsKey(p.ParameterType.Name))))
+                                                   .Select(t => $"{service.FullName}: {t.Name} takes a service that nothing registers"));
+                    }
                 }
             }
 
