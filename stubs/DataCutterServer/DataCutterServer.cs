@@ -1,8 +1,9 @@
 // Stand-in for the DataCutter API and the release feed (the vendor's web services, which can't be
 // had here): a plain HTTP server on 127.0.0.1 that answers the endpoints the program calls from
 // the files it is given (see FeatureData.cs): login tokens, the WFS capabilities, hits and
-// features of the layers (answered at once, or deferred: 202, progress polls, then the order
-// download in byte ranges), the public-transport import quarters and the release notes.
+// features of the layers (tab-separated, or GML to a GML request; answered at once, or deferred:
+// 202, progress polls, then the order download in byte ranges), the public-transport import
+// quarters and the release notes.
 using System;
 using System.Collections.Concurrent;
 using System.Collections.Generic;
@@ -264,17 +265,20 @@ namespace DataCutterServer
                 return;
             }
 
-            // An area without features is refused, as the service does.
+            // An area without features is refused with the text the importers go on from.
             if (rows.Count == 0)
             {
-                throw new BadRequestException($"There are no {typeName} features in the area.");
+                throw new BadRequestException("There is no data available for this request");
             }
 
-            var content = Encoding.UTF8.GetBytes(string.Join("\n", new[] { layer.Columns }.Concat(rows).Select(r => string.Join("\t", r))) + "\n");
-            var fileName = Path.GetFileName(layer.Path);
+            var gml = query.TryGetValue("OutputFormat", out var outputFormat) && outputFormat == "GML";
+            var content = gml
+                ? Encoding.UTF8.GetBytes(layer.Gml(rows).ToString())
+                : Encoding.UTF8.GetBytes(string.Join("\n", new[] { layer.Columns }.Concat(rows).Select(r => string.Join("\t", r))) + "\n");
+            var fileName = gml ? Path.ChangeExtension(Path.GetFileName(layer.Path), ".gml") : Path.GetFileName(layer.Path);
             if (rows.Count <= DeferAbove)
             {
-                Write(response, HttpStatusCode.OK, "text/tab-separated-values", content);
+                Write(response, HttpStatusCode.OK, gml ? "application/gml+xml" : "text/tab-separated-values", content);
                 return;
             }
 

@@ -33,6 +33,18 @@ namespace GARLELIO.Tests.CoreContract
                 parameters.GetUrl());
         }
 
+        [Fact]
+        public void GetUrl_AfterTheBoundaryChanges_FiltersOnTheNewBoundaryAlone()
+        {
+            var factory = new GeometryFactory(new PrecisionModel(), 4326);
+            var parameters = new WfsRequestParameters { Request = WfsRequestEnum.GetFeature, IntersectionBoundary = factory.CreatePoint(new Coordinate(0, 51)) };
+            parameters.GetUrl();
+
+            parameters.IntersectionBoundary = factory.CreatePoint(new Coordinate(1, 52));
+
+            Assert.Equal("Wfs?Service=WFS&Version=2.0.0&Request=GetFeature&Filter=Location INTERSECTS \"SRID=4326;POINT (1 52)\"&Users=1", parameters.GetUrl());
+        }
+
         [Theory]
         [InlineData(DataCutterTypeNameEnum.PublicTransport, "TypeNames=Privora:PublicTransport", "StopLocations INTERSECTS")]
         [InlineData(DataCutterTypeNameEnum.OsmRoads, "TypeNames=OSM:Roads", "Location INTERSECTS")]

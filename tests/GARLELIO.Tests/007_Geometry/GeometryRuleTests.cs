@@ -101,6 +101,17 @@ namespace GARLELIO.Tests.Geometry
             Assert.Equal(27700, simplified.SRID);
         }
 
+        [Fact]
+        public void SimplifyPolygon_KeepsTwoDecimalsWhenTheRoundedPolygonIsStillTooLong()
+        {
+            var circle = (Polygon)new NetTopologySuite.Geometries.Point(530000.123456789, 180000.987654321).Buffer(1000, 64);
+            circle.SRID = 27700;
+
+            var simplified = Resolve<IDataCutterGeometryService>().SimplifyPolygon(circle);
+
+            Assert.DoesNotMatch("\\.\\d{3}", simplified.AsText());
+        }
+
         [Theory]
         [InlineData("GEOMETRYCOLLECTION(POLYGON((0 0,10 0,10 10,0 10,0 0)),POLYGON((5 5,15 5,15 15,5 15,5 5)))", 175)]
         [InlineData("GEOMETRYCOLLECTION(POLYGON((0 0,10 0,10 10,0 10,0 0)),POLYGON((20 0,30 0,30 10,20 10,20 0)))", 300)]

@@ -5,13 +5,16 @@ using System.Linq;
 using System.Net;
 using System.Net.Http;
 using System.Net.Http.Json;
+using System.Security;
 using System.Text;
 using System.Text.Json;
 using System.Text.RegularExpressions;
 using System.Threading.Tasks;
+using Autofac;
 using Core.Common;
 using Core.Contract;
 using Core.Contract.Cache.Models;
+using Core.Contract.Credential;
 using Core.Contract.Data;
 using Core.Contract.Helpers;
 using Core.Contract.Interfaces;
@@ -146,6 +149,15 @@ namespace GARLELIO.Tests.WebServices
         }
 
         [Fact]
+        public async Task TryLoginAgain_AfterALogin_LogsInWithTheSavedLogin()
+        {
+            using var scope = AutofacDependencyInjector.UseContainer().BeginLifetimeScope(b => b.RegisterInstance<ICredentialManagementService>(new MemoryCredentialStore()));
+            await scope.Resolve<IDataCutterAuthenticateService>().Login("user", "password", default);
+
+            Assert.True(await scope.Resolve<IDataCutterUnauthorizedHandlerService>().TryLoginAgain(null));
+        }
+
+        [Fact]
         public async Task DownloadFileAsync_TheOrderOfADeferredRequest_IsDownloadedWithANewTokenAfter401()
         {
             _server.DeferAbove = 0;
@@ -209,6 +221,28 @@ namespace GARLELIO.Tests.WebServices
         {
             var login = await AutofacDependencyInjector.ResolveService<IDataCutterAuthenticateService>().Login("user", "password", default);
             return login.Data.AccessToken;
+        }
+
+        /// <summary>
+        /// The credential store in memory, for the Windows Credential Manager that is absent here.
+        /// </summary>
+        private sealed class MemoryCredentialStore : ICredentialManagementService
+        {
+            private readonly Dictionary<CredentialTargetsEnum, CredentialResult> _logins = new Dictionary<CredentialTargetsEnum, CredentialResult>();
+
+            public CredentialResult? Load(CredentialTargetsEnum target) => _logins.TryGetValue(target, out var login) ? login : null;
+
+            public bool Save(CredentialTargetsEnum target, string username, SecureString password)
+            {
+                _logins[target] = new CredentialResult(username, password);
+                return true;
+            }
+
+            public bool Delete(CredentialTargetsEnum target) => _logins.Remove(target);
+
+            public void Dispose()
+            {
+            }
         }
     }
 }

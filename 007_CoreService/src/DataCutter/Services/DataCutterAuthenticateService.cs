@@ -7,6 +7,7 @@ using System.Security;
 using System.Threading;
 using System.Threading.Tasks;
 using Core.Contract.Cache.Models;
+using Core.Contract.Credential;
 using Core.Contract.Extensions;
 using Core.Contract.Helpers;
 using Core.Contract.Interfaces.DataCutter;
@@ -19,7 +20,8 @@ namespace Core.Service.DataCutter.Services
     /// <summary>
     /// Logs in to the DataCutter API through the "DataCutter" HTTP client and keeps the access token
     /// in the memory cache (<see cref="DataCutterTokenCacheItem"/>) for
-    /// <see cref="Api.AuthorizedHttpClientFactory"/>; its expiry is the token's "exp" claim.
+    /// <see cref="Api.AuthorizedHttpClientFactory"/>; its expiry is the token's "exp" claim. A login that
+    /// succeeds is kept in the credential store for <see cref="DataCutterUnauthorizedHandlerService"/>.
     /// </summary>
     public class DataCutterAuthenticateService : IDataCutterAuthenticateService
     {
@@ -27,12 +29,15 @@ namespace Core.Service.DataCutter.Services
         private readonly IHttpClientFactory _httpClientFactory;
         private readonly IMemoryCacheService _memoryCacheService;
         private readonly IJWTService _jwtService;
+        private readonly ICredentialManagementService _credentialManagementService;
 
-        public DataCutterAuthenticateService(IHttpClientFactory httpClientFactory, IMemoryCacheService memoryCacheService, IJWTService jwtService)
+        public DataCutterAuthenticateService(IHttpClientFactory httpClientFactory, IMemoryCacheService memoryCacheService, IJWTService jwtService,
+            ICredentialManagementService credentialManagementService)
         {
             _httpClientFactory = httpClientFactory;
             _memoryCacheService = memoryCacheService;
             _jwtService = jwtService;
+            _credentialManagementService = credentialManagementService;
         }
 
         public async Task<IResult<LoginResponse>> Login(string username, string password, CancellationToken cancellationToken)
@@ -77,6 +82,7 @@ namespace Core.Service.DataCutter.Services
             }
 
             _memoryCacheService.Save(new DataCutterTokenCacheItem(username, ToSecureString(result.Data.AccessToken), expiry));
+            _credentialManagementService.Save(CredentialTargetsEnum.DataCutter, username, ToSecureString(password));
             result.Succeeded = true;
             return result;
         }

@@ -62,8 +62,9 @@ namespace Core.Service.DataCutter.Services
 
         private Polygon ReduceCoordinatePrecision(Polygon polygon)
         {
-            // Pointwise, so each coordinate is rounded and the polygon stays a polygon.
-            return GeometryPrecisionReducer.ReducePointwise(polygon, _precisionModel) as Polygon;
+            // Pointwise, so each coordinate is rounded and the polygon stays a polygon; the fixed
+            // model stays on it, so that Simplify's buffer rounds too.
+            return new GeometryPrecisionReducer(_precisionModel) { Pointwise = true, ChangePrecisionModel = true }.Reduce(polygon) as Polygon;
         }
 
         public Polygon ConvertToPolygon(GeometryCollection geometryCollection)

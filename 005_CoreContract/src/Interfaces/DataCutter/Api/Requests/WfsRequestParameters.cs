@@ -59,8 +59,8 @@ namespace Core.Contract.Interfaces.DataCutter.Api.Requests
         public string Section { get; set; }
 
         /// <summary>
-        /// Has a side effect: each call appends the boundary clause to Filter again, so calling it
-        /// twice duplicates that clause.
+        /// Filter itself is left as it is, so each request carries only the boundary set when it is
+        /// made.
         /// </summary>
         public string GetUrl()
         {
@@ -68,8 +68,7 @@ namespace Core.Contract.Interfaces.DataCutter.Api.Requests
             // already be encoded to be safe in a URL.
             StringBuilder sb = new StringBuilder($"Wfs?Service={Service}&Version={Version}&Request={Request}");
 
-            // Must run before Filter is appended below, or the boundary clause would be left out.
-            ApplyIntersectionBoundaryFilter();
+            var filter = GetFilter();
 
             if (TypeNames.HasValue)
             {
@@ -117,9 +116,9 @@ namespace Core.Contract.Interfaces.DataCutter.Api.Requests
                 sb.Append("&BBox=" + BBox);
             }
 
-            if (!string.IsNullOrEmpty(Filter))
+            if (!string.IsNullOrEmpty(filter))
             {
-                sb.Append("&Filter=" + Filter);
+                sb.Append("&Filter=" + filter);
             }
 
             if (!string.IsNullOrEmpty(WithinBoundary))
@@ -151,14 +150,14 @@ namespace Core.Contract.Interfaces.DataCutter.Api.Requests
             _ => throw new ArgumentOutOfRangeException(nameof(TypeNames), TypeNames, null)
         };
 
-        private void ApplyIntersectionBoundaryFilter()
+        private string GetFilter()
         {
             if (IntersectionBoundary == null)
             {
-                return;
+                return Filter;
             }
 
-            Filter ??= string.Empty;
+            var filter = Filter ?? string.Empty;
 
             // Public transport layers are filtered on StopLocations; every other layer uses
             // Location.
@@ -166,13 +165,13 @@ namespace Core.Contract.Interfaces.DataCutter.Api.Requests
 
             // Ties the boundary test to any existing filter with AND; with no existing filter the
             // clause stands alone.
-            if (!string.IsNullOrEmpty(Filter))
+            if (!string.IsNullOrEmpty(filter))
             {
-                Filter += " AND ";
+                filter += " AND ";
             }
 
             // Gives for example Location INTERSECTS "SRID=4326;POLYGON ((...))".
-            Filter += $"{geometry} INTERSECTS \"SRID={IntersectionBoundary.SRID};{IntersectionBoundary.AsText()}\"";
+            return filter + $"{geometry} INTERSECTS \"SRID={IntersectionBoundary.SRID};{IntersectionBoundary.AsText()}\"";
         }
     }
 }
