@@ -3,8 +3,10 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Threading;
+using System.Xml.Serialization;
 using Privora.IO.Contract;
 using Privora.IO.Contract.Exceptions.TicketMachine;
+using Privora.IO.Contract.Model.TXC_PTI;
 using Privora.IO.Core.Helper.CIFToTXC;
 using Privora.IO.Core.Helper.CIFToTXC.Contract;
 using Privora.IO.Core.Helper.CIFToTXCPTI;
@@ -223,6 +225,29 @@ namespace GARLELIO.Tests.PrivoraIOCore
             Assert.Equal(new[] { "UZ000TBUS:1", "UZ000OTHR:2" }, txc.Operators.Operators.Select(o => o.LicenceNumber));
             var line = txc.Services[0].Lines[0];
             Assert.Equal(("1800A", "1800C"), (line.OutboundDescription.Origin, line.InboundDescription.Origin));
+        }
+
+        /// <summary>
+        /// What CIF to TXC PTI writes, coach accessibility included, passes the TXC 2.4 schema.
+        /// </summary>
+        [Fact]
+        public void CifToTxcPti_WritesWhatThe24SchemaTakes()
+        {
+            var network = new CIFImporter(SampleFiles.Cif(Folder), new List<Command>()).Import("Coach", null, false, true, false, false, false, false);
+            network.Journeys.ForEach(j => j.Header.VehicleType = "Coach");
+            var txc = new TXCPTIConverter(new TXCPTIConverterOptions
+            {
+                PtNetwork = network,
+                Stops = new Dictionary<string, NaPTANStop>(),
+                NocLicenceMapUsedInCifFile = new Dictionary<string, string>(),
+                Accessibility145sFileName = SampleFiles.Write(Folder, "if145.csv", "OperatorCode,VehicleMode,FloorType,SuitableFor,WheelchairAccessible\nTBUS,coach,LF,wheelchair,Y\n"),
+                Accessibility156sFileName = SampleFiles.Write(Folder, "if156.csv", "TravelineOperatorCode,VehicleMode,WheelchairBooking,BookingPhoneNumber\nTBUS,coach,Y,0113 000\n")
+            }).Convert();
+            using var stream = new MemoryStream();
+            new XmlSerializer(typeof(TransXChangePTI)).Serialize(stream, txc);
+            stream.Position = 0;
+
+            Assert.Empty(new TxcXmlService().SchemaChecker(stream, TxcVersion.V24).Select(f => f.Exception.Message));
         }
 
         /// <summary>
