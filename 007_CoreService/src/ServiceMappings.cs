@@ -42,6 +42,10 @@ namespace Core.Service
                 cfg.CreateMap<RoadNetwork, RoadNetworkContract>()
                     .ForMember(des => des.RoadNetworkFeatures, opt => opt.Ignore());
                 cfg.CreateMap<RoadNetworkContract, RoadNetwork>();
+
+                // A network's services are mapped to BaseService. Without a map of its own, a
+                // service mapped after that would take the BaseService map and fail the cast.
+                cfg.CreateMap<GARLELIO.Services.Data.Entities.Service, Privora.IO.Contract.CIF.Lite.Service>();
             });
         }
     }

@@ -4,11 +4,13 @@ using Core.Contract.Data;
 using Core.Contract.Interfaces.Spitfire;
 using Core.Contract.Spitfire;
 using MoreLinq;
+using System;
 using System.Collections.Generic;
 using System.Data.Entity;
 using System.Linq;
 using GARLELIO.Services.Data.Entities;
 using Core.Common;
+using Core.Common.Enumerations;
 
 namespace Core.Service.Spitfire
 {
@@ -90,7 +92,30 @@ namespace Core.Service.Spitfire
                 // The final order is reapplied here because grouping does not keep any order
                 // between origins.
                 return query.AsNoTracking().OrderBy(x => x.OriginId).ThenBy(x => x.DestinationId)
-                    .AsEnumerable().Select(x => new ResultReportItem { }).ToList();
+                    .AsEnumerable().Select(x => new ResultReportItem
+                    {
+                        DestinationDescription = x.DestinationDescription,
+                        TotalJourneyTime = Math.Round(x.TotalJourneyTime.Value, 2),
+                        TotalJourneyDistance = Math.Round(x.TotalJourneyDistance.Value, 2),
+                        BestDepartureTime = x.BestVisitTime != null ? _tripTimeService.GetTimeString((short)x.BestVisitTime.Value) : string.Empty,
+                        BestArrivalTime = x.BestVisitTime != null ? _tripTimeService.GetTimeString(TimeUtils.Round(TimeUtils.AddMinutes((int)x.BestVisitTime.Value, (float)x.TotalJourneyTime.Value))) : string.Empty,
+                        DestinationId = x.DestinationId,
+                        OriginId = x.OriginId.Value,
+                        OriginYCoord = x.OriginYCoord.Value,
+                        ResultId = x.ResultId,
+                        OriginXCoord = x.OriginXCoord.Value,
+                        DestinationName = x.DestinationName,
+                        DestinationXCoord = x.DestinationXCoord,
+                        OriginName = x.OriginName,
+                        DestinationYCoord = x.DestinationYCoord,
+                        IsDirectWalk = (x.IsDirectWalk != null && x.TotalJourneyTime != ignoreValue) ? x.IsDirectWalk.ToString() : "N/A",
+                        ResultHeaderId = x.ResultHeaderId,
+                        NumberOfInterchanges = x.NumberOfInterchanges.GetValueOrDefault(),
+                        TotalWaitingTime = x.TotalWaitingTime == null ? 0 : Math.Round(x.TotalWaitingTime.Value, 2),
+                        TotalWalkingTime = x.TotalWalkingTime == null ? 0 : Math.Round(x.TotalWalkingTime.Value, 2),
+                        JourneyBreakDowns = x.JourneyBreakDowns,
+                        MatchedId = x.MatchedId,
+                    }).ToList();
             }
         }
     }

@@ -28,12 +28,11 @@ namespace Core.Service.Spitfire
             {
                 using (ITRACCDbContext ctx = DbContextFactory.CreateContextBasedonActiveProject())
                 {
-                    // EndRangeOperation is not a translatable LINQ-to-Entities call, so it depends
-                    // on the provider accepting it. The startOriginId, numberOfRecords arguments
-                    // are not used in this query. The destination's name, description, coordinates
-                    // and match id come from its row in the destination set, so a result whose
-                    // destination is no longer stored is left out.
-                    return ctx.Results.Where(r => r.ResultHeaderId == resultHeaderId  && EndRangeOperation(endOriginId,r.OriginId))
+                    // An endOriginId of 0 or less means the range has no end. The startOriginId,
+                    // numberOfRecords arguments are not used in this query. The destination's name,
+                    // description, coordinates and match id come from its row in the destination
+                    // set, so a result whose destination is no longer stored is left out.
+                    return ctx.Results.Where(r => r.ResultHeaderId == resultHeaderId  && (endOriginId <= 0 || r.OriginId <= endOriginId))
                         .Join(ctx.Destinations,
                               r => new { HeaderId = r.DestinationHeaderId, Id = r.DestinationId },
                               d => new { HeaderId = (int?)d.DestinationHeaderId, Id = (int?)d.DestinationId },
@@ -216,15 +215,6 @@ namespace Core.Service.Spitfire
                 operation();
                 return true;
             }, operationName);
-        }
-
-        /// <summary>
-        /// True when the origin id is at or below the end of the requested range; an end of 0 or
-        /// less means the range has no end.
-        /// </summary>
-        private static bool EndRangeOperation(int endOriginId, int? originId)
-        {
-            return endOriginId <= 0 || originId <= endOriginId;
         }
 
         /// <summary>

@@ -1,10 +1,17 @@
 using System;
+using System.Collections;
 using System.Collections.Generic;
+using System.Data;
+using System.Data.Common;
+using System.Data.Entity;
+using System.Data.Entity.Infrastructure;
+using System.Data.Entity.Infrastructure.Interception;
 using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Threading;
 using System.Threading.Tasks;
+using Autofac;
 using Core.Common;
 using Core.Common.Enumerations;
 using Core.Common.Mvvm;
@@ -18,12 +25,14 @@ using Core.Contract.Spitfire.Fares;
 using Core.Contract.Spitfire.PVRCostService;
 using Core.Contract.Spitfire.Sources;
 using Core.Service.Spitfire;
+using GARLELIO.Services.Data.ContextBase;
 using GARLELIO.Start;
 using NPOI.XSSF.UserModel;
 using PointMap.Geometry;
 using Spitfire.Contract;
 using Spitfire.Contract.Model.ShortestPathFinder.PublicTransportV2;
 using Xunit;
+using Entities = GARLELIO.Services.Data.Entities;
 
 namespace GARLELIO.Tests.Calculations
 {
@@ -254,6 +263,154 @@ namespace GARLELIO.Tests.Calculations
             Assert.Equal("0 16 9 9 0 25 25", Costs(trips[7]));
             Assert.Equal((108m, 50m, 0m), (result.TotalMondayCost, result.TotalSaturdayCost, result.TotalSundayCost));
             Assert.Equal((6 * 18m + 2 * 25m, 6 * 90m + 2 * 25m), (result.TotalCost, result.WeeklyCost));
+        }
+
+        [Fact]
+        public void GetXClosestDestinationResultReport_FillsEachItemFromItsResultOriginAndDestination()
+        {
+            UseContexts(() => InMemory(
+                new Entities.Result
+                {
+                    ResultHeaderId = 1, ResultId = 5, OriginHeaderId = 2, OriginId = 11, DestinationHeaderId = 3, DestinationId = 21, IsDirectWalk = false, TotalJourneyTime = 12.346,
+                    TotalJourneyDistance = 800.126, BestVisitTime = 745, NumberOfInterchanges = 1, TotalWaitingTime = 2.5, TotalWalkingTime = 4.254,
+                    JourneyBreakDowns = new List<Entities.JourneyBreakDowns> { new Entities.JourneyBreakDowns { JourneyType = 1, JourneyTime = 6 } }
+                },
+                new Entities.Origin { OriginHeaderId = 2, OriginId = 11, Name = "Market", XCoord = 1.5, YCoord = 2.5, MatchId = "M11" },
+                new Entities.Destination { DestinationHeaderId = 3, DestinationId = 21, Name = "School", Description = "Primary", XCoord = 3.5, YCoord = 4.5 }));
+
+            var x = Assert.Single(AutofacDependencyInjector.ResolveService<IResultHeaderService>().GetXClosestDestinationResultReport(1, 3, 10, 5, false, true, -1));
+
+            // Arrival: 07:45 plus 12.346 minutes, to the minute.
+            Assert.Equal("1 5 11 Market 1.5 2.5 21 School Primary 3.5 4.5 M11 False 12.35 800.13 07:45 07:57 1 2.5 4.25 6",
+                         $"{x.ResultHeaderId} {x.ResultId} {x.OriginId} {x.OriginName} {x.OriginXCoord} {x.OriginYCoord} {x.DestinationId} {x.DestinationName} {x.DestinationDescription} {x.DestinationXCoord} {x.DestinationYCoord} {x.MatchedId} " +
+                         $"{x.IsDirectWalk} {x.TotalJourneyTime} {x.TotalJourneyDistance} {x.BestDepartureTime} {x.BestArrivalTime} {x.NumberOfInterchanges} {x.TotalWaitingTime} {x.TotalWalkingTime} {x.JourneyBreakDowns?.Single().JourneyTime}");
+        }
+
+        [Fact]
+        public void GetDetailedResults_EndsTheOriginRangeInItsSql()
+        {
+            UseContexts(Offline);
+            var connection = DispatchProxy.Create<IDbConnectionInterceptor, OpenConnection>();
+            var sqlServer = new NoRows();
+            DbInterception.Add(connection);
+            DbInterception.Add(sqlServer);
+            try
+            {
+                Assert.Empty(((ResultHeaderService)AutofacDependencyInjector.ResolveService<IResultHeaderService>()).GetDetailedResults(1, 0, 150, 0, -1));
+            }
+            finally
+            {
+                DbInterception.Remove(connection);
+                DbInterception.Remove(sqlServer);
+            }
+
+            Assert.Contains("[OriginId] <= @p__linq__", Assert.Single(sqlServer.Commands));
+        }
+
+        [Fact]
+        public void GetSpitfirePTNetworkWithChildObjects_ReturnsTheNetworkWithItsServicesAndRouteHeaders()
+        {
+            UseContexts(() => InMemory(
+                new Entities.PTNetwork { PTNetworkId = 4, Name = "Town" },
+                new Entities.Service { PTNetworkId = 4, ServiceId = 7, Number = "X7" },
+                new Entities.RouteHeader { PTNetworkId = 4, RouteHeaderId = 1, ServiceId = 7, Code = "R1" }));
+
+            var network = AutofacDependencyInjector.ResolveService<IPTNetworkService>().GetSpitfirePTNetworkWithChildObjects(4);
+
+            var service = Assert.IsType<global::Privora.IO.Contract.CIF.Lite.Service>(Assert.Single(network.Services));
+            Assert.Equal(("Town", 7), (network.Name, service.ServiceId));
+            Assert.Same(service, Assert.Single(network.RouteHeaders).Service);
+        }
+
+        /// <summary>
+        /// Builds the container again with the project database's contexts made by create.
+        /// </summary>
+        private void UseContexts(Func<GARLELIODbContext> create)
+        {
+            _dependencyInjection.Dispose();
+            _dependencyInjection.Initialize(builder => builder.RegisterInstance(new ContextFactory(create)).As<ITRACCDbContextFactory>());
+        }
+
+        /// <summary>
+        /// A context of the project database's model for SQL Server, built without a server.
+        /// </summary>
+        private static GARLELIODbContext Offline()
+        {
+            return (GARLELIODbContext)new DbContextInfo(typeof(GARLELIODbContext), new DbProviderInfo("System.Data.SqlClient", "2008")).CreateInstance();
+        }
+
+        /// <summary>
+        /// A context whose every set reads the rows of its type given here, in memory.
+        /// </summary>
+        private static GARLELIODbContext InMemory(params object[] rows)
+        {
+            var context = new GARLELIODbContext();
+            foreach (var set in typeof(GARLELIODbContext).GetProperties().Where(p => p.PropertyType.IsGenericType && p.PropertyType.GetGenericTypeDefinition() == typeof(DbSet<>)))
+            {
+                set.SetValue(context, Activator.CreateInstance(typeof(Rows<>).MakeGenericType(set.PropertyType.GetGenericArguments()), new object[] { rows }));
+            }
+
+            return context;
+        }
+
+        private class ContextFactory : ITRACCDbContextFactory
+        {
+            private readonly Func<GARLELIODbContext> _create;
+
+            public ContextFactory(Func<GARLELIODbContext> create) => _create = create;
+
+            public ITRACCDbContext CreateContext(string connectionString) => _create();
+
+            public ITRACCDbContext CreateContextBasedonActiveProject() => _create();
+        }
+
+        private class Rows<T> : DbSet<T>, IQueryable<T> where T : class
+        {
+            private readonly IQueryable<T> _rows;
+
+            public Rows(object[] rows) => _rows = rows.OfType<T>().ToList().AsQueryable();
+
+            public override DbQuery<T> Include(string path) => this;
+
+            Type IQueryable.ElementType => _rows.ElementType;
+
+            System.Linq.Expressions.Expression IQueryable.Expression => _rows.Expression;
+
+            IQueryProvider IQueryable.Provider => _rows.Provider;
+
+            IEnumerator<T> IEnumerable<T>.GetEnumerator() => _rows.GetEnumerator();
+
+            IEnumerator IEnumerable.GetEnumerator() => _rows.GetEnumerator();
+        }
+
+        /// <summary>
+        /// Takes the place of SQL Server's connection: it says it is open.
+        /// </summary>
+        public class OpenConnection : DispatchProxy
+        {
+            protected override object Invoke(MethodInfo targetMethod, object[] args)
+            {
+                if (targetMethod.Name == nameof(IDbConnectionInterceptor.StateGetting))
+                {
+                    ((DbConnectionInterceptionContext<ConnectionState>)args[1]).Result = ConnectionState.Open;
+                }
+
+                return null;
+            }
+        }
+
+        /// <summary>
+        /// Takes the place of SQL Server's answer: keeps each query and gives no rows.
+        /// </summary>
+        private class NoRows : DbCommandInterceptor
+        {
+            public List<string> Commands { get; } = new List<string>();
+
+            public override void ReaderExecuting(DbCommand command, DbCommandInterceptionContext<DbDataReader> interceptionContext)
+            {
+                Commands.Add(command.CommandText);
+                interceptionContext.Result = new DataTable().CreateDataReader();
+            }
         }
     }
 }
