@@ -2,6 +2,7 @@ using System;
 using System.IO;
 using System.Linq;
 using System.Reflection;
+using Core.Themes.Controls.Notification;
 
 namespace GARLELIO.Start
 {
@@ -51,6 +52,10 @@ namespace GARLELIO.Start
             {
                 Console.Error.WriteLine($"left out {setup}: it needs the WPF runtime, which this machine lacks");
             }
+
+            // The start is the shell here: the notices the services raise are printed as they come.
+            NotificationHelper.WarningNotified += (message, header) => Console.Error.WriteLine($"warning: {header}: {message}");
+            NotificationHelper.BusyNotified += (key, message) => Console.Error.WriteLine($"busy: {message}");
 
             try
             {

@@ -1,10 +1,11 @@
 namespace Core.Common.Enumerations
 {
     /// <summary>
-    /// What a map measurement measures; any value other than Area is a length.
+    /// What a map measurement measures: an area (square metres) or a length (metres).
     /// </summary>
     public enum MeasurementType
     {
-        Area
+        Area,
+        Length
     }
 }

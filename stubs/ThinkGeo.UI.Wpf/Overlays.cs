@@ -113,10 +113,6 @@ namespace ThinkGeo.Core
     public class TrackInteractiveOverlay : InteractiveOverlay
     {
         public InMemoryFeatureLayer TrackShapeLayer { get; } = new InMemoryFeatureLayer();
-
-        protected void UpdateTrackingFeature()
-        {
-        }
     }
 
     public class SimpleMarkerOverlay : Overlay

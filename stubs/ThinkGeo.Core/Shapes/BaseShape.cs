@@ -107,6 +107,18 @@ namespace ThinkGeo.Core
     [Serializable]
     public abstract class AreaBaseShape : BaseShape
     {
+        /// <summary>
+        /// Area of the shape in the given unit. Coordinates in metres or feet are measured on the plane; in
+        /// decimal degrees on the sphere that lengths are measured on.
+        /// </summary>
+        public double GetArea(GeographyUnit shapeUnit, AreaUnit returningUnit)
+        {
+            var geometry = ToGeometry();
+            var squareMetres = shapeUnit == GeographyUnit.DecimalDegree
+                ? Units.SphericalSquareMetres(geometry)
+                : geometry.Area * Units.MetresPer(shapeUnit) * Units.MetresPer(shapeUnit);
+            return squareMetres / Units.SquareMetresPer(returningUnit);
+        }
     }
 
     [Serializable]

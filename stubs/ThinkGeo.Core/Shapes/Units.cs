@@ -20,6 +20,11 @@ namespace ThinkGeo.Core
         Mile = 3
     }
 
+    public enum AreaUnit
+    {
+        SquareMeters = 0
+    }
+
     internal static class Units
     {
         private const double EarthRadiusMetres = 6378137;
@@ -57,10 +62,50 @@ namespace ThinkGeo.Core
             }
         }
 
+        internal static double SquareMetresPer(AreaUnit unit)
+        {
+            switch (unit)
+            {
+                case AreaUnit.SquareMeters:
+                    return 1;
+                default:
+                    throw new ArgumentOutOfRangeException(nameof(unit), unit, "The area unit is not known.");
+            }
+        }
+
+        /// <summary>The area of polygons in decimal degrees on the sphere, less their holes.</summary>
+        internal static double SphericalSquareMetres(Geometry geometry)
+        {
+            double squareMetres = 0;
+            for (var i = 0; i < geometry.NumGeometries; i++)
+            {
+                var polygon = (Polygon)geometry.GetGeometryN(i);
+                squareMetres += RingSquareMetres(polygon.ExteriorRing.Coordinates);
+                foreach (var hole in polygon.InteriorRings)
+                {
+                    squareMetres -= RingSquareMetres(hole.Coordinates);
+                }
+            }
+
+            return squareMetres;
+        }
+
         /// <summary>Inches of ground per unit, as map scales count them.</summary>
         internal static double InchesPer(GeographyUnit unit)
         {
             return MetresPer(unit) / 0.0254;
+        }
+
+        /// <summary>The spherical excess of a closed ring, summed edge by edge, whichever way the ring runs.</summary>
+        private static double RingSquareMetres(Coordinate[] ring)
+        {
+            double sum = 0;
+            for (var i = 1; i < ring.Length; i++)
+            {
+                sum += (ring[i].X - ring[i - 1].X) * Math.PI / 180 * (2 + Math.Sin(ring[i - 1].Y * Math.PI / 180) + Math.Sin(ring[i].Y * Math.PI / 180));
+            }
+
+            return Math.Abs(sum * EarthRadiusMetres * EarthRadiusMetres / 2);
         }
 
         internal static double GreatCircleMetres(Coordinate from, Coordinate to)
