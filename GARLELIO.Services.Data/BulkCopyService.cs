@@ -85,15 +85,26 @@ namespace GARLELIO.Services.Data
         }
 
         /// <summary>
-        /// An empty table with the columns of the database table of the active project.
+        /// An empty table with the columns of the database table of the active project, less the
+        /// computed ones (LocationString), which the database fills and a bulk copy cannot write.
         /// </summary>
         public DataTable CreateTable(string tableName)
         {
             var table = new DataTable(tableName);
             using (var connection = new SqlConnection(DbConnectionService.GetActiveProjectConnection().ConnectionString))
             using (var adapter = new SqlDataAdapter($"SELECT TOP 0 * FROM {DatabaseService.QuoteName(tableName)}", connection))
+            using (var computed = new SqlCommand("SELECT name FROM sys.computed_columns WHERE object_id = OBJECT_ID(@table)", connection))
             {
                 adapter.Fill(table);
+                computed.Parameters.AddWithValue("@table", tableName);
+                connection.Open();
+                using (var reader = computed.ExecuteReader())
+                {
+                    while (reader.Read())
+                    {
+                        table.Columns.Remove(reader.GetString(0));
+                    }
+                }
             }
 
             return table;
