@@ -202,7 +202,8 @@ namespace Privora.IO.Contract.CIF.Lite
         /// </summary>
         public void AddStopWithoutStopQLGroupe(string stopCode)
         {
-            var stop = new Stop(PTNetworkId, _stopsSearchHelper.Count + 1, stopCode) { Suspend = true };
+            _stopId = Math.Max(_stopId, _stopsSearchHelper.Count) + 1;
+            var stop = new Stop(PTNetworkId, _stopId, stopCode) { Suspend = true };
             Stops.Add(stop);
             _stopsSearchHelper.Add(stop.Code, stop.StopId);
         }
@@ -268,11 +269,11 @@ namespace Privora.IO.Contract.CIF.Lite
             {
                 AddLog(LogType.RouteHeaderException, $"Journey Identifier is Null: {lineQS}");
             }
-            // The key joins code and service id as text, so code "1" with service 23 and code "12"
-            // with service 3 both give "123". On a key clash the first header stays in the lookup.
-            if (!_routeHeadersSearchHelper.ContainsKey(routeHeader.Code + routeHeader.ServiceId.ToString()))
+            // The key joins code and service id as text with a separator between them. On a key
+            // clash the first header stays in the lookup.
+            if (!_routeHeadersSearchHelper.ContainsKey(routeHeader.Code + "|" + routeHeader.ServiceId.ToString()))
             {
-                _routeHeadersSearchHelper.Add(routeHeader.Code + routeHeader.ServiceId.ToString(), routeHeader);
+                _routeHeadersSearchHelper.Add(routeHeader.Code + "|" + routeHeader.ServiceId.ToString(), routeHeader);
             }
             return routeHeader.RouteHeaderId;
         }
@@ -298,9 +299,9 @@ namespace Privora.IO.Contract.CIF.Lite
                 vehicleJourney.Id);
 
             RouteHeaders.Add(routeHeader);
-            if (!_routeHeadersSearchHelper.ContainsKey(routeHeader.Code + routeHeader.ServiceId.ToString()))
+            if (!_routeHeadersSearchHelper.ContainsKey(routeHeader.Code + "|" + routeHeader.ServiceId.ToString()))
             {
-                _routeHeadersSearchHelper.Add(routeHeader.Code + routeHeader.ServiceId.ToString(), routeHeader);
+                _routeHeadersSearchHelper.Add(routeHeader.Code + "|" + routeHeader.ServiceId.ToString(), routeHeader);
             }
             return routeHeader.RouteHeaderId;
         }
@@ -433,7 +434,7 @@ namespace Privora.IO.Contract.CIF.Lite
 
         private int GetRouteHeaderIdByQS(string lineQS)
         {
-            return _routeHeadersSearchHelper[lineQS.QSCode() + GetServiveIdByQS(lineQS).ToString()].RouteHeaderId;
+            return _routeHeadersSearchHelper[lineQS.QSCode() + "|" + GetServiveIdByQS(lineQS).ToString()].RouteHeaderId;
         }
 
         private static bool LinesAreForSameStop(string lineQL, string lineQB)
