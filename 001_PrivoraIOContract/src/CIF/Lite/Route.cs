@@ -180,8 +180,8 @@ namespace Privora.IO.Contract.CIF.Lite
 
         public void AddIntoMasterAfter(int stopid, int afterthis)
         {
-            // An index at or past the count means appending to the end.
-            if (afterthis >= MasterStops[0].StopId)
+            // An index past the count means appending to the end.
+            if (afterthis > MasterStops[0].StopId)
             {
                 AddIntoMasterAtTheEnd(stopid);
                 return;
@@ -215,7 +215,7 @@ namespace Privora.IO.Contract.CIF.Lite
         {
             // Skips a stop that the master already holds as often as r does, or more often, so
             // repeats are not multiplied on merge.
-            if (r.StopIdCounter(r.GetStopsId(index)) < StopIdInMasterCounter(r.GetStopsId(index))) // if master has this stop id more then the stop id has then disable it!
+            if (r.StopIdCounter(r.GetStopsId(index)) <= StopIdInMasterCounter(r.GetStopsId(index))) // if master has this stop id more then the stop id has then disable it!
                 return;
 
             if (r.GetPreviousStopsId(index) > 0 && MasterHasStopId(r.GetPreviousStopsId(index)))
