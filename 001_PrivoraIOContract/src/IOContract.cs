@@ -141,7 +141,7 @@ namespace Privora.IO.Contract
         {
             // A new record starts as spaces at the subclass's fixed length. The setters can only
             // overwrite positions that already exist.
-            Line = new string(' ', this.ValidLength);
+            Line = new string(' ', Math.Max(0, this.ValidLength));
         }
 
         public BaseLine(string line)
