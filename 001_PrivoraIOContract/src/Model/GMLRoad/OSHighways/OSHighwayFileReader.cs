@@ -126,7 +126,7 @@ namespace Privora.IO.Contract.Model.GMLRoad.OSHighways
             {
                 // A cancelled task surfaces as a TaskCanceledException nested in the aggregate; it
                 // is rethrown as cancellation, anything else as-is.
-                if (aggregate.InnerExceptions.Any(x => x.InnerException != null && x.InnerException.GetType().Name == "TaskCanceledException"))
+                if (aggregate.InnerExceptions.Any(x => (x.InnerException ?? x).GetType().Name == "TaskCanceledException"))
                 {
                     cancellationToken.ThrowIfCancellationRequested();
                 }
@@ -175,6 +175,10 @@ namespace Privora.IO.Contract.Model.GMLRoad.OSHighways
                         // Only this task dequeues, so after a non-zero Count the dequeue succeeds.
                         _queueFile.TryDequeue(out var f);
                         var featureCollection = ReadFeatureCollection(f.bytes, f.fileName);
+                        if (featureCollection == null)
+                        {
+                            continue;
+                        }
 
                         _queuePostProcessing.Enqueue(new PostProcessingQueueItem<T>
                         {
@@ -190,13 +194,13 @@ namespace Privora.IO.Contract.Model.GMLRoad.OSHighways
                     // parsed files remain.
                     _finishDeserialize = true;
 
-                    // The lambda returns a task, and Task.Run unwraps it, so the canceled result
-                    // marks the outer task as canceled.
+                    // Task.Run unwraps only one level, so cancellation is rethrown to mark the
+                    // outer task as canceled.
                     return Task.FromResult(0);
                 }
                 catch (System.OperationCanceledException)
                 {
-                    return Task.FromCanceled<int>(cancellationToken);
+                    throw;
                 }
             });
         }
@@ -228,15 +232,14 @@ namespace Privora.IO.Contract.Model.GMLRoad.OSHighways
                 }
                 catch (System.OperationCanceledException)
                 {
-                    return Task.FromCanceled<int>(cancellationToken);
+                    throw;
                 }
             });
         }
 
         T ReadFeatureCollection(byte[] bytes, string filename)
         {
-            // If deserialization throws, this empty instance is returned so post-processing still
-            // has an object.
+            // If deserialization throws, null is returned and the file is skipped.
             T feed = new T();
             // CheckCharacters off lets files with invalid XML characters still parse.
             XmlReaderSettings settings = new XmlReaderSettings { CheckCharacters = false, IgnoreComments = true };
@@ -256,6 +259,7 @@ namespace Privora.IO.Contract.Model.GMLRoad.OSHighways
                         // Deserializing is fault-tolerant. Some errors raise error and the process stops. 
                         // But some are ignored. 
                         this.Exceptions.Add(new RoadImporterException("Deserialize failure", filename, ex.Message));
+                        feed = null;
 
                         // Each inner exception is logged separately, since the outer message from
                         // XmlSerializer is usually generic.
