@@ -198,8 +198,8 @@ namespace Privora.IO.Contract
         /// </summary>
         public CIFDirection RouteDirection
         {
-            // Offset 64 is the last character of a 65-character line. Values Enum.Parse rejects go
-            // through DirectionMapper's fallback.
+            // Offset 64 is the last character of a 65-character line. Digits and values Enum.Parse
+            // rejects go through DirectionMapper's fallback.
             get => DirectionMapper(Line.Substring(64, 1));
             set => ChangeLineByIndex(64, value.ToString()[0]);
         }
@@ -232,6 +232,7 @@ namespace Privora.IO.Contract
             IsOperatesOnFriday = isOperatesOnFriday;
             IsOperatesOnSaturday = isOperatesOnSaturday;
             IsOperatesOnSunday = isOperatesOnSunday;
+            ChangeLineByIndex(36, $"{(schoolTermTime.Length > 1 ? schoolTermTime.Substring(0, 1) : schoolTermTime),-1}", 1);
             BankHoliday = bankHoliday;
             RouteNumberId = routeNumberId;
             RunningBoard = runningBoard;
@@ -332,13 +333,15 @@ namespace Privora.IO.Contract
 
         }
         /// <summary>
-        /// Tries a case-insensitive enum name first. Only values Enum.Parse rejects reach the
-        /// switch. Null is caught there too, and it and any unlisted value return U.
+        /// Tries a case-insensitive enum name first. Only numeric strings and values Enum.Parse
+        /// rejects reach the switch. Null is caught there too, and it and any unlisted value return U.
         /// </summary>
         public static CIFDirection DirectionMapper(string direction)
         {
             try
             {
+                if (int.TryParse(direction, out _))
+                    throw new System.ArgumentException();
                 return (CIFDirection)System.Enum.Parse(typeof(CIFDirection), direction, true);
             }
             catch

@@ -45,6 +45,8 @@ namespace Privora.IO.Contract
                 {
                     // A blank or unknown direction reads as U instead of throwing. There is no
                     // digit fallback like QSLine.DirectionMapper.
+                    if (int.TryParse(Line.Substring(11, 1), out _))
+                        return CIFDirection.U;
                     return (CIFDirection)System.Enum.Parse(typeof(CIFDirection), Line.Substring(11, 1), true);
                 }
                 catch
@@ -74,6 +76,8 @@ namespace Privora.IO.Contract
                 try
                 {
                     // Same fallback to U for the second direction at offset 20.
+                    if (int.TryParse(Line.Substring(20, 1), out _))
+                        return CIFDirection.U;
                     return (CIFDirection)System.Enum.Parse(typeof(CIFDirection), Line.Substring(20, 1), true);
                 }
                 catch
