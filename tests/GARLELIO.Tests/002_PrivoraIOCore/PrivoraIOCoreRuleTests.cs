@@ -205,6 +205,25 @@ namespace GARLELIO.Tests.PrivoraIOCore
         }
 
         /// <summary>
+        /// CIF to TXC keeps one of the equal sections the matcher gives two journeys' common run of
+        /// links, and both journey patterns reference it.
+        /// </summary>
+        [Fact]
+        public void CifToTxc_WritesTheCommonRunOfLinksAsOneSection()
+        {
+            var four = new[] { "1800A", "1800B", "1800C", "1800D" };
+            var path = SampleFiles.Cif(Folder, four,
+                SampleFiles.CifJourney("TBUS", "1", "1111100", "1", 'O', SampleFiles.Stops, 450, new[] { 10, 5 }),
+                SampleFiles.CifJourney("TBUS", "2", "1111100", "1", 'O', four, 510, new[] { 10, 5, 7 }));
+
+            var txc = CifToTxc(path);
+
+            var patterns = txc.Services.Single().StandardServices[0].JourneyPatterns;
+            Assert.Equal(2, txc.JourneyPatternSections.Count);
+            Assert.Equal(patterns[0].JourneyPatternSectionRefs[0].Value, patterns[1].JourneyPatternSectionRefs[0].Value);
+        }
+
+        /// <summary>
         /// CIF to TXC PTI: a route's end date reaches its operating period unless it is open
         /// (blank), each service's licence number goes on its own operator, and the outbound
         /// patterns describe the line's outbound direction.

@@ -225,10 +225,10 @@ namespace Privora.IO.Core.Helper.CIFToTXC
                 if (jps.Id.Equals("remove"))
                     continue;
                 // Only later sections are compared, so the first of a group of identical sections
-                // survives and each later copy is mapped to it. SequenceEqual compares links with
-                // their own equality, in order.
+                // survives and each later copy is mapped to it. Each section holds its own copies
+                // of the links, so they are compared by Id, in order.
                 foreach (var secondJps in _txc.JourneyPatternSections.Skip(index).Where(secondJps =>
-                         jps.JourneyPatternTimingLinks.SequenceEqual(secondJps.JourneyPatternTimingLinks)))
+                         jps.JourneyPatternTimingLinks.Select(l => l.Id).SequenceEqual(secondJps.JourneyPatternTimingLinks.Select(l => l.Id))))
                 {
                     oldJpsToNewJps.Add(new Tuple<string, string>(secondJps.Id, jps.Id));
                     // The marker keeps the duplicate out of later passes of the outer loop, which

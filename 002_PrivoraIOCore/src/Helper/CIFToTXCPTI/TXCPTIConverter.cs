@@ -310,7 +310,7 @@ namespace Privora.IO.Core.Helper.CIFToTXCPTI
                 // current position and Skip(count) drops it and all earlier ones. Each pair is
                 // therefore checked once, and the earlier section is the one kept.
                 foreach (var secondJps in _txc.JourneyPatternSections.Skip(count).Where(secondJps =>
-                    jps.JourneyPatternTimingLinks.SequenceEqual(secondJps.JourneyPatternTimingLinks)))
+                    jps.JourneyPatternTimingLinks.Select(l => l.Id).SequenceEqual(secondJps.JourneyPatternTimingLinks.Select(l => l.Id))))
                 {
                     duplicateJpsIds.Add(new Tuple<string, string>(secondJps.Id, jps.Id));
                     // The "remove" marker also stops a duplicate from being treated as a keeper
