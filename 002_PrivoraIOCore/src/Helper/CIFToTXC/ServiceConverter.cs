@@ -65,8 +65,8 @@ namespace Privora.IO.Core.Helper.CIFToTXC
                     OperatingPeriods = new List<DateRange>()
                     {
                         new DateRange(
-                        _tXCServiceOptions.Journeys.Where(qs => qs.Header.RouteNumberId == journey.Header.RouteNumberId).Min(qs => qs.Header.StartDateOfOperation),
-                        _tXCServiceOptions.Journeys.Where(qs => qs.Header.RouteNumberId == journey.Header.RouteNumberId).Max(qs => qs.Header.EndDateOfOperation),
+                        _tXCServiceOptions.Journeys.Where(qs => qs.Header.RouteNumberId == journey.Header.RouteNumberId && qs.Header.Operator == journey.Header.Operator).Min(qs => qs.Header.StartDateOfOperation),
+                        _tXCServiceOptions.Journeys.Where(qs => qs.Header.RouteNumberId == journey.Header.RouteNumberId && qs.Header.Operator == journey.Header.Operator).Max(qs => qs.Header.EndDateOfOperation),
                         null,
                         null
                         )

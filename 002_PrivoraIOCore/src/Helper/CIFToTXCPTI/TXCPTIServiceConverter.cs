@@ -294,14 +294,14 @@ namespace Privora.IO.Core.Helper.CIFToTXCPTI
 
         private DateRange GetOperatingDates(QsVehicleJourney journey)
         {
-            // The dates span every journey with this route number, whatever the operator.
-            DateTime endDateOfOperationMax = _tXCServiceOptions.Journeys.Where(qs => qs.Header.RouteNumberId == journey.Header.RouteNumberId).Max(qs => qs.Header.EndDateOfOperation);
+            // The dates span every journey with this route number and operator.
+            DateTime endDateOfOperationMax = _tXCServiceOptions.Journeys.Where(qs => qs.Header.RouteNumberId == journey.Header.RouteNumberId && qs.Header.Operator == journey.Header.Operator).Max(qs => qs.Header.EndDateOfOperation);
             // QSLine reads a blank end date as 2099-12-31, which leaves the range open.
             DateTime? endDateOfOperation = endDateOfOperationMax < new DateTime(2099, 12, 31)
                                              ? endDateOfOperationMax
                                              : (DateTime?)null;
 
-            DateTime startDateOfOperation = _tXCServiceOptions.Journeys.Where(qs => qs.Header.RouteNumberId == journey.Header.RouteNumberId).Min(qs => qs.Header.StartDateOfOperation);
+            DateTime startDateOfOperation = _tXCServiceOptions.Journeys.Where(qs => qs.Header.RouteNumberId == journey.Header.RouteNumberId && qs.Header.Operator == journey.Header.Operator).Min(qs => qs.Header.StartDateOfOperation);
             // The time of day is dropped so the start date prints as a plain yyyy-MM-dd.
             startDateOfOperation = startDateOfOperation.Date;
             string startDate = startDateOfOperation.ToString("yyyy-MM-dd");
