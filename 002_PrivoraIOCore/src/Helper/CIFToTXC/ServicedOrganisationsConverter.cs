@@ -22,7 +22,7 @@ namespace Privora.IO.Core.Helper.CIFToTXC
                 var som = new ServicedOrganisation()
                 {
                     OrganisationCode = grpZT.TermCode,
-                    Name = grpZT.Items.First(l => !string.IsNullOrEmpty(l.Description)).Description,
+                    Name = grpZT.Items.FirstOrDefault(l => !string.IsNullOrEmpty(l.Description))?.Description,
                     WorkingDays = new List<Txc.Model.DateRange>()
                 };
 
