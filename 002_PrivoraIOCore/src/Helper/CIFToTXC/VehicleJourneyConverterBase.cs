@@ -191,7 +191,8 @@ namespace Privora.IO.Core.Helper.CIFToTXC
                 for (var j = operation.DateRanges.First().StartDate.Equals(serviceStartDate.ToString("yyyy-MM-dd")) ? 1 : 0; j < operation.DateRanges.Count; j++)
                 {
                     var startI = j != 0 ? DateTime.Parse(operation.DateRanges[j - 1].EndDate).AddDays(1) : serviceStartDate;
-                    nonOperations.DateRanges.Add(new DateRange(startI, DateTime.Parse(operation.DateRanges[j].StartDate).AddDays(-1)));
+                    if (startI <= DateTime.Parse(operation.DateRanges[j].StartDate).AddDays(-1))
+                        nonOperations.DateRanges.Add(new DateRange(startI, DateTime.Parse(operation.DateRanges[j].StartDate).AddDays(-1)));
                 }
                 // The tail gap runs from the day after the last operating date to the service end.
                 // It is added only when the service has an end date.
