@@ -19,14 +19,16 @@ namespace Privora.IO.Core.Helper
                 int c;
                 var pint = arr;
                 var end = arr + inputArray.Length;
-                // Hashing stops at the first 0 element, so {1, 0, 5} and {1} hash alike.
-                while (pint < end && (c = pint[0]) != 0) {
+                // Every element is hashed, zeros included, so {1, 0, 5} and {1} hash differently.
+                while (pint < end) {
+                    c = pint[0];
                     // The shift binds tighter than +, and + tighter than ^, so this is (aa*33) ^
                     // c, with overflow wrapping since the context is unchecked.
                     aa = (aa << 5) + aa ^ c;
-                    if (pint + 1 >= end || (c = pint[1]) == 0) {
+                    if (pint + 1 >= end) {
                         break;
                     }
+                    c = pint[1];
                     bb = (bb << 5) + bb ^ c;
                     pint += 2;
                 }
