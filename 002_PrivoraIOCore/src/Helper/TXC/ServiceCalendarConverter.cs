@@ -187,6 +187,7 @@ namespace Privora.IO.Core.Helper.TXC
             }
 
             bankHolidayOperations.First().DaysOfNonOperations = daysOfNonOperationsToInsert;
+            operatingProfile.BankHolidayOperations = bankHolidayOperations;
         }
 
         /// <summary>
