@@ -242,11 +242,11 @@ namespace Privora.IO.Core.Helper.TXC
                 // it. For example, if Jan 1st is a Friday, Jan 2nd is a Saturday and the holiday
                 // moves to Monday Jan 4th, 3 days later.
                 if (newYearsDay.DayOfWeek == DayOfWeek.Friday || //If New Year’s Day is in Friday then Jan 2nd holiday observance should be following Monday
-                    newYearsDay.DayOfWeek == DayOfWeek.Saturday) //If New Year’s Day is in Saturday then Jan 2nd holiday observance should be following Monday
+                    newYearsDay.DayOfWeek == DayOfWeek.Saturday) //If New Year’s Day is in Saturday then Jan 2nd holiday observance should be following Tuesday
                 {
-                    // A Saturday New Year's Day puts Jan 2nd on Sunday, so Monday is 2 days after
-                    // Jan 1st.
-                    DateTime newYearsHolidayDay = newYearsDay.DayOfWeek == DayOfWeek.Saturday ? newYearsDay.AddDays(2) : newYearsDay.AddDays(3);
+                    // A Saturday New Year's Day puts Jan 2nd on Sunday and Monday is New Year's
+                    // substitute, so Tuesday, 3 days after Jan 1st, is used.
+                    DateTime newYearsHolidayDay = newYearsDay.AddDays(3);
 
                     operatingDays.OtherPublicHolidays.Add(new OtherPublicHoliday()
                     {
