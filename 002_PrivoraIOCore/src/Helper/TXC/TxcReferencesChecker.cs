@@ -62,7 +62,7 @@ namespace Privora.IO.Core.Helper.TXC
                 }
             }
 
-            foreach (var journeyPattern in transXChange.Services.Select(s => s.StandardServices[0].JourneyPatterns).Where(j => j != null))
+            foreach (var journeyPattern in transXChange.Services.Select(s => s.StandardServices.FirstOrDefault()?.JourneyPatterns).Where(j => j != null))
             {
                 foreach (Txc.Model.JourneyPattern jp in journeyPattern)
                 {
@@ -113,7 +113,7 @@ namespace Privora.IO.Core.Helper.TXC
 
             // These removals must follow route removal, since they read route ids added to the
             // clone above.
-            foreach (StandardService standardService in transXChange.Services.Select(s => s.StandardServices[0]).Where(s => s.JourneyPatterns != null))
+            foreach (StandardService standardService in transXChange.Services.Select(s => s.StandardServices.FirstOrDefault()).Where(s => s?.JourneyPatterns != null))
             {
                 foreach (var journeyPattern in standardService.JourneyPatterns.ToList())
                 {
