@@ -69,14 +69,13 @@ namespace Privora.IO.Core.Helper.TXCToCIF
 		public QSConverter()
 		{
 			// All dates are computed for the current year when the converter is constructed and
-			// formatted as dd/MM/yy strings. The Easter entries are placeholders, replaced only
-			// when the year is in the table.
+			// formatted as dd/MM/yy strings. The Easter entries are placeholders, replaced below.
 			_bankHolydays = new Dictionary<string, string>
 			{
 				{
 					"NewYearsDayHoliday", new DateTime(DateTime.Now.Year, 1, 2).ToString("dd/MM/yy")
 				},
-				{ "NewYearsDay", new DateTime(DateTime.Now.Year, 1, 2).ToString("dd/MM/yy") },
+				{ "NewYearsDay", new DateTime(DateTime.Now.Year, 1, 1).ToString("dd/MM/yy") },
 				{ "MayDay", DateTimeHelper.GetFirstMondayInMonth(DateTime.Now.Year, 5).ToString("dd/MM/yy") },
 				{ "SpringBank", DateTimeHelper.GetLastMondayInMonth(DateTime.Now.Year, 5).ToString("dd/MM/yy") },
 				{
@@ -97,9 +96,9 @@ namespace Privora.IO.Core.Helper.TXCToCIF
 				{ "EasterMonday", new DateTime(DateTime.Now.Year, 4, 9).ToString("dd/MM/yy") }
 			};
 
-			// For a year missing from the table, the fixed April placeholders stay in use.
+			// For a year missing from the table, Good Friday is computed from the Easter date.
 			if (!_easterkHolydaysPerYear.Keys.Contains(DateTime.Now.Year))
-				return;
+				_easterkHolydaysPerYear[DateTime.Now.Year] = new Dictionary<string, DateTime> { { "GoodFriday", DateTimeHelper.EasterSunday(DateTime.Now.Year).AddDays(-2) } };
 
 			_bankHolydays["GoodFriday"] = _easterkHolydaysPerYear[DateTime.Now.Year]["GoodFriday"].ToString("dd/MM/yy");
 			// Easter Monday is taken as the stored Good Friday plus three days.
@@ -613,8 +612,8 @@ namespace Privora.IO.Core.Helper.TXCToCIF
         private List<QELine> SetQELines(IEnumerable<OperatingProfile> operatingProfiles)
         {
             var exceptionLines = new List<QELine>();
-	        // Any exception, including a holiday key missing from the supplied dictionary, ends
-	        // collection silently. Lines added before the failure are still returned.
+	        // Any exception, including a holiday key missing from the supplied dictionary, is
+	        // passed on to the caller.
 	        try
 	        {
 		        foreach (var profile in operatingProfiles.OrEmptyIfNull())
@@ -757,6 +756,7 @@ namespace Privora.IO.Core.Helper.TXCToCIF
 	        }
 	        catch (Exception)
 	        {
+		        throw;
 	        }
 	        return exceptionLines;
         }
