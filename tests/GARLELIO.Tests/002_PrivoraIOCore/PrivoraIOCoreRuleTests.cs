@@ -145,6 +145,22 @@ namespace GARLELIO.Tests.PrivoraIOCore
         }
 
         /// <summary>
+        /// An operator that registers both services (TBUS runs TB_2 too) keeps the trips of each.
+        /// </summary>
+        [Fact]
+        public void TxcOperatorOfTwoServices_KeepsTheTripsOfBoth()
+        {
+            var path = SampleFiles.Txc(Folder);
+            File.WriteAllText(path, File.ReadAllText(path).Replace("<RegisteredOperatorRef>O2<", "<RegisteredOperatorRef>O1<"));
+
+            var network = TxcToPt(path);
+
+            Assert.Equal(new[] { "TBUS", "TBUS" }, network.Services.Select(s => s.OperatorId));
+            Assert.Contains(network.TripHeaders, t => t.Code == "2001");
+            Assert.Equal(5, network.TripHeaders.Count);
+        }
+
+        /// <summary>
         /// The second service's pattern direction (TB_2 clockwise) is a route direction of the
         /// network, and its trips' route points at it.
         /// </summary>

@@ -479,10 +479,9 @@ namespace Privora.IO.Core.Helper.TXCToPT
             }
 
             var allJourneys = _TXC.VehicleJourneys.Where(j => j != null).ToList();
-            // This is keyed by the registering operator, so two services from the same operator
-            // would throw on the duplicate key; each operator may therefore register only one
-            // service here.
-            var services = _TXC.Services.ToDictionary(s => s.RegisteredOperatorRef, s => s);
+            // Services are grouped by their registering operator, and the one carrying the line
+            // is picked for each group of journeys.
+            var services = _TXC.Services.Where(s => s.Description != "IGNORE").ToLookup(s => s.RegisteredOperatorRef);
             var journeyPatternSections = _TXC.JourneyPatternSectionsDictionary;
 
             int TripHeaderId = 1;
@@ -500,7 +499,7 @@ namespace Privora.IO.Core.Helper.TXCToPT
             {
                 var operatorCode = serviceJourney.Key.Item1;
 
-                var service = services[operatorCodeMapping[operatorCode].Id];
+                var service = services[operatorCodeMapping[operatorCode].Id].First(s => s.Lines.Any(l => l.LineName == serviceJourney.Key.Item2));
                 var vehicleType = TXCtoPTHelper.GetVehicleType(_vehicleMapping, service.Mode ?? "");
 
                 var startDateString = service.OperatingPeriods[0].StartDate;
