@@ -61,7 +61,7 @@ namespace Privora.IO.Core.Helper.TXCToPT
             // mask is adjusted here.
             operatingDaysOfWeek = TXCtoPTHelper.FindBankHolidayOperations(
                 servicedOrganizations,
-                vehicleJourney.OperatingProfiles ?? service.OperatingProfiles,
+                vehicleJourney.OperatingProfiles?.Any() == true ? vehicleJourney.OperatingProfiles : service.OperatingProfiles,
                 operatingDaysOfWeek,
                 importerStartDate,
                 importerEndDate);
