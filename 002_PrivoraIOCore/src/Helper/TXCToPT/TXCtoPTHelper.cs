@@ -30,6 +30,14 @@ namespace Privora.IO.Core.Helper.TXCToPT
         /// <param name="startDate">Start date of validity.</param>
         private static void InitializeBankHolidays(DateTime startDate)
         {
+            // Next year's dates, used for holidays that have already passed in startDate's year
+            var nextYearBankHolidays = new Dictionary<string, DateTime>();
+            if (startDate.DayOfYear > 1)
+            {
+                InitializeBankHolidays(new DateTime(startDate.Year + 1, 1, 1));
+                nextYearBankHolidays = BankHolidays;
+            }
+
             // List of all bank holidays
             BankHolidays = new Dictionary<string, DateTime>
             {
@@ -51,8 +59,8 @@ namespace Privora.IO.Core.Helper.TXCToPT
             // Moves dates that have already passed in startDate's year on by one year, so every
             // holiday falls on or after startDate. For example, with startDate 1 March, New Year's
             // Day becomes 1 January of the next year, while Christmas stays in the current year.
-            // The shifted date keeps the month and day only, so Easter-based and Monday-based
-            // holidays may not land on the right day in the next year.
+            // The shifted date is taken from next year's holidays, so Easter-based and
+            // Monday-based holidays land on the right day in the next year.
             var tempBankHolidayList = new Dictionary<string, DateTime>();
 
             foreach (KeyValuePair<string, DateTime> bankHoliday in BankHolidays)
@@ -60,7 +68,7 @@ namespace Privora.IO.Core.Helper.TXCToPT
                 // If DayOfYear is less than the current DayOfYear then date has already passed (update to date to next year)
                 if (bankHoliday.Value.DayOfYear < startDate.DayOfYear)
                 {
-                    tempBankHolidayList.Add(bankHoliday.Key, bankHoliday.Value.AddYears(1));
+                    tempBankHolidayList.Add(bankHoliday.Key, nextYearBankHolidays[bankHoliday.Key]);
                 }
                 else
                 {
@@ -155,11 +163,11 @@ namespace Privora.IO.Core.Helper.TXCToPT
                         // the same bit per day.
                         var dayOfWeek = (DaysOfWeek)(1 << (int)date.DayOfWeek);
 
-                        // A day is removed when it falls inside no working-day range, or inside
-                        // any holiday range. Both comparisons are strict, so a date equal to a
-                        // range's start or end does not count as inside it.
-                        if (!workingDays.Any(dateRange => DateTime.Parse(dateRange.StartDate, ukCulture) < date && DateTime.Parse(dateRange.EndDate, ukCulture) > date) ||
-                            holidays.Any(dateRange => DateTime.Parse(dateRange.StartDate, ukCulture) < date && DateTime.Parse(dateRange.EndDate, ukCulture) > date))
+                        // A day is removed when working-day ranges exist and it falls inside none
+                        // of them, or inside any holiday range. Both comparisons are inclusive, so
+                        // a date equal to a range's start or end counts as inside it.
+                        if ((workingDays.Any() && !workingDays.Any(dateRange => DateTime.Parse(dateRange.StartDate, ukCulture) <= date && DateTime.Parse(dateRange.EndDate, ukCulture) >= date)) ||
+                            holidays.Any(dateRange => DateTime.Parse(dateRange.StartDate, ukCulture) <= date && DateTime.Parse(dateRange.EndDate, ukCulture) >= date))
                         {
                             operatingDays &= ~dayOfWeek;
                         }
@@ -211,11 +219,11 @@ namespace Privora.IO.Core.Helper.TXCToPT
                         var date = startDate.AddDays(i);
                         var dayOfWeek = (DaysOfWeek)(1 << (int)date.DayOfWeek);
 
-                        // The checks use strict inequalities: a day counts only when it lies
-                        // strictly between the range start and end.
+                        // The checks are inclusive: a day counts when it lies between the range
+                        // start and end, or on either of them.
                         specialDayOperation.DaysOfNonOperations?.FirstOrDefault()?.DateRanges?.ForEach(dateRange =>
                         {
-                            if (DateTime.Parse(dateRange.StartDate, ukCulture) >= date || DateTime.Parse(dateRange.EndDate, ukCulture) <= date)
+                            if (DateTime.Parse(dateRange.StartDate, ukCulture) > date || DateTime.Parse(dateRange.EndDate, ukCulture) < date)
                             {
                                 return;
                             }
@@ -227,7 +235,7 @@ namespace Privora.IO.Core.Helper.TXCToPT
                         // range, it operates.
                         specialDayOperation.DaysOfOperations?.FirstOrDefault()?.DateRanges?.ForEach(dateRange =>
                         {
-                            if (DateTime.Parse(dateRange.StartDate, ukCulture) >= date || DateTime.Parse(dateRange.EndDate, ukCulture) <= date)
+                            if (DateTime.Parse(dateRange.StartDate, ukCulture) > date || DateTime.Parse(dateRange.EndDate, ukCulture) < date)
                             {
                                 return;
                             }
