@@ -90,9 +90,9 @@ namespace Privora.IO.Core.Helper.TicketMachine
 
         private void CreateFareStages(Service service)
         {
-            // Stops are gathered from both directions, but a service with no outbound stops gets
-            // no stages and no stage map, so its rules resolve stage ids to -1.
-            if (!service.OutboundStops.Any()) return;
+            // Stops are gathered from both directions, but a service with no stops in either
+            // direction gets no stages and no stage map, so its rules resolve stage ids to -1.
+            if (!service.OutboundStops.Any() && !service.InboundStops.Any()) return;
             var fareIdToStopPointMap = new Dictionary<int, int>();
             // Each distinct stage id becomes one new fare stage id, with one FareStage row per
             // NaPTAN code in that stage.
@@ -147,6 +147,7 @@ namespace Privora.IO.Core.Helper.TicketMachine
         {
             // One rule is written per origin and destination pair per product, each marked
             // reversible.
+            if (service.Fares == null) return;
             foreach (var farelist in service.Fares)
             {
                 foreach (var originstops in farelist.Value)
@@ -189,6 +190,7 @@ namespace Privora.IO.Core.Helper.TicketMachine
         private static Dictionary<string, List<int>> GetAllFaresForEachProduct(Service service)
         {
             var productFaresMap = new Dictionary<string, List<int>>();
+            if (service.Fares == null) return productFaresMap;
             foreach (var servicefare in service.Fares)
             {
                 var productname = servicefare.Key;
