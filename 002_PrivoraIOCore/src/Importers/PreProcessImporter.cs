@@ -19,9 +19,12 @@ namespace Privora.IO.Core.Importers
         public List<Command> Import()
         {
             var xmlSerializer = new XmlSerializer(typeof(PreProcess));
-            // The reader is never disposed, so the file stays open until it is finalized.
-            TextReader textReader = new StreamReader(_path);
-            var preProcessComponent = (PreProcess)xmlSerializer.Deserialize(textReader);
+            // The reader is disposed once deserialization finishes, so the file is closed promptly.
+            PreProcess preProcessComponent;
+            using (TextReader textReader = new StreamReader(_path))
+            {
+                preProcessComponent = (PreProcess)xmlSerializer.Deserialize(textReader);
+            }
             var commands = StepToCommand(preProcessComponent.Steps);
             return commands;
         }
