@@ -55,6 +55,7 @@ namespace Privora.IO.Core.Importers.Tabular
             Command = (Commands) msg[0].ConvertToInt32();
             Text = msg[1].ConvertToString();
             Payload = msg[2].ToByteArray(false);
+            PayloadSize = Payload.Length;
         }
 
         public NetMQMessage ConvertToNetMQMessage()
