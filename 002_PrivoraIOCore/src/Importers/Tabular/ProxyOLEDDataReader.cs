@@ -53,9 +53,8 @@ namespace Privora.IO.Core.Importers.Tabular
         public override List<string> GetColumnsNames(string dataHolderName)
         {
             var imsg = new IPCMessage {Command = Commands.Columns};
-            // The holder name is not sent, so the proxy's own choice decides which columns come
-            // back.
-            return (List<string>) ExecuteCommand(imsg, "");
+            // The holder name is passed to the proxy so that the columns of that holder come back.
+            return (List<string>) ExecuteCommand(imsg, dataHolderName);
         }
 
         private object ExecuteCommand(IPCMessage message, string query)
