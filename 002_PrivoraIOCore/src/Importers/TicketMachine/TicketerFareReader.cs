@@ -131,10 +131,15 @@ namespace Privora.IO.Core.Importers.TicketMachine
                         }
                         else
                         {
-                            // Fares must be whole numbers, because Convert.ToInt16 rejects
+                            // Fares must be whole numbers, because short.TryParse rejects
                             // fractional strings such as "0.76". The limits below apply to the
                             // converted value.
-                            int fareamt = currentcell.IsNumeric() ?  Convert.ToInt16(currentcell) : 0;
+                            short fareamt = 0;
+                            if (currentcell.IsNumeric() && !short.TryParse(currentcell, out fareamt))
+                            {
+                                this.Exceptions.Add(new InvalidCellException(this.FilePath, sheet, "Fare Price - not a whole number", i, j, currentcell));
+                                continue;
+                            }
                             if (fareamt > 1000)
                             {
                                 this.Exceptions.Add(new InvalidCellException(this.FilePath, sheet, "Fare Price > 1000", i, j, currentcell));

@@ -97,9 +97,14 @@ namespace Privora.IO.Core.Importers.TicketMachine
                             continue;
                         }
 
-                        // Convert.ToInt16 throws for a numeric string outside the short range,
-                        // before the > 1000 check is reached.
-                        var price = cellValue.IsNumeric() ? Convert.ToInt16(cellValue) : 0;
+                        // A numeric string that is fractional or outside the short range is
+                        // logged as an invalid cell, like the limits below.
+                        short price = 0;
+                        if (cellValue.IsNumeric() && !short.TryParse(cellValue, out price))
+                        {
+                            Exceptions.Add(new InvalidCellException(FilePath, sheetName, "Fare Price - not a whole number", i, j, cellValue));
+                            continue;
+                        }
                         if (price > 1000)
                         {
                             Exceptions.Add(new InvalidCellException(FilePath, sheetName, "Fare Price > 1000", i, j, cellValue));
