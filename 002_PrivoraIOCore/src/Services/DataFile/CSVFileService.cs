@@ -61,15 +61,15 @@ namespace Privora.IO.Core.Services.DataFile
 
             sb.AppendLine(String.Join(Delimeter, Content.Keys));
 
-            // Values are written as they are, with no quoting or escaping, so a value containing
-            // the delimiter or a line break splits into extra fields.
+            // Values containing the delimiter, a quote or a line break are quoted, with inner
+            // quotes doubled.
             for (int i = 0; i < Content.Values.FirstOrDefault()?.Count; i++)
             {
                 var row = "";
 
                 foreach (var column in Content.Values)
                 {
-                    row = row + column[i] + Delimeter;
+                    row = row + QuoteValue(column[i]) + Delimeter;
                 }
 
                 // Drops only the last character, so the trailing delimiter is fully removed only
@@ -80,6 +80,16 @@ namespace Privora.IO.Core.Services.DataFile
             CSVContent = sb.ToString();
 
             return CSVContent;
+        }
+
+        private string QuoteValue(string value)
+        {
+            if (value != null && (value.Contains(Delimeter) || value.Contains("\"") || value.Contains("\n") || value.Contains("\r")))
+            {
+                return "\"" + value.Replace("\"", "\"\"") + "\"";
+            }
+
+            return value;
         }
 
         public void AddColumn(string column)
@@ -362,9 +372,8 @@ namespace Privora.IO.Core.Services.DataFile
         }
 
         /// <summary>
-        /// Returns string for mixed kinds, except when exactly two kinds occur, in which case the
-        /// wider one wins in the order DateTime, double, int. For example, {int, double} gives
-        /// double, but {int, DateTime} gives DateTime.
+        /// Returns string for mixed kinds, except when exactly the two numeric kinds occur, in which
+        /// case double wins. For example, {int, double} gives double, but {int, DateTime} gives string.
         /// </summary>
         private Type GetColumnType(List<string> columnValues)
         {
@@ -390,7 +399,7 @@ namespace Privora.IO.Core.Services.DataFile
             }
             else if (uniqueValueTypes.Contains(typeof(DateTime)))
             {
-                return typeof(DateTime);
+                return uniqueValueTypes.Count == 1 ? typeof(DateTime) : typeof(string);
             }
             else if (uniqueValueTypes.Contains(typeof(double)))
             {
