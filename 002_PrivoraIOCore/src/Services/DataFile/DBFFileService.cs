@@ -94,7 +94,7 @@ namespace Privora.IO.Core.Services.DataFile
                 // match dbf.Fields.
                 for (int i = 0; i < record.Data.Count; i++)
                 {
-                    row[i] = record.Data[i];
+                    row[i] = record.Data[i] ?? DBNull.Value;
 
                     (dataDictionary[columnNames[tableName][i]] as List<object>).Add(record.Data[i]);
                 }
