@@ -46,7 +46,7 @@ namespace Privora.IO.Core.Services.DataFile
             EnsureFileExists(filePath);
 
             IWorkbook workbook;
-            using (var file = new FileStream(filePath, FileMode.Open))
+            using (var file = new FileStream(filePath, FileMode.Open, FileAccess.Read))
             {
                 // The format is picked from the extension alone. An extension other than .xls or
                 // .xlsx throws NotSupportedException before the stream is read.
@@ -99,8 +99,9 @@ namespace Privora.IO.Core.Services.DataFile
             EnsureWorkbookIsProvided(workbook);
 
             var sheetColumns = new List<string>();
-            // An unknown sheet name, or a sheet with no row 0, fails here on a null reference.
-            var headerRow = workbook.GetSheet(sheetName).GetRow(0).Cells;
+            // An unknown sheet name fails here on a null reference. A sheet with no row 0 gives
+            // no columns.
+            var headerRow = workbook.GetSheet(sheetName).GetRow(0)?.Cells ?? new List<ICell>();
             foreach (var cell in headerRow)
             {
                 sheetColumns.Add(cell.StringCellValue);
@@ -146,7 +147,7 @@ namespace Privora.IO.Core.Services.DataFile
 
             var sheet = workbook.GetSheet(sheetName);
             //copy the schema
-            for (int i = 0; i < sheet.GetRow(0).Cells.Count; i++)
+            for (int i = 0; i < (sheet.GetRow(0)?.Cells.Count ?? 0); i++)
             {
                 var headerCell = sheet.GetRow(0).GetCell(i, MissingCellPolicy.CREATE_NULL_AS_BLANK);
                 DataColumn column;
@@ -174,7 +175,8 @@ namespace Privora.IO.Core.Services.DataFile
                 var row = table.NewRow();
 
                 //should consider {number of cell's in this row} <= {all rows / header}'s cells
-                for (int j = 0; j < sheet.GetRow(i).Cells.Count; j++)
+                var sheetRow = sheet.GetRow(i);
+                for (int j = 0; sheetRow != null && j < sheetRow.Cells.Count; j++)
                 {
                     // Empty cells and formula errors come back as DBNull. A value that does not
                     // fit the column type inferred from the first data row throws.
@@ -292,7 +294,7 @@ namespace Privora.IO.Core.Services.DataFile
         {
             EnsureSheetIsProvided(sheet);
 
-            sheet.CreateRow(rowNumber).CreateCell(column).SetCellValue(value);
+            (sheet.GetRow(rowNumber) ?? sheet.CreateRow(rowNumber)).CreateCell(column).SetCellValue(value);
         }
 
         public ICellStyle CreateCellStyle(
@@ -333,7 +335,7 @@ namespace Privora.IO.Core.Services.DataFile
                 }
                 else
                 {
-                    (cellStyle as HSSFCellStyle).FillForegroundColor = new HSSFPalette(new PaletteRecord()).FindColor(fillBackgroundColor.color.R, fillBackgroundColor.color.G, fillBackgroundColor.color.B).Indexed;
+                    (cellStyle as HSSFCellStyle).FillForegroundColor = new HSSFPalette(new PaletteRecord()).FindSimilarColor(fillBackgroundColor.color.R, fillBackgroundColor.color.G, fillBackgroundColor.color.B).Indexed;
                 }
             }
 
@@ -351,7 +353,7 @@ namespace Privora.IO.Core.Services.DataFile
                 else
                 {
                     font = (HSSFFont)Workbook.CreateFont();
-                    (font as HSSFFont).Color = new HSSFPalette(new PaletteRecord()).FindColor(fontStyle.color.R, fontStyle.color.G, fontStyle.color.B).Indexed;
+                    (font as HSSFFont).Color = new HSSFPalette(new PaletteRecord()).FindSimilarColor(fontStyle.color.R, fontStyle.color.G, fontStyle.color.B).Indexed;
                 }
 
                 font.IsBold = fontStyle.isBold;
@@ -361,9 +363,9 @@ namespace Privora.IO.Core.Services.DataFile
 
             if (DataFormatFunc != null)
             {
-                // Only built-in format strings are looked up. An unknown one gives -1, which then
-                // goes into DataFormat.
-                cellStyle.DataFormat = HSSFDataFormat.GetBuiltinFormat(DataFormatFunc.Invoke());
+                // Built-in format strings give their built-in index. Any other one is registered
+                // in the workbook.
+                cellStyle.DataFormat = Workbook.CreateDataFormat().GetFormat(DataFormatFunc.Invoke());
             }
 
             return cellStyle;
@@ -541,8 +543,8 @@ namespace Privora.IO.Core.Services.DataFile
                 // string.
                 for(int i = 1; i < sheet.LastRowNum; i++)
                 {
-                    // A missing row in this range fails on a null reference.
-                    cell = sheet.GetRow(i).GetCell(columnIndex, MissingCellPolicy.CREATE_NULL_AS_BLANK);
+                    // A missing row in this range is passed over, keeping the blank cell.
+                    cell = sheet.GetRow(i)?.GetCell(columnIndex, MissingCellPolicy.CREATE_NULL_AS_BLANK) ?? cell;
                     if(!(cell.CellType == CellType.Blank || cell.CellType == CellType.Unknown))
                     {
                         break;
