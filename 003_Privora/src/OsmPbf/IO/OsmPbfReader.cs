@@ -127,7 +127,7 @@ namespace OsmPbf.IO
                 // The filter check comes after the tag loop on purpose. Skipping a node before
                 // consuming its tag pairs would leave the cursor on that node's tags and misalign
                 // every node after it.
-                if (filteredNodes?.Contains(decodedIds[i]) != true)
+                if (filteredNodes != null && !filteredNodes.Contains(decodedIds[i]))
                     continue;
 
                 yield return new Node
@@ -158,7 +158,7 @@ namespace OsmPbf.IO
             {
                 // Unlike dense nodes, plain nodes carry keys and values in parallel lists, so
                 // skipping one here needs no cursor bookkeeping.
-                if (filteredNodes?.Contains(node.Id) != true)
+                if (filteredNodes != null && !filteredNodes.Contains(node.Id))
                     continue;
 
                 var tagsCollection = new TagsCollection();
@@ -172,12 +172,16 @@ namespace OsmPbf.IO
                     Id = node.Id,
                     Latitude = BindOrdinate(node.Lat, primitiveBlock.LatOffset, primitiveBlock.Granularity),
                     Longitude = BindOrdinate(node.Lon, primitiveBlock.LonOffset, primitiveBlock.Granularity),
-                    TimeStamp = BindTimestamp(node.Info.Timestamp, primitiveBlock.DateGranularity),
-                    Version = node.Info.Version,
-                    ChangeSetId = node.Info.Changeset,
-                    UserId = node.Info.Uid,
-                    UserName = node.Info.UserSid == 0 ? string.Empty : ReadString(node.Info.UserSid, primitiveBlock.Stringtable),
-                    Visible = !node.Info.HasVisible || node.Info.Visible,
+                    TimeStamp = node.Info?.Timestamp != null
+                        ? (DateTime?) BindTimestamp(node.Info.Timestamp, primitiveBlock.DateGranularity)
+                        : null,
+                    Version = node.Info?.Version,
+                    ChangeSetId = node.Info?.Changeset,
+                    UserId = node.Info?.Uid,
+                    UserName = node.Info?.UserSid != null && node.Info.UserSid != 0
+                        ? ReadString(node.Info.UserSid, primitiveBlock.Stringtable)
+                        : string.Empty,
+                    Visible = node.Info?.HasVisible != true || node.Info.Visible,
                     Tags = tagsCollection,
                     
                 };
