@@ -60,8 +60,15 @@ namespace Privora.IO.OSM.InternalServices.MRN
 
                         if (Double.TryParse(speedValue, NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out double value))
                         {
-                            // Add throws if the same condition text appears twice in the input.
-                            result.ConditionValues.Add(conditional, value);
+                            // A condition text that appears twice is logged and skipped; the first value is kept.
+                            if (result.ConditionValues.ContainsKey(conditional))
+                            {
+                                _osmLogger.Error(string.Format(FormatError, averageSpeedsConditionals), "Average Speed");
+                            }
+                            else
+                            {
+                                result.ConditionValues.Add(conditional, value);
+                            }
                         }
                         else
                         {
