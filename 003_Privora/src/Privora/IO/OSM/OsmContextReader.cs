@@ -87,6 +87,7 @@ namespace Privora.IO.OSM
         /// </summary>
         private OsmWay GetOsmWay(OsmSharp.Way way, Dictionary<long, OsmNode> osmNodes, Dictionary<long, OsmSharp.Node> nodes)
         {
+            if (way.Tags == null) return null;
             way.Tags.TryGetValue("highway", out var highway);
             way.Tags.TryGetValue("route", out var route);
             if (highway == null && route != "ferry") return null;
