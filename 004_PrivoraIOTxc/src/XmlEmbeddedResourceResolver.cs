@@ -42,12 +42,12 @@ namespace Privora.IO.Txc
       if (ShouldAttemptResourceLoad(absoluteUri, ofObjectToReturn))
       {
         // File URIs are matched by their path. Any other URI must be a key in the mapped
-        // dictionary, or the indexer throws KeyNotFoundException.
+        // dictionary, or the default resolver is used.
         var schemaKey = absoluteUri.Scheme == Uri.UriSchemeFile
           ? absoluteUri.AbsolutePath
-          : _mappedUrlStream[absoluteUri.AbsoluteUri];
+          : (_mappedUrlStream != null && _mappedUrlStream.TryGetValue(absoluteUri.AbsoluteUri, out string mappedKey) ? mappedKey : null);
 
-        Stream patternSchema = GetSchemaStreamFromEmbeddedResources(schemaKey);
+        Stream patternSchema = schemaKey != null ? GetSchemaStreamFromEmbeddedResources(schemaKey) : null;
 
         if (patternSchema != null)
           return patternSchema;
