@@ -21,8 +21,8 @@ namespace Core.Contract.Helpers
                 throw new FileNotFoundException("dbf file doesn't exist");
             }
 
-            //If the dbf file length is shorter or equal to 7 characters, then it is a valid dfb path.
-            if (dbfFilename.Length <= MaxLenghtOfDbfFile)
+            //If the dbf base name is shorter or equal to 7 characters, then it is a valid dfb path.
+            if (Path.GetFileNameWithoutExtension(dbfFilename).Length <= MaxLenghtOfDbfFile)
             {
                 return dbfFullPath;
             }
@@ -42,7 +42,7 @@ namespace Core.Contract.Helpers
                 if (nameWithoutExtension != null)
                 {
                     // The base name is cut to six characters. For "roads_2020.dbf" that gives
-                    // "roads_.dbf", which is ten characters long, above the seven the in-place
+                    // "roads_.dbf", whose base name is within the seven characters the in-place
                     // rule allows.
                     var filename = nameWithoutExtension.Substring(0, System.Math.Min(MaxLenghtOfDbfFile - 1, nameWithoutExtension.Length)) + ".dbf";
                     var tempFilename = Path.Combine(tempFolder, filename);
