@@ -223,7 +223,7 @@ namespace Core.Contract.ImportingSources
                 return false;
 
             // Проверка на Undefined
-            if(SpeedColumns.All(x => x.TransportationType != TransportationTypeEnum.Undefined))
+            if(SpeedColumns.Any(x => x.TransportationType == TransportationTypeEnum.Undefined))
                 return false;
 
             //Проверка конкретных сущностей на их ValidationService
