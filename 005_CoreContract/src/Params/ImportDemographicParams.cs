@@ -29,9 +29,9 @@ namespace Core.Contract.Params
         {
             Name = source.HeaderName;
             Description = source.HeaderDescription;
-            // This is a deferred query over the source fields. It is evaluated on each
-            // enumeration, so selections changed later on the source still show up.
-            DemographicFields = source.DemographicFields.Where(x => x.IsSelected).Select(x => x.Item.FieldName);
+            // The selected source fields are copied here, so selections changed later on
+            // the source do not show up.
+            DemographicFields = source.DemographicFields.Where(x => x.IsSelected).Select(x => x.Item.FieldName).ToList();
             RowsCount = source.RowsCount;
             SelectedDemographicFileColumn = source.SelectedDemographicFileColumn;
             CensusImportingType = source.CensusImportingType;
