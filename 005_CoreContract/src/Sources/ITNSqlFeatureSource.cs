@@ -61,9 +61,9 @@ namespace Core.Contract.Sources
                     }
                     // Copies the clause forward up to ApplyUntilZoomLevel and advances the outer
                     // index too, so those levels are not rebuilt from their own styles.
-                    for(; zoomLevelIndex <= (int)zoomLevel.ApplyUntilZoomLevel; zoomLevelIndex++)
+                    for(; zoomLevelIndex < (int)zoomLevel.ApplyUntilZoomLevel; zoomLevelIndex++)
                     {
-                        _whereClauses[zoomLevelIndex - 1] = whereClause;
+                        _whereClauses[zoomLevelIndex] = whereClause;
                     }
 
                 }
