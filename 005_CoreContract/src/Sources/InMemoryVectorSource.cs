@@ -155,7 +155,7 @@ namespace Core.Contract.Sources
                 for (var i = 0; i < factor; i++)
                 {
                     var lowerValue = minValue + (i * factorValue);
-                    var upperValue = lowerValue + factorValue;
+                    var upperValue = i == factor - 1 ? Convert.ToDouble(values.Max()) : lowerValue + factorValue;
                     // Unlike the database source, the first bucket does not mark its lower bound
                     // as inclusive.
                     var rangeFilter = new RangeFilter(this, lowerValue, upperValue);

@@ -116,12 +116,12 @@ namespace Core.Contract.Sources
 
                 var minValue = Convert.ToDouble(dataTable.Rows[0][0]);
                 // The bucket width is rounded to 5 decimals. For example, min 0, max 10 and factor
-                // 3 give a width of 3.33333, so the last upper bound is 9.99999 and not 10.
+                // 3 give a width of 3.33333; the last upper bound is the exact maximum, 10.
                 var factorValue = Math.Round((Convert.ToDouble(dataTable.Rows[0][1]) - minValue) / factor, 5);
                 for (var i = 0; i < factor; i++)
                 {
                     var lowerValue = minValue + (i * factorValue);
-                    var upperValue = lowerValue + factorValue;
+                    var upperValue = i == factor - 1 ? Convert.ToDouble(dataTable.Rows[0][1]) : lowerValue + factorValue;
                     var rangeFilter = new RangeFilter(this, lowerValue, upperValue);
                     // The first bucket includes its lower bound so the minimum value falls in a
                     // group.
@@ -130,8 +130,7 @@ namespace Core.Contract.Sources
                         rangeFilter.IsLowerValueGreaterThanOrEqualTo = true;
                     }
 
-                    // The last bucket includes its upper bound. Because of the rounding the
-                    // maximum itself can still fall just outside it.
+                    // The last bucket includes its upper bound, so the maximum falls in a group.
                     if (i == factor - 1)
                     {
                         rangeFilter.IsUpperValueLessThanOrEqualTo = true;
