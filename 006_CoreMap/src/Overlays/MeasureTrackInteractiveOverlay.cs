@@ -85,8 +85,8 @@ namespace Core.Map.Overlays
         public MeasurementType MeasurementType { get; private set; }
 
         /// <summary>
-        /// Without convert the value stays in meters; with convert, values above 1000 switch to km
-        /// or km². The "n0" format drops the decimals that Math.Round keeps, so 1234.56 m shows as
+        /// Without convert the value stays in meters; with convert, lengths above 1000 m switch to km
+        /// and areas above 1,000,000 m² to km². The "n0" format drops the decimals that Math.Round keeps, so 1234.56 m shows as
         /// "1,235 m".
         /// </summary>
         public string ToMetricString(bool convert)
@@ -97,9 +97,8 @@ namespace Core.Map.Overlays
                        (MeasurementType == MeasurementType.Area ? " m²" : " m");
             }
 
-            // The 1000 threshold also applies to areas, so an area of 5000 m² divided by 1,000,000
-            // shows as "0 km²".
-            if (MetersAmount > 1000)
+            // Areas use a 1,000,000 threshold so an area of 5000 m² stays in square meters.
+            if (MetersAmount > (MeasurementType == MeasurementType.Area ? 1000000 : 1000))
             {
                 return MeasurementType != MeasurementType.Area
                     ? $"{Math.Round(MetersAmount / 1000, 2):n0}" + " km"
@@ -114,11 +113,12 @@ namespace Core.Map.Overlays
         {
             // Feet per meter; 1609.344 m becomes 5280 ft, the point where the output switches to
             // miles.
-            var metersAmount = MetersAmount * 3.28083990;
+            var metersAmount = MetersAmount * (MeasurementType == MeasurementType.Area ? 3.28083990 * 3.28083990 : 3.28083990);
+            var mileFactor = MeasurementType == MeasurementType.Area ? 5280.0 * 5280.0 : 5280.0;
 
-            return convert && metersAmount > 5280
-                ? $"{Math.Round(metersAmount / 5280, 2):n0}" + " mi"
-                : $"{Math.Round(metersAmount, 2):n0}" + " ft";
+            return convert && metersAmount > mileFactor
+                ? $"{Math.Round(metersAmount / mileFactor, 2):n0}" + (MeasurementType == MeasurementType.Area ? " mi²" : " mi")
+                : $"{Math.Round(metersAmount, 2):n0}" + (MeasurementType == MeasurementType.Area ? " ft²" : " ft");
         }
     }
 }
