@@ -212,9 +212,12 @@ namespace Core.Service.Contours
 			var min = values.Min();
 			var max = values.Max();
 			var minIndex = ThemeContoursLevel.IndexOf(ThemeContoursLevel.FirstOrDefault(f => f > min)) - 1;
-			// If no bound exceeds the maximum, FirstOrDefault gives 0, whose index is 0, so only
-			// levels from minIndex to 0 are kept.
-			var maxIndex = ThemeContoursLevel.IndexOf(ThemeContoursLevel.FirstOrDefault(f => f > max));
+			// If no bound exceeds the maximum, every level from minIndex to the last bound is
+			// kept.
+			var maxIndex = ThemeContoursLevel.FindIndex(f => f > max);
+			if (maxIndex < 0) {
+				maxIndex = ThemeContoursLevel.Count - 1;
+			}
 			var contourLevels = ThemeContoursLevel.Where((v, i) => i >= minIndex && i <= maxIndex).ToList();
 			return contourLevels;
 		}
