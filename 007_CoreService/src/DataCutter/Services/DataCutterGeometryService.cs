@@ -16,6 +16,10 @@ namespace Core.Service.DataCutter.Services
         /// </summary>
         private const int MaxLength = 1024;
         /// <summary>
+        /// Approximate metres per degree at the equator, used to express the tolerance in degrees for 4326.
+        /// </summary>
+        private const double MetresPerDegree = 111320;
+        /// <summary>
         /// Scale 100 rounds coordinates to two decimal places.
         /// </summary>
         private PrecisionModel _precisionModel = new PrecisionModel(Math.Pow(10, 2));
@@ -47,7 +51,12 @@ namespace Core.Service.DataCutter.Services
             Polygon simplifiedPolygon;
             // The tolerance grows with WKT length; for example, 5120 characters gives offset 5,
             // then tries 5, 10, 15 and so on until the result fits.
-            var offset = polygon.AsText().Length / MaxLength;
+            double offset = polygon.AsText().Length / MaxLength;
+            if (polygon.SRID == 4326)
+            {
+                // 4326 coordinates are in degrees, so the tolerance is converted from metres.
+                offset /= MetresPerDegree;
+            }
             var count = 1;
             do
             {
