@@ -121,7 +121,7 @@ namespace Core.Service.DataCutter.Services
                        true,
                        null,
                        RollingInterval.Infinite,
-                       false,
+                       true,
                        31,
                        null,
                        null)
