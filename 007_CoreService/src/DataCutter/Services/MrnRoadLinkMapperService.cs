@@ -256,8 +256,8 @@ namespace Core.Service.DataCutter.Services
             MrnAverageSpeeds averageSpeedsBackward, MrnAverageSpeeds averageSpeedsForward)
         {
             // The key set is taken from the backward speeds, or the forward ones if those are
-            // absent. The indexer on the other dictionary throws KeyNotFoundException when a key
-            // exists on one side but not the other.
+            // absent. A key that exists on one side but not the other gives a speed of 0 on the
+            // side where it is missing.
             var keys = averageSpeedsBackward?.ConditionValues?.Keys;
             if (keys == null)
             {
@@ -291,8 +291,8 @@ namespace Core.Service.DataCutter.Services
                     RoadFeatureId = _roadFeatureId,
                     SpeedColumnId = speedColumn.SpeedColumnId,
                     SpeedColumn = speedColumn,
-                    SpeedA = averageSpeedsForward?.ConditionValues != null ? averageSpeedsForward.ConditionValues[key] : 0,
-                    SpeedB = averageSpeedsBackward?.ConditionValues != null ? averageSpeedsBackward.ConditionValues[key] : 0
+                    SpeedA = averageSpeedsForward?.ConditionValues != null && averageSpeedsForward.ConditionValues.TryGetValue(key, out var forwardSpeed) ? forwardSpeed : 0,
+                    SpeedB = averageSpeedsBackward?.ConditionValues != null && averageSpeedsBackward.ConditionValues.TryGetValue(key, out var backwardSpeed) ? backwardSpeed : 0
                 };
             }
         }
