@@ -5,6 +5,7 @@ using Core.Contract.Interfaces.DataCutter.Wfs.Models;
 using Core.Contract.Interfaces.DataCutter.Wfs.Models.OsOpenRoads;
 using NetTopologySuite.Geometries;
 using System;
+using System.Globalization;
 
 namespace Core.Service.DataCutter.Services
 {
@@ -91,8 +92,8 @@ namespace Core.Service.DataCutter.Services
             {
                 coordinates[i / 2] = new Coordinate()
                 {
-                    X = Convert.ToDouble(data[i]),
-                    Y = Convert.ToDouble(data[i + 1])
+                    X = Convert.ToDouble(data[i], CultureInfo.InvariantCulture),
+                    Y = Convert.ToDouble(data[i + 1], CultureInfo.InvariantCulture)
                 };
             }
 
@@ -112,9 +113,9 @@ namespace Core.Service.DataCutter.Services
             {
                 coordinates[i / 3] = new CoordinateZ()
                 {
-                    X = Convert.ToDouble(data[i]),
-                    Y = Convert.ToDouble(data[i + 1]),
-                    Z = Convert.ToDouble(data[i + 2])
+                    X = Convert.ToDouble(data[i], CultureInfo.InvariantCulture),
+                    Y = Convert.ToDouble(data[i + 1], CultureInfo.InvariantCulture),
+                    Z = Convert.ToDouble(data[i + 2], CultureInfo.InvariantCulture)
                 };
             }
 
