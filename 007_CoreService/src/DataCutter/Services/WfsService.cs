@@ -120,10 +120,13 @@ namespace Core.Service.DataCutter.Services
 
         private async Task<Stream> TryDownloadAsync(string downloadUrl)
         {
+            Stream stream = null;
+            string tempPath = null;
             try
             {
                 // The temporary file stream is returned to the caller, who has to dispose it.
-                var stream = _fileService.Create(Path.GetTempFileName());
+                tempPath = Path.GetTempFileName();
+                stream = _fileService.Create(tempPath);
                 await _fileDownloaderService.DownloadFileAsync(downloadUrl, stream, GetToken(), OnDownloadProgress, OnUnauthorizedAccess, OnDonwloadException);
                 // Rewound so the caller reads from the start of the downloaded data.
                 stream.Seek(0, SeekOrigin.Begin);
@@ -132,6 +135,7 @@ namespace Core.Service.DataCutter.Services
             }
             catch (IOException ex) when (ex.HResult == -2147024784)
             {
+                ReleaseTempFile(stream, tempPath);
                 if (_displayMessageService.ShowQuestion(DiskSpaceIssueMessage, string.Empty, MessageBoxButton.YesNo, MessageBoxImage.Warning) == MessageBoxResult.Yes)
                 {
                     // Each Yes retries by calling itself, with a new temporary file.
@@ -139,6 +143,20 @@ namespace Core.Service.DataCutter.Services
                 }
 
                 throw;
+            }
+            catch
+            {
+                ReleaseTempFile(stream, tempPath);
+                throw;
+            }
+        }
+
+        private static void ReleaseTempFile(Stream stream, string tempPath)
+        {
+            stream?.Dispose();
+            if (tempPath != null && File.Exists(tempPath))
+            {
+                File.Delete(tempPath);
             }
         }
 
