@@ -86,7 +86,7 @@ namespace Core.Service
                     return null;
                 }
 
-                var path = new StringBuilder();
+                var path = new StringBuilder(260);
                 SHGetSpecialFolderPath(IntPtr.Zero, path, (int)Environment.SpecialFolder.SystemX86, false);
                 return path.ToString();
             }
