@@ -119,9 +119,9 @@ namespace Core.Service.Exceptions
 
       try
       {
-        // A one-off non-shared logger for an arbitrary path. It is never disposed, so the file
-        // handle is released only when it is collected.
-        new LoggerConfiguration()
+        // A one-off non-shared logger for an arbitrary path. It is disposed after the write, so the
+        // file handle is released straight away.
+        using var fileLogger = new LoggerConfiguration()
           .WriteTo.File(filePath,
             LogEventLevel.Verbose,
             "{Message}{NewLine}{Exception}",
@@ -130,7 +130,8 @@ namespace Core.Service.Exceptions
             shared: false,
             rollingInterval: RollingInterval.Infinite,
             rollOnFileSizeLimit: false,
-            retainedFileCountLimit: 31).CreateLogger().Error(exception, GetApplicationEnvironmentInformation());
+            retainedFileCountLimit: 31).CreateLogger();
+        fileLogger.Error(exception, GetApplicationEnvironmentInformation());
       }
       catch (Exception ex)
       {
@@ -229,11 +230,10 @@ namespace Core.Service.Exceptions
         sb.AppendLine($"Total size of drive: {_currentStorageDrive.TotalSize / 1024 / 1024} MB ");
         return sb.ToString();
       }
-      catch (Exception ex)
+      catch
       {
-        // Drive queries can fail, for example on a drive that is not ready. This reports a fatal
-        // error on top of the entry being built.
-        LogFatal(ex);
+        // Drive queries can fail, for example on a drive that is not ready. The entry being built
+        // then says so instead of giving the drive details.
       }
 
       return "There is a problem in getting DriveInfo";
