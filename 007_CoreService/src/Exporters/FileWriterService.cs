@@ -21,7 +21,7 @@ namespace Core.Service.Exporters
         {
             string directory = Path.GetDirectoryName(fileName);
 
-            if (!Directory.Exists(directory))
+            if (!string.IsNullOrEmpty(directory) && !Directory.Exists(directory))
                 Directory.CreateDirectory(directory);
 
             // An existing unlocked file keeps its name and is overwritten by the caller.
