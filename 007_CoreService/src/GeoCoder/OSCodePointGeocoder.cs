@@ -62,9 +62,10 @@ namespace Core.Service.GeoCoder
             return await Task.Run(() =>
             {
 
-                // Runs before the database check, so a second run on the same table throws because
-                // the column already exists.
-                args.DataTable.Columns.Add(args.ShapeColumnName, typeof(PointShape));
+                // Runs before the database check; a column left by an earlier run on the same
+                // table is reused.
+                if (!args.DataTable.Columns.Contains(args.ShapeColumnName))
+                    args.DataTable.Columns.Add(args.ShapeColumnName, typeof(PointShape));
 
                 string dbPath = _generalConfigurationService.GeoCoderDatabaseFilePath;
                 // On a missing database, progress is still pushed to 100 so listeners finish
