@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using Core.Contract.Interfaces;
+using System.Globalization;
 using System.IO.Compression;
 using System.Windows;
 using System.Xml.Linq;
@@ -82,7 +83,7 @@ public class GMLFile : IGMLFile
                                            select r).FirstOrDefault();
             if (roadLinkLength != null)
             {
-                roadLink.LinkLength = Convert.ToDouble(roadLinkLength.Value);
+                roadLink.LinkLength = Convert.ToDouble(roadLinkLength.Value, CultureInfo.InvariantCulture);
             }
 
             var coord = (from r in item.Descendants()
@@ -182,7 +183,7 @@ public class GMLFile : IGMLFile
              .Split(' ')
              .Select(val => val.Split(','))
              .Where(xy => !string.IsNullOrEmpty(xy[0]) && !string.IsNullOrEmpty(xy[1]))
-             .Select(xy => new Point(Convert.ToDouble(xy[0]), Convert.ToDouble(xy[1])))
+             .Select(xy => new Point(Convert.ToDouble(xy[0], CultureInfo.InvariantCulture), Convert.ToDouble(xy[1], CultureInfo.InvariantCulture)))
              .ToList();
    }
 
@@ -195,7 +196,7 @@ public class GMLFile : IGMLFile
    {
       // Only the first two values are read; any further ones are ignored.
       var val = value.Split(',');
-      return new Point(Convert.ToDouble(val[0]), Convert.ToDouble(val[1]));
+      return new Point(Convert.ToDouble(val[0], CultureInfo.InvariantCulture), Convert.ToDouble(val[1], CultureInfo.InvariantCulture));
    }
 
    /// <summary>
@@ -207,12 +208,15 @@ public class GMLFile : IGMLFile
    {
       List<string> gmlPaths = new(zipFilePaths.Count());
       // Output goes to the TEMP folder and is named after the input minus its last extension, so
-      // data.gml.gz becomes data.gml and an existing file of that name is overwritten.
+      // data.gml.gz becomes data.gml and an existing file of that name is overwritten; a name already
+      // used earlier in the same call is prefixed with the input's index.
       var tmp = Environment.GetEnvironmentVariable("TEMP");
 
       foreach (var zipFilePath in zipFilePaths)
       {
          var gzUnzippedGmlPath = Path.Combine(tmp, Path.GetFileNameWithoutExtension(zipFilePath));
+         if (gmlPaths.Contains(gzUnzippedGmlPath, StringComparer.OrdinalIgnoreCase))
+            gzUnzippedGmlPath = Path.Combine(tmp, $"{gmlPaths.Count}_{Path.GetFileNameWithoutExtension(zipFilePath)}");
          using (Stream originalFileStream = new FileStream(zipFilePath, FileMode.Open, FileAccess.Read))
          {
             using (var decompressedFileStream = new GZipStream(originalFileStream, CompressionMode.Decompress))
