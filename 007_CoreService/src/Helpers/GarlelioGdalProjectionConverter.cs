@@ -163,9 +163,9 @@ public class GarlelioGdalProjectionConverter : ProjectionConverter, IDisposable
       else if (width == 0 && height == 0)
       {
          // only specify the targetExtent is not enough,we need to specify the image width and height.
-         imageResult = new Dataset(IntPtr.Zero, false, null);
-         width       = imageResult.RasterXSize;
-         height      = imageResult.RasterYSize;
+         memImage.Dispose();
+         driver.Dispose();
+         throw new ArgumentException("Width and height must be specified when a target extent is given.");
       }
       else
       {
@@ -243,12 +243,15 @@ public class GarlelioGdalProjectionConverter : ProjectionConverter, IDisposable
 
          try
          {
-            // A failed transform is swallowed, leaving the buffers as they were.
+            // A failed transform returns the buffers to the pool and is rethrown.
             transform.TransformPoints(count, xBuf, yBuf, zBuf);
          }
          catch
          {
-            // ignored
+            s_doublePool.Return(xBuf, true);
+            s_doublePool.Return(yBuf, true);
+            s_doublePool.Return(zBuf, true);
+            throw;
          }
 
          var       tranformedVertices = new Collection<Vertex>();
