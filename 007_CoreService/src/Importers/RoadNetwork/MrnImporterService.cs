@@ -182,50 +182,64 @@ namespace Core.Service.Importers.RoadNetwork
 
             var producer = Task.Run(() =>
             {
-                // Order matters: de-duplication records way ids only after the whole stream is
-                // read, mapping drops ignored highways, then access filtering keeps links for the
-                // chosen modes.
-                foreach (var mapRoadFeature in MapRoadFeatures(roadNetworkId, GetDeDuplicatedOsmFeatures(mrnRoadLinks)).Where(x => FilterAccess(x.AccessModes, importerArgs)))
+                try
                 {
-                    featureQueue.Add(mapRoadFeature, cancellationToken);
-                    // Counted when queued rather than saved, so on a failed save this can exceed
-                    // what reached the database.
-                    numberOfFeatures++;
+                    // Order matters: de-duplication records way ids only after the whole stream is
+                    // read, mapping drops ignored highways, then access filtering keeps links for the
+                    // chosen modes.
+                    foreach (var mapRoadFeature in MapRoadFeatures(roadNetworkId, GetDeDuplicatedOsmFeatures(mrnRoadLinks)).Where(x => FilterAccess(x.AccessModes, importerArgs)))
+                    {
+                        featureQueue.Add(mapRoadFeature, cancellationToken);
+                        // Counted when queued rather than saved, so on a failed save this can exceed
+                        // what reached the database.
+                        numberOfFeatures++;
+                    }
                 }
-
-                // Without this the consumer's enumeration never ends and WhenAll never completes.
-                featureQueue.CompleteAdding();
+                finally
+                {
+                    // Without this the consumer's enumeration never ends and WhenAll never completes.
+                    featureQueue.CompleteAdding();
+                }
             }, cancellationToken);
 
             var consumer = Task.Run(() =>
             {
-                var savedCount = 0;
-                var contractBatch = new List<RoadNetworkFeatureContract>(ChunkSize);
-
-                foreach (var contract in featureQueue.GetConsumingEnumerable(cancellationToken))
+                try
                 {
-                    contractBatch.Add(contract);
+                    var savedCount = 0;
+                    var contractBatch = new List<RoadNetworkFeatureContract>(ChunkSize);
 
-                    // Full chunks are written as they fill; e.g. 25,000 features give writes of
-                    // 10,000, 10,000, then 5,000 after the loop.
-                    if (contractBatch.Count == ChunkSize)
+                    foreach (var contract in featureQueue.GetConsumingEnumerable(cancellationToken))
+                    {
+                        contractBatch.Add(contract);
+
+                        // Full chunks are written as they fill; e.g. 25,000 features give writes of
+                        // 10,000, 10,000, then 5,000 after the loop.
+                        if (contractBatch.Count == ChunkSize)
+                        {
+                            WriteIntoDb(roadNetworkId, contractBatch, cancellationToken);
+                            savedCount += contractBatch.Count;
+                            busyMessage.ChangeNotificationMessage($"{savedCount} RoadNetworkFeatures saved...");
+                            contractBatch.Clear();
+                        }
+                    }
+
+                    if (contractBatch.Any())
                     {
                         WriteIntoDb(roadNetworkId, contractBatch, cancellationToken);
                         savedCount += contractBatch.Count;
                         busyMessage.ChangeNotificationMessage($"{savedCount} RoadNetworkFeatures saved...");
-                        contractBatch.Clear();
                     }
                 }
-
-                if (contractBatch.Any())
+                catch
                 {
-                    WriteIntoDb(roadNetworkId, contractBatch, cancellationToken);
-                    savedCount += contractBatch.Count;
-                    busyMessage.ChangeNotificationMessage($"{savedCount} RoadNetworkFeatures saved...");
+                    // Releases a producer blocked on the full queue.
+                    featureQueue.CompleteAdding();
+                    throw;
                 }
             }, cancellationToken);
 
-            await Task.WhenAll(producer, consumer);
+            await Task.WhenAll(consumer, producer);
             return numberOfFeatures;
         }
 
