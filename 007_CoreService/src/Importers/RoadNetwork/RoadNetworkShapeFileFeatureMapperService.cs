@@ -104,7 +104,7 @@ namespace Core.Service.Importers.RoadNetwork
 
       // Falls back to the row number when the link id column is unset or absent, so the third row
       // gets "3".
-      var roadLinkId = attributeReader.TryReadString(_importerArgs.RoadLinkIdColumn, out var value) ? value : _rowNumber.ToString();
+      var roadLinkId = attributeReader.TryReadString(_importerArgs.RoadLinkIdColumn, out var value) && value != null ? value : _rowNumber.ToString();
 
       var geometry = _projectionConverterService.ReProjection(feature.Geometry,
                                                               _importerArgs.InternalProjection,
