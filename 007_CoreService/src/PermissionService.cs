@@ -46,6 +46,25 @@ namespace Core.Service
             }
 
             var fileInfo = new FileInfo(filename);
+            if (fileInfo.Exists)
+            {
+                try
+                {
+                    using (fileInfo.Open(FileMode.Open, FileAccess.Write, FileShare.ReadWrite | FileShare.Delete))
+                    {
+                    }
+
+                    return true;
+                }
+                catch (UnauthorizedAccessException)
+                {
+                    return false;
+                }
+                catch (IOException)
+                {
+                }
+            }
+
             if (SecurityManager.IsGranted(new FileIOPermission(
                 FileIOPermissionAccess.Write, fileInfo.FullName)))
             {
