@@ -90,7 +90,7 @@ namespace Core.Service.Spitfire
                     break;
                 }
                 datatable.Columns.Add(new DataColumn(propValue.ToString(), typeof(double)));
-                metadataNullIndex = metadataIndex;
+                metadataNullIndex = metadataIndex + 1;
             }
             return metadataNullIndex;
         }
