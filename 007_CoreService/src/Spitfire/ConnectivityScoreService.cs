@@ -88,7 +88,7 @@ namespace Core.Service.Spitfire
                         {
                             // The catchment test comes before the saturation check, so
                             // destinations over the time limit never use up a category slot.
-                            if (entry.TotalJourneyTime > categoryItem.Catchment)
+                            if (!entry.TotalJourneyTime.HasValue || entry.TotalJourneyTime > categoryItem.Catchment)
                             {
                                 connectivityScoreResult.DestinationConnectivityDetails.Add(new DestinationConnectivityDetails
                                 {
@@ -272,9 +272,9 @@ namespace Core.Service.Spitfire
                                                                 group => group.Select(d => new
                                                                 {
                                                                     Destinations = group.Count(),
-                                                                    Weight = group.Key.CategoryItem.Weight,
-                                                                    Saturation = group.Key.CategoryItem.Saturation,
-                                                                    Catchment = group.Key.CategoryItem.Catchment
+                                                                    Weight = group.Key.CategoryItem?.Weight,
+                                                                    Saturation = group.Key.CategoryItem?.Saturation,
+                                                                    Catchment = group.Key.CategoryItem?.Catchment
                                                                 }).FirstOrDefault()
                                                             );
 
