@@ -42,11 +42,11 @@ namespace Core.Service.Spitfire
                             if ((info != null) && info.CanWrite)
                             {
                                 var val = dr.GetValue(index);
-                                // Nullable targets take the raw value, because Convert.ChangeType
-                                // cannot convert to a Nullable type.
+                                // Nullable targets convert to their underlying type, because
+                                // Convert.ChangeType cannot convert to a Nullable type.
                                 if (Nullable.GetUnderlyingType(info.PropertyType) != null)
                                 {
-                                    info.SetValue(newObject, (val == DBNull.Value) ? null : val, null);
+                                    info.SetValue(newObject, (val == DBNull.Value) ? null : Convert.ChangeType(val, Nullable.GetUnderlyingType(info.PropertyType)), null);
                                 }
                                 else
                                 {
