@@ -90,7 +90,7 @@ namespace Core.Service.Spitfire
                                        row,
                                        point = row[args.ShapeColumnName] as PointShape
                                    })
-                                   .Select(a => DestinationService.DataTableRowToDestination(inputHeader, index++, a.row, (int)a.point.X, (int)a.point.Y)));
+                                   .Select(a => DestinationService.DataTableRowToDestination(inputHeader, index++, a.row, a.point.X, a.point.Y)));
             }
 
             var header = new ODHeader<DestinationContract>
