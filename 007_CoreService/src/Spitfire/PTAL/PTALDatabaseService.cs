@@ -36,8 +36,8 @@ namespace Core.Service.Spitfire.PTAL
         }
 
         /// <summary>
-        /// Adds rows without clearing first; the table is emptied only after a successful
-        /// InsertResult.
+        /// Adds rows without clearing first; InsertResult empties the table before each fill and
+        /// after a successful write.
         /// </summary>
         private void FillBulkInsertTable(IList<PTALResults> results, CancellationToken cancellationToken)
         {
@@ -88,6 +88,7 @@ namespace Core.Service.Spitfire.PTAL
 
         public void InsertResult(IList<PTALResults> results, CancellationToken cancellationToken = default)
         {
+            _bulkInsertDataTable.Clear();
             FillBulkInsertTable(results, cancellationToken);
 
             using (SqlConnection connection = DbConnectionFactory.CreateConnectionBasedonActiveProject() as SqlConnection)
@@ -108,8 +109,7 @@ namespace Core.Service.Spitfire.PTAL
                 }
             }
 
-            // Skipped if the bulk copy throws, leaving the rows to be sent again with the next
-            // call.
+            // Skipped if the bulk copy throws; the next call clears the table before filling it.
             _bulkInsertDataTable.Clear();
         }
     }
