@@ -176,7 +176,7 @@ namespace Core.Service.Spitfire
                 progressCounter++;
                 busyMessage?.ChangeNotificationMessage($"Removing duplicates [{progressCounter}/{progressCounterEnd}]");
                 // Children are removed before their parents: route stops and trip times first,
-                // then trip headers, then the route headers of the service.
+                // then trip headers, then the duplicate route headers of the service.
                 foreach (var rh in ((Privora.IO.Contract.CIF.Lite.PTNetwork)ptNetwork).RouteHeaders.Where(rh => serviceId.Value.ContainsKey(rh.RouteHeaderId)).WithCancellation(cancellationToken))
                 {
                     ((Privora.IO.Contract.CIF.Lite.PTNetwork)ptNetwork).RouteStops.RemoveAll(rs => rs.RouteHeaderId == rh.RouteHeaderId);
@@ -184,7 +184,7 @@ namespace Core.Service.Spitfire
                         ((Privora.IO.Contract.CIF.Lite.PTNetwork)ptNetwork).TripTimes.RemoveAll(tt => tt.TripHeaderId == th.TripHeaderId);
                     ((Privora.IO.Contract.CIF.Lite.PTNetwork)ptNetwork).TripHeaders.RemoveAll(th => th.RouteHeaderId == rh.RouteHeaderId);
                 }
-                ((Privora.IO.Contract.CIF.Lite.PTNetwork)ptNetwork).RouteHeaders.RemoveAll(rh => rh.ServiceId == serviceId.Key);
+                ((Privora.IO.Contract.CIF.Lite.PTNetwork)ptNetwork).RouteHeaders.RemoveAll(rh => serviceId.Value.ContainsKey(rh.RouteHeaderId));
             }
 
             // Services left with no route headers are dropped. A service in the incoming data that
