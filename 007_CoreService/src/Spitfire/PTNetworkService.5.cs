@@ -85,7 +85,7 @@ namespace Core.Service.Spitfire
                     // Only the first service with this operator and trimmed head sign is exported.
                     // Routes of any other service sharing that pair are left out of the file.
                     CifBaseService service = ptNetworkContract.Services
-                        .First(s => s.HeadSign.Trim() == routeNumberId && s.OperatorId == operatorRouteNumberId.Key);
+                        .First(s => s.HeadSign?.Trim() == routeNumberId && s.OperatorId == operatorRouteNumberId.Key);
                     network.Services.Add(service);
                     network.RouteHeaders = ptNetworkContract.RouteHeaders.Where(rh => rh.ServiceId == service.ServiceId).ToList();
                     network.RouteStops = ptNetworkContract.RouteStops.Where(rs => network.RouteHeaders.Exists(rh => rh.RouteHeaderId == rs.RouteHeaderId)).ToList();
