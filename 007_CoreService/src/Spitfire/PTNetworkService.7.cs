@@ -238,7 +238,7 @@ namespace Core.Service.Spitfire
                 .Select(grouped => new
                 {
                     SelectedStop = grouped.First(),
-                    OtherStopsIdToSelectedStopId = grouped.Select(ss => ss.StopId).ToDictionary(ss => ss, ss => ss)
+                    OtherStopsIdToSelectedStopId = grouped.Select(ss => ss.StopId).ToDictionary(ss => ss, ss => grouped.First().StopId)
                 }).ToArray();
 
             cancellationToken.ThrowIfCancellationRequested();
