@@ -256,10 +256,10 @@ namespace Core.Service.Spitfire
 
             foreach (var direction in routeDirections)
             {
-                // The incoming name is compared without upper-casing, so a lower-case match falls
-                // back to Unknown.
-                direction.Name = acceptedDirections.Contains(direction.Name.ReadFirstPart())
-                    ? direction.Name.ReadFirstPart()
+                // The incoming name is upper-cased before comparing, so any casing of an accepted
+                // name matches.
+                direction.Name = acceptedDirections.Contains(direction.Name.ReadFirstPart().ToUpper())
+                    ? direction.Name.ReadFirstPart().ToUpper()
                     : Direction.Unknown.ToString().ReadFirstPart();
             }
         }
