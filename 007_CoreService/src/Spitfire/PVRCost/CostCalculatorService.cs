@@ -257,7 +257,7 @@ namespace Core.Service.Spitfire.PVRCost
 
                     if (costTrip.Trip.WorkingDays.HasFlag(DaysEnum.Friday))
                     {
-                        return driverDailyFridayCostSum;
+                        return driverDailyFridayCostSum + driverDailySaturdayCost;
                     }
 
                     return 0;
@@ -537,13 +537,7 @@ namespace Core.Service.Spitfire.PVRCost
 
                 var nextCost = costs[i + 1];
 
-                if (cost.EndTime == nextCost.StartTime)
-                {
-                    notCoveredRanges.Add((
-                                        cost.NotCoveredTimeArea.notCoverEnd,
-                                        nextCost.NotCoveredTimeArea.notCoverStart < TimeSpan.FromHours(24) ? nextCost.NotCoveredTimeArea.notCoverStart : nextCost.NotCoveredTimeArea.notCoverStart.Subtract(TimeSpan.FromHours(24))));
-                }
-                else
+                if (cost.EndTime != nextCost.StartTime)
                 {
                     notCoveredRanges.Add((cost.EndTime, nextCost.StartTime));
                 }
@@ -653,7 +647,7 @@ namespace Core.Service.Spitfire.PVRCost
                 return false;
             }
 
-            return notCoveredTimeAreas.Any(x => startTime >= x.Start && endTime >= x.End);
+            return notCoveredTimeAreas.Any(x => startTime >= x.Start && endTime <= x.End);
         }
 
         private void CalculateVehicleCosts(
