@@ -200,10 +200,15 @@ namespace Core.Service.Spitfire.PVRCost
                 {
                     if (stop.DepartureTime.HasValue)
                     {
-                        // A stop departing in hour 0 marks the crossing of midnight; from then on
-                        // previousTime stays at or above 24h, so this and all later stops go to
-                        // the after-midnight part.
-                        if (stop.DepartureTime.Value.Hours == 0)
+                        // A stop departing in hour 0, at 24h or more, or earlier than the previous
+                        // timed stop marks the crossing of midnight; from then on previousTime
+                        // stays at or above 24h, so this and all later stops go to the
+                        // after-midnight part.
+                        if (previousTime.TotalHours < twentyFourHours && stop.DepartureTime.Value.Hours != 0 && stop.DepartureTime.Value.TotalHours < twentyFourHours && stop.DepartureTime.Value >= previousTime)
+                        {
+                            previousTime = stop.DepartureTime.Value;
+                        }
+                        else if (previousTime.TotalHours < twentyFourHours || stop.DepartureTime.Value.Hours == 0)
                         {
                             // Hours is the hour component, not total hours, so a departure stored
                             // as 24:15 (TotalHours 24.25) also has Hours 0 and is rebuilt as 24:15
