@@ -303,12 +303,12 @@ namespace Core.Service.Spitfire.PVRCost
             List<TripStop> GetStopsInBetween(TripStop fromStop, TripStop toStop) => stops.Where(x => x.StopSequence > fromStop.StopSequence && x.StopSequence <= toStop.StopSequence).ToList();
 
             // The distance between the two stops divided by the minutes between them gives
-            // distance per minute. For example, 4 km over 10 minutes gives 0.4. When both the
-            // distance and the minutes are zero, the result is 0 instead of NaN.
+            // distance per minute. For example, 4 km over 10 minutes gives 0.4. When the minutes
+            // are zero, the result is 0 instead of NaN or infinity.
             double GetVelocity(TripStop fromStop, TripStop toStop, double minutesFromInterpolatedStopToLastStop)
             {
                 var distance = GetStopsInBetween(fromStop, toStop).Sum(x => x.DistanceFromPrevious);
-                if (distance != 0 || minutesFromInterpolatedStopToLastStop != 0)
+                if (minutesFromInterpolatedStopToLastStop != 0)
                     return distance / minutesFromInterpolatedStopToLastStop;
                 return 0;
             }
