@@ -68,19 +68,24 @@ namespace Core.Service.Spitfire
             RaptorOutput raptorResult = default;
             // A calculation type other than DepartAt or ArriveBy leaves raptorResult as null, and
             // the access to raptorResult.Results further down would then throw.
-            switch (source.RaptorCalculationType)
+            try
             {
-                case RaptorCalculationType.DepartAt:
-                    var centralDepartureTime = ConvertTimeOfDayToFloat(source.WorkingPeriodDepartureTime.TimeOfDay);
-                    raptorResult = _raptorAdaptor.DepartAt(calcParams, centralDepartureTime, source.HasTimeCatchment ? source.TimeCatchment : null, cancellationToken, source.SaveODPathReport, source.MaximumWaitTime);
-                    break;
-                case RaptorCalculationType.ArriveBy:
-                    var centralArrivalTime = ConvertTimeOfDayToFloat(source.WorkingPeriodArrivalTime.TimeOfDay);
-                    raptorResult = _raptorAdaptor.ArriveBy(calcParams, centralArrivalTime, source.HasTimeCatchment ? source.TimeCatchment : null, cancellationToken, source.SaveODPathReport, source.MaximumWaitTime);
-                    break;
+                switch (source.RaptorCalculationType)
+                {
+                    case RaptorCalculationType.DepartAt:
+                        var centralDepartureTime = ConvertTimeOfDayToFloat(source.WorkingPeriodDepartureTime.TimeOfDay);
+                        raptorResult = _raptorAdaptor.DepartAt(calcParams, centralDepartureTime, source.HasTimeCatchment ? source.TimeCatchment : null, cancellationToken, source.SaveODPathReport, source.MaximumWaitTime);
+                        break;
+                    case RaptorCalculationType.ArriveBy:
+                        var centralArrivalTime = ConvertTimeOfDayToFloat(source.WorkingPeriodArrivalTime.TimeOfDay);
+                        raptorResult = _raptorAdaptor.ArriveBy(calcParams, centralArrivalTime, source.HasTimeCatchment ? source.TimeCatchment : null, cancellationToken, source.SaveODPathReport, source.MaximumWaitTime);
+                        break;
+                }
             }
-
-            EventHelper.RemoveAllEventHandlers(_raptorAdaptor);
+            finally
+            {
+                EventHelper.RemoveAllEventHandlers(_raptorAdaptor);
+            }
 
             var destinationHeaderId = source.DestinationHeaderId;
 
