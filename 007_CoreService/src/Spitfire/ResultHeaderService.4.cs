@@ -173,7 +173,7 @@ namespace Core.Service.Spitfire
 
                 (double minValidValue, double maxValidValue) = GetMinMaxValidValue(joinResults.Select(x => (double)x.TotalJourneyTime.Value), joinResults.Select(x => (double)x.TotalJourneyDistance.Value),
                      (AccessibilityType)Enum.Parse(typeof(AccessibilityType), newResultHeader.AccessibilityType, true), calculationMode == CalculationMode.PTAL ? CalculationType.Time : (CalculationType)Enum.Parse(typeof(CalculationType), newResultHeader.CalculationType, true),
-                     calculationMode, newResultHeader.IgnoreValue.Value);
+                     calculationMode, ignoreValue);
 
                 newResultHeader.MinValidValue = minValidValue;
                 newResultHeader.MaxValidValue = maxValidValue;
