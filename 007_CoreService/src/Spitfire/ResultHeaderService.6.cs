@@ -16,59 +16,56 @@ namespace Core.Service.Spitfire
     public partial class ResultHeaderService : HeaderedBaseService, IResultHeaderService
     {
 
-        private IQueryable<ResultReportContract> GetResultReportQueryable(int resultHeaderId)
+        private IQueryable<ResultReportContract> GetResultReportQueryable(ITRACCDbContext context, int resultHeaderId)
         {
-            using (ITRACCDbContext context = DbContextFactory.CreateContextBasedonActiveProject())
-            {
-                // AsNoTracking is used because the rows are only read for the report and never
-                // saved back.
-                var resultsQueryable = context.Results.AsNoTracking()
-                    .Where(x => x.ResultHeaderId == resultHeaderId);
+            // AsNoTracking is used because the rows are only read for the report and never
+            // saved back.
+            var resultsQueryable = context.Results.AsNoTracking()
+                .Where(x => x.ResultHeaderId == resultHeaderId);
 
-                var intermediate = resultsQueryable
+            var intermediate = resultsQueryable
 
-                    .Join(context.Origins, result => new { OriginId = (int)result.OriginId, OriginHeaderId = (int)result.OriginHeaderId },
-                        origin => new { origin.OriginId, origin.OriginHeaderId },
-                        (result, origin) => new
-                        {
-                            OriginName = origin.Name,
-                            result.ResultHeaderId,
-                            result.OriginId,
-                            result.ResultId,
-                            result.DestinationId,
-                            result.OriginXCoord,
-                            result.OriginYCoord,
-                            result.TotalJourneyDistance,
-                            result.TotalJourneyTime,
-                            result.DestinationHeaderId
-                        });
+                .Join(context.Origins, result => new { OriginId = (int)result.OriginId, OriginHeaderId = (int)result.OriginHeaderId },
+                    origin => new { origin.OriginId, origin.OriginHeaderId },
+                    (result, origin) => new
+                    {
+                        OriginName = origin.Name,
+                        result.ResultHeaderId,
+                        result.OriginId,
+                        result.ResultId,
+                        result.DestinationId,
+                        result.OriginXCoord,
+                        result.OriginYCoord,
+                        result.TotalJourneyDistance,
+                        result.TotalJourneyTime,
+                        result.DestinationHeaderId
+                    });
 
 
 
-                // The second join is an inner join as well, so results whose destination is
-                // missing from the project do not appear in the report.
-                var report = intermediate.Join(context.Destinations, intermediate => new { DestinationId = (int)intermediate.DestinationId, DestinationHeaderId = (int)intermediate.DestinationHeaderId },
-                    destination => new { destination.DestinationId, destination.DestinationHeaderId }, (intermediate, destination) =>
-                        new ResultReportContract
-                        {
-                            OriginName = intermediate.OriginName,
-                            ResultHeaderId = intermediate.ResultHeaderId,
-                            OriginId = intermediate.OriginId,
-                            ResultId = intermediate.ResultId,
-                            DestinationDescription = destination.Description,
-                            DestinationId = intermediate.DestinationId,
-                            DestinationName = destination.Name,
-                            DestinationXCoord = destination.XCoord,
-                            DestinationYCoord = destination.YCoord,
-                            OriginXCoord = intermediate.OriginXCoord,
-                            OriginYCoord = intermediate.OriginYCoord,
-                            TotalJourneyDistance = intermediate.TotalJourneyDistance,
-                            TotalJourneyTime = intermediate.TotalJourneyTime,
-                        });
+            // The second join is an inner join as well, so results whose destination is
+            // missing from the project do not appear in the report.
+            var report = intermediate.Join(context.Destinations, intermediate => new { DestinationId = (int)intermediate.DestinationId, DestinationHeaderId = (int)intermediate.DestinationHeaderId },
+                destination => new { destination.DestinationId, destination.DestinationHeaderId }, (intermediate, destination) =>
+                    new ResultReportContract
+                    {
+                        OriginName = intermediate.OriginName,
+                        ResultHeaderId = intermediate.ResultHeaderId,
+                        OriginId = intermediate.OriginId,
+                        ResultId = intermediate.ResultId,
+                        DestinationDescription = destination.Description,
+                        DestinationId = intermediate.DestinationId,
+                        DestinationName = destination.Name,
+                        DestinationXCoord = destination.XCoord,
+                        DestinationYCoord = destination.YCoord,
+                        OriginXCoord = intermediate.OriginXCoord,
+                        OriginYCoord = intermediate.OriginYCoord,
+                        TotalJourneyDistance = intermediate.TotalJourneyDistance,
+                        TotalJourneyTime = intermediate.TotalJourneyTime,
+                    });
 
 
-                return report;
-            }
+            return report;
         }
 
         /// <summary>
@@ -100,17 +97,17 @@ namespace Core.Service.Spitfire
                 {
                     ResultHeaderId = x.ResultHeaderId,
                     ResultId = x.ResultId,
-                    OriginHeaderId = x.OriginHeaderId.Value,
-                    OriginId = x.OriginId.Value,
-                    DestinationHeaderId = x.DestinationHeaderId.Value,
-                    DestinationId = x.DestinationId.Value,
+                    OriginHeaderId = x.OriginHeaderId,
+                    OriginId = x.OriginId,
+                    DestinationHeaderId = x.DestinationHeaderId,
+                    DestinationId = x.DestinationId,
                     TotalJourneyWaitingTime = x.TotalJourneyWaitingTime,
-                    TotalJourneyDistance = x.TotalJourneyDistance.Value,
-                    TotalJourneyTime = x.TotalJourneyTime.Value,
+                    TotalJourneyDistance = x.TotalJourneyDistance,
+                    TotalJourneyTime = x.TotalJourneyTime,
                     IsDirectWalk = x.IsDirectWalk ?? false,
                     LocationString = x.LocationString,
-                    OriginYCoord = x.OriginYCoord.Value,
-                    OriginXCoord = x.OriginXCoord.Value
+                    OriginYCoord = x.OriginYCoord,
+                    OriginXCoord = x.OriginXCoord
                 };
 
                 return result;

@@ -162,13 +162,13 @@ namespace Core.Service.Spitfire
 
         public List<ResultReportItem> GetResultReportByPage(int resultHeaderId, int start, int size)
         {
-            // The context opened here is not used directly; it is held open for the duration of
-            // the report query.
-            using (DbContextFactory.CreateContextBasedonActiveProject())
+            // The report query runs on the context opened here, so it is held open until the
+            // page is read.
+            using (var context = DbContextFactory.CreateContextBasedonActiveProject())
             {
                 // Ordering by origin then destination gives a stable order so Skip/Take pages do
                 // not overlap or miss rows.
-                var result = GetResultReportQueryable(resultHeaderId)
+                var result = GetResultReportQueryable(context, resultHeaderId)
                     .OrderBy(r => r.OriginId)
                     .ThenBy(r =>  r.DestinationId)
                     .Skip(start)
@@ -181,9 +181,9 @@ namespace Core.Service.Spitfire
 
         public int GetResultReportCount(int resultHeaderId)
         {
-            using  (DbContextFactory.CreateContextBasedonActiveProject())
+            using  (var context = DbContextFactory.CreateContextBasedonActiveProject())
             {
-                return GetResultReportQueryable(resultHeaderId).Count();
+                return GetResultReportQueryable(context, resultHeaderId).Count();
             }
         }
 

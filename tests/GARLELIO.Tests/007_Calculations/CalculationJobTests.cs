@@ -308,6 +308,27 @@ namespace GARLELIO.Tests.Calculations
         }
 
         [Fact]
+        public void GetResultReportByPage_ReadsOnlyThePageWhileItsContextIsOpen()
+        {
+            UseContexts(Offline);
+            var connection = DispatchProxy.Create<IDbConnectionInterceptor, OpenConnection>();
+            var sqlServer = new NoRows();
+            DbInterception.Add(connection);
+            DbInterception.Add(sqlServer);
+            try
+            {
+                Assert.Empty(AutofacDependencyInjector.ResolveService<IResultHeaderService>().GetResultReportByPage(1, 20, 10));
+            }
+            finally
+            {
+                DbInterception.Remove(connection);
+                DbInterception.Remove(sqlServer);
+            }
+
+            Assert.Contains("[row_number] > 20", Assert.Single(sqlServer.Commands));
+        }
+
+        [Fact]
         public void GetSpitfirePTNetworkWithChildObjects_ReturnsTheNetworkWithItsServicesAndRouteHeaders()
         {
             UseContexts(() => InMemory(
