@@ -179,10 +179,10 @@ namespace Core.Service.Spitfire
                 }
                 else
                 {
-                    // This runs synchronously inside an async method, and Code.Value throws if any
-                    // feature in the network has a null Code.
+                    // This runs synchronously inside an async method, and features in the network
+                    // with a null Code are skipped.
                     roadTypesCodes = dbContext
-                        .RoadNetworkFeatures.Where(x => x.RoadNetworkId == roadNetworkId).Select(x=>x.Code.Value).Distinct().ToList();
+                        .RoadNetworkFeatures.Where(x => x.RoadNetworkId == roadNetworkId && x.Code != null).Select(x=>x.Code.Value).Distinct().ToList();
                 }
                 
                 var result = new List<RoadNetworkAvgSpeedContract>();
@@ -280,7 +280,7 @@ namespace Core.Service.Spitfire
                 var removeQueryString = $@"DELETE FeatureSpeeds
                     FROM [dbo].[RoadNetworkFeatureSpeed] FeatureSpeeds
                     INNER JOIN [dbo].[RoadNetworkFeature] Features
-                    ON FeatureSpeeds.[RoadFeatureId] = Features.[RoadFeatureId] AND FeatureSpeeds.[RoadNetworkId] = {roadNetworkId}
+                    ON FeatureSpeeds.[RoadFeatureId] = Features.[RoadFeatureId] AND Features.[RoadNetworkId] = FeatureSpeeds.[RoadNetworkId] AND FeatureSpeeds.[RoadNetworkId] = {roadNetworkId}
                 WHERE FeatureSpeeds.[SpeedColumnId] = {speedColumnId} AND Features.[Code] IN ({string.Join(",", roadCodes)}) ";
 
                 if (roadFeatureIds != null)
