@@ -461,22 +461,14 @@ namespace Core.Service.Spitfire
                     context.RoadNetworkFeatures.FirstOrDefault(x =>
                         x.RoadNetworkId == roadNetworkFeatureContract.RoadNetworkId &&
                         x.RoadFeatureId == roadNetworkFeatureContract.RoadFeatureId);
-                // If the feature id is not found, the first feature of the same network is updated
-                // instead. The exception is thrown only when the network has no features at all.
+                // If the feature id is not found in the network, the exception is thrown and no
+                // other feature is updated.
                 if (roadNetworkFeature == null)
                 {
-                    roadNetworkFeature =
-                        context.RoadNetworkFeatures.FirstOrDefault(x =>
-                            x.RoadNetworkId == roadNetworkFeatureContract.RoadNetworkId);
-                    if (roadNetworkFeature == null)
-                    {
-                        throw new CoreGenericException("Problem on Updating link, please try again.",
-                            Edition.Professional);
-                    }
+                    throw new CoreGenericException("Problem on Updating link, please try again.",
+                        Edition.Professional);
                 }
                 oldRoadLinkId = roadNetworkFeature.RoadLinkId;
-                // The id of the row actually edited is kept, because restrictions and speeds below
-                // must follow that row and not the contract id.
                 originalRoadFeatureId = roadNetworkFeature.RoadFeatureId;
                 roadNetworkFeature.Name = roadNetworkFeatureContract.Name;
                 roadNetworkFeature.Number = roadNetworkFeatureContract.Number;
@@ -484,6 +476,9 @@ namespace Core.Service.Spitfire
                 roadNetworkFeature.USRN = roadNetworkFeatureContract.USRN;
                 roadNetworkFeature.Code = roadNetworkFeatureContract.Code;
                 roadNetworkFeature.Direction = roadNetworkFeatureContract.Direction;
+                roadNetworkFeature.Type = roadNetworkFeatureContract.Type;
+                roadNetworkFeature.Nature = roadNetworkFeatureContract.Nature;
+                roadNetworkFeature.Length = roadNetworkFeatureContract.Length;
                 roadNetworkFeature.AGradeSeparation = roadNetworkFeatureContract.AGradeSeparation;
                 roadNetworkFeature.BGradeSeparation = roadNetworkFeatureContract.BGradeSeparation;
                 roadNetworkFeature.Tunnel = roadNetworkFeatureContract.Tunnel;
