@@ -20,10 +20,12 @@ namespace Core.Service.TimeDistanceCatchment
         private readonly object _geometryIndexLock = new object();
 
         /// <summary>
-        /// Built once from the first category's output areas and kept for the life of this object.
-        /// Later calls with other census data still query the first tree.
+        /// Built from the first category's output areas and rebuilt when a call passes other
+        /// census data.
         /// </summary>
         private STRtree<CensusOutputArea> _geometryIndex;
+
+        private object _geometryIndexSource;
 
         public CatchmentCoveredStop GetCatchmentCoveredStop(RouteStopContract stop, MultiPolygon accessGeometry, IList<CensusCategory> censusCategories)
         {
@@ -51,17 +53,23 @@ namespace Core.Service.TimeDistanceCatchment
 
         private IEnumerable<CensusCategory> CalculateCensusCategory(MultiPolygon stopAccessBoundary, IList<CensusCategory> censusCategories)
         {
+            STRtree<CensusOutputArea> geometryIndex;
             lock (_geometryIndexLock)
             {
-                if (_geometryIndex == null)
-                    _geometryIndex = GetGeometrySTRtree(censusCategories[0].Items.Select(x => x.OutputArea));
+                var indexSource = censusCategories[0].Items;
+                if (_geometryIndex == null || !ReferenceEquals(_geometryIndexSource, indexSource))
+                {
+                    _geometryIndex = GetGeometrySTRtree(indexSource.Select(x => x.OutputArea));
+                    _geometryIndexSource = indexSource;
+                }
+                geometryIndex = _geometryIndex;
             }
 
             var coveragePercentage = new Dictionary<int, double>(); //censusId,coveragePercentage
 
             // The envelope query only narrows the candidates. The exact intersection below decides
             // what is covered.
-            var boundaryPolygons = _geometryIndex.Query(stopAccessBoundary.EnvelopeInternal);
+            var boundaryPolygons = geometryIndex.Query(stopAccessBoundary.EnvelopeInternal);
             foreach (var censusOutputArea in boundaryPolygons)
             {
                 var intersectRes = stopAccessBoundary.Intersection(censusOutputArea.Geometry);
