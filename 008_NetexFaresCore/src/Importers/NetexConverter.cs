@@ -135,7 +135,7 @@ namespace NetexFares.Core.Importers
 
             // The culture is only used for casing. ToTitleCase leaves words that are all capitals
             // unchanged, e.g. "ADULT day pass" gives "ADULT Day Pass".
-            var cultureInfo = new CultureInfo("en-UK");
+            var cultureInfo = new CultureInfo("en-GB");
             return cultureInfo.TextInfo.ToTitleCase(str);
         }
     }
