@@ -50,7 +50,7 @@ namespace NetexFares.Core.Importers
                 // Left null when the tariff has no time intervals, so cells cannot be matched to a
                 // duration.
                 var timeIntervalsDic = tariff.TimeIntervals?.TimeInterval.CreateDicIfNotNull();
-                foreach (var fareTableChild in fareTable.Includes.FareTable)
+                foreach (var fareTableChild in fareTable.Includes?.FareTable ?? Enumerable.Empty<FareTable>())
                 {
                     // Only the first line of the product is kept on each model; zones are read but
                     // dropped here.
