@@ -9,7 +9,14 @@ namespace NetexFares.XmlModel.Model.Netex {
     public class Contacts_RelStructure : ContainmentAggregationStructure {
 
         /// <remarks/>
+        [XmlIgnore]
+        public Contact Contact {
+            get { return ContactList != null && ContactList.Length > 0 ? ContactList[0] : null; }
+            set { ContactList = value == null ? null : new Contact[] { value }; }
+        }
+
+        /// <remarks/>
         [XmlElement("Contact")]
-        public Contact Contact { get; set; }
+        public Contact[] ContactList { get; set; }
     }
 }
