@@ -158,11 +158,11 @@ namespace NetexFares.XmlModel.Model.Netex
         private System.Collections.Generic.List<InfoLinkStructure> _infoLinks;
 
         /// <summary>
-        /// Backing field for Note. It starts as a new MultilingualString with the given Value, so a
-        /// fresh instance writes a Note element unless Note is set to null.
+        /// Backing field for Note. It stays null until it is set or the serializer fills it, so a
+        /// fresh instance writes no Note element.
         /// </summary>
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        private MultilingualString _note = new MultilingualString() { Value = @"false." };
+        private MultilingualString _note;
 
         /// <summary>
         /// Name.
@@ -206,7 +206,7 @@ namespace NetexFares.XmlModel.Model.Netex
         [System.Xml.Serialization.XmlElementAttribute("Note")]
         public MultilingualString Note
         {
-            // Returns the current Note, which is the initial MultilingualString until replaced.
+            // Returns the current Note, which is null until set.
             get
             {
                 return this._note;
