@@ -1093,11 +1093,31 @@ namespace NetexFares.XmlModel.Model.Netex
     public class DatedSpecialServiceRefs_RelStructure : OneToManyRelationshipStructure
     {
         /// <summary>
-        /// This member is a single reference, not a list, so this container writes at most one
-        /// DatedSpecialServiceRef element.
+        /// Gets or sets the first DatedSpecialServiceRef. Setting it replaces all references with
+        /// the given one, or clears them when null.
+        /// </summary>
+        [XmlIgnore]
+        public DatedSpecialServiceRefStructure DatedSpecialServiceRef
+        {
+            get
+            {
+                return this.DatedSpecialServiceRefList != null && this.DatedSpecialServiceRefList.Count != 0
+                    ? this.DatedSpecialServiceRefList[0]
+                    : null;
+            }
+            set
+            {
+                this.DatedSpecialServiceRefList = value == null
+                    ? null
+                    : new List<DatedSpecialServiceRefStructure> { value };
+            }
+        }
+
+        /// <summary>
+        /// All DatedSpecialServiceRef elements, written in list order as repeated elements.
         /// </summary>
         [XmlElement("DatedSpecialServiceRef")]
-        public DatedSpecialServiceRefStructure DatedSpecialServiceRef { get; set; }
+        public List<DatedSpecialServiceRefStructure> DatedSpecialServiceRefList { get; set; }
     }
 
     /// <summary>
