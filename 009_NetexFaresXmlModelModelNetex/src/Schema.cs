@@ -444,8 +444,8 @@ namespace NetexFares.XmlModel.Model.Netex {
         [System.Xml.Serialization.XmlElementAttribute("FirstClassSingle")]
         public decimal FirstClassSingle {
             // FirstClassSingle, FirstClassReturn and SecondClassReturn each depend on their
-            // Specified flag. SecondClassSingle has no such flag, so it is always written, as 0
-            // when never assigned.
+            // Specified flag. SecondClassSingle has one too, set whenever SecondClassSingle is
+            // assigned, so it is omitted when never assigned.
             get;
             set;
         }
@@ -460,8 +460,22 @@ namespace NetexFares.XmlModel.Model.Netex {
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("SecondClassSingle")]
         public decimal SecondClassSingle {
-            // There is no SecondClassSingleSpecified, so this element appears in every serialized
-            // fare table, even one that carries no price.
+            // Assigning a value sets SecondClassSingleSpecified, so the element appears only in a
+            // fare table that carries this price.
+            get {
+                return this._secondClassSingle;
+            }
+            set {
+                this._secondClassSingle = value;
+                this.SecondClassSingleSpecified = true;
+            }
+        }
+        
+        private decimal _secondClassSingle;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool SecondClassSingleSpecified {
             get;
             set;
         }
