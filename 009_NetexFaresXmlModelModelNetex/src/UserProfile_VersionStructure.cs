@@ -173,5 +173,16 @@ namespace NetexFares.XmlModel.Model.Netex
         /// </summary>
         [XmlElement("UserType")]
         public UserTypeEnumeration UserType { get; set; } = UserTypeEnumeration.None;
+
+        /// <summary>
+        /// Computed: true only when UserType holds a value other than None, so None writes no element.
+        /// </summary>
+        [XmlIgnore]
+        public bool UserTypeSpecified {
+            get
+            {
+                return this.UserType != UserTypeEnumeration.None;
+            }
+        }
     }
 }
