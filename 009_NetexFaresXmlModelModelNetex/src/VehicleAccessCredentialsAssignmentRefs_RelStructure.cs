@@ -17,8 +17,18 @@ namespace NetexFares.XmlModel.Model.Netex
 		/// A Vehicle Access Credentials Assignment. 
 		/// (Note: VehicleAccessCredentialsAssignmentRef is equivalent to net:VehicleAccessCredentialsAssignmentRef)
 		/// </summary>
+		[System.Xml.Serialization.XmlIgnoreAttribute()]
+		public VehicleAccessCredentialsAssignmentRefStructure VehicleAccessCredentialsAssignmentRef
+		{
+			get { return VehicleAccessCredentialsAssignmentRefList != null && VehicleAccessCredentialsAssignmentRefList.Length > 0 ? VehicleAccessCredentialsAssignmentRefList[0] : null; }
+			set { VehicleAccessCredentialsAssignmentRefList = value == null ? null : new VehicleAccessCredentialsAssignmentRefStructure[] { value }; }
+		}
+
+		/// <summary>
+		/// All Vehicle Access Credentials Assignment references in the collection.
+		/// </summary>
 		[System.Xml.Serialization.XmlElementAttribute("VehicleAccessCredentialsAssignmentRef")]
-		public VehicleAccessCredentialsAssignmentRefStructure VehicleAccessCredentialsAssignmentRef { get; set; }
+		public VehicleAccessCredentialsAssignmentRefStructure[] VehicleAccessCredentialsAssignmentRefList { get; set; }
 	}
 	#endregion
 
