@@ -53,10 +53,23 @@ namespace NetexFares.XmlModel.Model.Netex
         /// <summary>
         /// Link to a VehicleSharingPlaceAssignment.
         /// </summary>
-        [XmlElement("VehicleSharingPlaceAssignmentRef")]
+        [XmlIgnore]
         public VehicleSharingPlaceAssignmentRefStructure VehicleSharingPlaceAssignmentRef {
-            // Holds only one reference; a second matching element in the input is not kept as a
-            // list.
+            // Reads and writes the first entry of VehicleSharingPlaceAssignmentRefs; setting it
+            // replaces the whole list with this single reference.
+            get {
+                return (VehicleSharingPlaceAssignmentRefs != null && VehicleSharingPlaceAssignmentRefs.Length > 0) ? VehicleSharingPlaceAssignmentRefs[0] : null;
+            }
+            set {
+                VehicleSharingPlaceAssignmentRefs = (value == null) ? null : new VehicleSharingPlaceAssignmentRefStructure[] { value };
+            }
+        }
+        
+        /// <summary>
+        /// Links to VehicleSharingPlaceAssignments.
+        /// </summary>
+        [XmlElement("VehicleSharingPlaceAssignmentRef")]
+        public VehicleSharingPlaceAssignmentRefStructure[] VehicleSharingPlaceAssignmentRefs {
             get;
             set;
         }
