@@ -289,7 +289,7 @@ namespace PointMap.Wpf.Controls
         {
             // Finish does not change CurrentPage, so the last page's OnClose is called here
             // directly.
-            CurrentPage.OnClose();
+            CurrentPage?.OnClose();
             OnRequestClose();
         }
 
@@ -313,7 +313,8 @@ namespace PointMap.Wpf.Controls
             }
 
             // 변경
-            CurrentPage = findPage;
+            if (findPage != null)
+                CurrentPage = findPage;
         }
 
         private void MovePrevious()
