@@ -61,6 +61,14 @@ namespace GARLELIO.Tests.PrivoraIOContract
             Assert.Equal(CIFBankHolidayType.B, header.BankHoliday);
         }
 
+        [Theory]
+        [InlineData('1', CIFDirection.I)]
+        [InlineData('7', CIFDirection.A)]
+        public void QSLine_ReadsADigitDirectionThroughTheDigitMapping(char digit, CIFDirection direction)
+        {
+            Assert.Equal(direction, new QSLine(Header.Substring(0, 64) + digit).RouteDirection);
+        }
+
         [Fact]
         public void QsVehicleJourney_LinksEachStopToTheOneBefore()
         {
