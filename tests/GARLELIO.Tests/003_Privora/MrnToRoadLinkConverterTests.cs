@@ -67,6 +67,18 @@ namespace GARLELIO.Tests.Privora
         }
 
         [Fact]
+        public void Convert_KeepsTheFirstSpeedOfAConditionGivenTwice()
+        {
+            IMrnToRoadLinkConverter converter = AutofacDependencyInjector.ResolveService<IMrnToRoadLinkConverter>();
+
+            var links = converter.Convert(SmallPbf.Network("avgspeed:forward:conditional", "25 @ (Sa); 20 @ (Sa)"),
+                s_highwayMapper, null, CancellationToken.None).ToDictionary(x => x.WayId);
+
+            Assert.Equal(new Dictionary<string, double> { { "Sa", 25 } }, links[11].AverageSpeedsForward.ConditionValues);
+            Assert.Single(converter.GetErrors());
+        }
+
+        [Fact]
         public void GetLogs_KeepsWhatItGaveAfterClearLogs()
         {
             IMrnToRoadLinkConverter converter = AutofacDependencyInjector.ResolveService<IMrnToRoadLinkConverter>();
