@@ -139,6 +139,20 @@ namespace GARLELIO.Tests.PrivoraIOCore
         }
 
         [Fact]
+        public void TxcReferences_PassesAServiceWithoutAStandardService()
+        {
+            var path = SampleFiles.Txc(Folder);
+            File.WriteAllText(path, File.ReadAllText(path).Replace("</Services>", "<Service><ServiceCode>FX</ServiceCode><Lines><Line id=\"L_FX\"><LineName>FX</LineName></Line></Lines>"
+                + "<OperatingPeriod><StartDate>2024-01-01</StartDate></OperatingPeriod><RegisteredOperatorRef>O1</RegisteredOperatorRef><FlexibleService /></Service></Services>"));
+            var txc = new TransXChangeImporter(path).Import();
+
+            var missed = AutofacDependencyInjector.ResolveService<ITxcReferencesChecker>().CheckAndRemovedMissedReferences(txc);
+
+            Assert.Empty(missed.JourneyPatternSection);
+            Assert.Equal(5, txc.VehicleJourneys.Count);
+        }
+
+        [Fact]
         public void TxcDowngrade_WritesVersion21AndCutsLongOperatorNames()
         {
             var txc = new TransXChangeImporter(SampleFiles.Txc(Folder)).Import();
