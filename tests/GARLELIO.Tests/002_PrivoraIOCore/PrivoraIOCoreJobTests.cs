@@ -7,6 +7,7 @@ using Core.Common;
 using StartDependencyInjectionService = GARLELIO.Start.StartDependencyInjectionService;
 using GTFS.GTFSReadWriter.Contracts;
 using Privora.IO.Contract;
+using Privora.IO.Contract.Exceptions.TicketMachine;
 using Privora.IO.Contract.Interfaces.Zip;
 using Privora.IO.Contract.Model.GTFS.Traveline;
 using Privora.IO.Contract.Model.TXC.Interfaces;
@@ -29,6 +30,7 @@ using PtToTxcConverter = Privora.IO.Core.Helper.PTNetworkToTXC.Converter;
 using TxcToPtConverter = Privora.IO.Core.Helper.TXCToPT.Converter;
 using TxcXmlService = Privora.IO.Txc.Services.TxcXmlService;
 using TicketMachineService = Privora.IO.Contract.Model.TicketMachine.Service;
+using TicketMachineStop = Privora.IO.Contract.Model.TicketMachine.Stop;
 
 namespace GARLELIO.Tests.PrivoraIOCore
 {
@@ -112,6 +114,22 @@ namespace GARLELIO.Tests.PrivoraIOCore
             Assert.Equal(430000.0, excelFile.Data["Stops"].Rows[0]["Easting"]);
             Assert.Equal(2, excelFile.Data["Routes"].Rows.Count);
             Assert.Equal(new[] { "Alpha", "Beta" }, dbfFile.Data["table.dbf"].Rows.Cast<System.Data.DataRow>().Select(r => r["NAME"].ToString().Trim()));
+        }
+
+        [Fact]
+        public void DataFiles_ExcelLoadsEmptySheetsAndEmptyRows()
+        {
+            var book = SampleFiles.Workbook(Folder, "book.xlsx",
+                ("Stops", new[] { new object[] { "Code", "Name", "Area" }, new object[] { "1800A", null, "North" }, null, new object[] { "1800C", "Gamma", "East" } }),
+                ("Empty", new object[0][]));
+
+            var excelFile = AutofacDependencyInjector.ResolveService<IExcelFileService>().LoadFile(book, true);
+
+            var rows = excelFile.Data["Stops"].Rows;
+            Assert.Equal(new object[] { DBNull.Value, DBNull.Value, DBNull.Value }, rows[1].ItemArray);
+            Assert.Equal("Gamma", rows[2]["Name"]);
+            Assert.Empty(excelFile.ColumnsNames["Empty"]);
+            Assert.Equal(0, excelFile.Data["Empty"].Rows.Count);
         }
 
         [Fact]
@@ -396,6 +414,37 @@ namespace GARLELIO.Tests.PrivoraIOCore
             Assert.Equal(new[] { "1.20", "1.50", "2.00" }, feed.FareAttributes.Select(a => a.Price).OrderBy(p => p));
             Assert.Equal(SampleFiles.Stops, stages.Select(s => s.stop_point).OrderBy(s => s));
             Assert.Equal(feed.FareStages.Select(s => s.fare_stage_id), stages.Select(s => s.fare_stage_id));
+        }
+
+        [Fact]
+        public void Fares_FractionalFareIsReportedAsAnInvalidCell()
+        {
+            var book = SampleFiles.Workbook(Folder, "ticketer.xlsx",
+                ("Outbound", SampleFiles.StopSheet(("Alpha", "1", "1800A"), ("Beta", "2", "1800B"), ("Gamma", "3", "1800C"))),
+                ("Inbound", SampleFiles.StopSheet(("Gamma", "3", "1800C"), ("Alpha", "1", "1800A"))),
+                ("Adult", new[] { new object[] { "Stage" }, new object[] { "1", "(1)Alpha" }, new object[] { "2", "1.50", "(2)Beta" }, new object[] { "3", "200", "120", "(3)Gamma" } }));
+            var reader = new TicketerFareReader(book, "Inbound", "Outbound", new[] { "Inbound", "Outbound" }, new HashSet<string>(SampleFiles.Stops));
+
+            var service = reader.ReadFareData();
+
+            Assert.Contains(reader.Exceptions, e => e is InvalidCellException && e.Message.Contains("1.50"));
+            Assert.Equal(200, service.Fares["Adult"][3][1]);
+        }
+
+        [Fact]
+        public void FaresToGtfs_ServiceWithOnlyInboundStopsGetsStagesForItsRules()
+        {
+            var service = new TicketMachineService("inbound");
+            service.InboundStops.Add(new TicketMachineStop { Name = "Alpha", NaptanCode = "1800A", StageId = 1 });
+            service.InboundStops.Add(new TicketMachineStop { Name = "Beta", NaptanCode = "1800B", StageId = 2 });
+            service.Fares.Add("Adult", new Dictionary<int, Dictionary<int, int>> { { 2, new Dictionary<int, int> { { 1, 150 } } } });
+
+            var feed = new FaresToGtfsConverter(Folder, new List<TicketMachineService> { service }, new Dictionary<string, string>()).Convert();
+
+            Assert.Equal(new[] { "1800A", "1800B" }, feed.FareStages.Select(s => s.stop_point).OrderBy(s => s));
+            var rule = feed.FareRules.Single();
+            Assert.Equal(feed.FareStages.Single(s => s.stop_point == "1800B").fare_stage_id.ToString(), rule.OriginId);
+            Assert.Equal(feed.FareStages.Single(s => s.stop_point == "1800A").fare_stage_id.ToString(), rule.DestinationId);
         }
     }
 }

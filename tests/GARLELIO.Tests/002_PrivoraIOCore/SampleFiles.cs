@@ -121,7 +121,8 @@ namespace GARLELIO.Tests.PrivoraIOCore
         }
 
         /// <summary>
-        /// An xlsx workbook; each sheet is given as rows of cells, a cell as a string or a number.
+        /// An xlsx workbook; each sheet is given as rows of cells, a cell as a string or a number,
+        /// a null row as a row the sheet does not have.
         /// </summary>
         public static string Workbook(string folder, string name, params (string sheet, object[][] rows)[] sheets)
         {
@@ -131,6 +132,10 @@ namespace GARLELIO.Tests.PrivoraIOCore
                 var sheet = workbook.CreateSheet(sheetName);
                 for (var r = 0; r < rows.Length; r++)
                 {
+                    if (rows[r] == null)
+                    {
+                        continue;
+                    }
                     var row = sheet.CreateRow(r);
                     for (var c = 0; c < rows[r].Length; c++)
                     {
