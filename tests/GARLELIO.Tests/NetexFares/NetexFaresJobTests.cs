@@ -55,6 +55,18 @@ namespace GARLELIO.Tests.NetexFares
         }
 
         [Fact]
+        public void GetFaresTriangleFromNetex_ReadsAFileWhosePassTableHasNoIncludes()
+        {
+            var passIncludes = "<includes><FareTable id='ft3a' version='1'>" + SmallNetex.Cells(SmallNetex.TimeCell("x3", 5, "i1")) + "</FareTable></includes>";
+            var file = SmallNetex.Write(_directory.FullName, SmallNetex.Town.Replace(passIncludes, ""));
+
+            var faresModel = AutofacDependencyInjector.ResolveService<INetexConverter>().GetFaresTriangleFromNetex(file).Single();
+
+            Assert.Equal(2, faresModel.FareUserTickets.Count);
+            Assert.Empty(faresModel.Passes);
+        }
+
+        [Fact]
         public void ExportNetex_WritesPassAndUserTicketFilesThatReadBackToTheSameFares()
         {
             var converter = AutofacDependencyInjector.ResolveService<INetexConverter>();
