@@ -77,6 +77,18 @@ namespace GARLELIO.Tests.Geometry
         }
 
         [Fact]
+        public void DataCutterGeometry_SimplifiesALongPolygonIn4326AndKeepsItsArea()
+        {
+            var circle = (Polygon)new Point(-0.1276, 51.5072).Buffer(0.05, 100);
+            circle.SRID = 4326;
+
+            var simplified = Resolve<IDataCutterGeometryService>().SimplifyPolygon(circle);
+
+            Assert.True(simplified.AsText().Length <= 1024);
+            Assert.InRange(simplified.Area / circle.Area, 1.0, 1.1);
+        }
+
+        [Fact]
         public void TileGenerator_CutsAnLShapedBoundaryIntoTiles()
         {
             var boundary = (Polygon)new WKTReader().Read("POLYGON((0 0,250 0,250 100,100 100,100 250,0 250,0 0))");
