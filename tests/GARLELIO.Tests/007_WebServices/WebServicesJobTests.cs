@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Net;
@@ -212,6 +213,27 @@ namespace GARLELIO.Tests.WebServices
             var property = Assert.Single(hits.DistinctValues.Property);
             Assert.Equal("RoadClassification", property.Name);
             Assert.Equal(new[] { ("A Road", 1), ("B Road", 1) }, property.DistinctValue.Select(v => (v.Value, v.Count)));
+        }
+
+        [Fact]
+        public async Task GetFeaturesAsync_TheGmlRoadLinksInABoundary_KeepTheirCoordinatesWhereTheDecimalSeparatorIsAComma()
+        {
+            await LoginAsync();
+            using var client = AutofacDependencyInjector.ResolveService<IAuthorizedHttpClientFactory>().CreateClient();
+            var request = new WfsRequestParameters { Request = WfsRequestEnum.GetFeature, TypeNames = DataCutterTypeNameEnum.OsOpenRoads, ResultType = ResultTypeEnum.Results, OutputFormat = OutputFormatEnum.GML, IntersectionBoundary = s_square };
+            using var stream = await client.GetStreamAsync($"{DataCutterApiAddress.ApiAddress}api/{request.GetUrl()}");
+            var culture = CultureInfo.CurrentCulture;
+            CultureInfo.CurrentCulture = CultureInfo.GetCultureInfo("de-DE");
+            try
+            {
+                var roads = await AutofacDependencyInjector.ResolveService<IOsOpenRoadsGetFeaturesService>().GetFeaturesAsync(stream, default);
+
+                Assert.Equal(new[] { "LINESTRING (0.1 0.1, 0.2 0.2)", "LINESTRING (0.5 0.5, 2 2)" }, roads.GmlFeatures.Select(r => r.CentrelineGeometry.AsText()));
+            }
+            finally
+            {
+                CultureInfo.CurrentCulture = culture;
+            }
         }
 
         /// <summary>
