@@ -230,6 +230,32 @@ namespace GARLELIO.Tests.Calculations
         }
 
         [Fact]
+        public async Task ConnectivityScore_CountsADestinationWithoutJourneyTimeAsOutOfReachAndWritesTheDetailsCsv()
+        {
+            // The shop's category has no PT settings, so scoring leaves it out.
+            var school = new ConnectivityScoreCategory { Name = "School", PT = new ConnectivityScoreCategoryItem { Weight = 2, Saturation = 1, Catchment = 30 } };
+            var shop = new ConnectivityScoreCategory { Name = "Shop", Car = new ConnectivityScoreCategoryItem { Weight = 1, Saturation = 1, Catchment = 30 } };
+            var destinations = new List<DestinationContract>
+            {
+                new DestinationContract { DestinationId = 10, Name = "North School", Category = school },
+                new DestinationContract { DestinationId = 11, Name = "Corner Shop", Category = shop }
+            };
+            var results = new[]
+            {
+                new ResultReportContract { OriginId = 1, OriginName = "O1", DestinationId = 10 },
+                new ResultReportContract { OriginId = 1, OriginName = "O1", DestinationId = 11, TotalJourneyTime = 5 }
+            };
+            var service = AutofacDependencyInjector.ResolveService<IConnectivityScoreService>();
+
+            var scores = service.CalculateConnectivityScore(results, destinations, AccessibilityType.PT, CancellationToken.None).ToList();
+            var file = Path.Combine(_directory.FullName, "details.csv");
+            await service.WriteConnectivityScoreMetadataToCsv(scores, destinations, AccessibilityType.PT, file, CancellationToken.None);
+
+            Assert.Equal("Time Catchment Exceeded", scores.Single().DestinationConnectivityDetails.Single().SkipReason);
+            Assert.Contains("Shop: 1 destinations, Weight: 0, Saturation: 0, Catchment: 0", File.ReadAllLines(file));
+        }
+
+        [Fact]
         public async Task PVRCalculator_CountsTheVehiclesOfPairedAndSingleWorkings()
         {
             using var calculator = AutofacDependencyInjector.ResolveService<IPVRCalculatorService>();
