@@ -20,6 +20,7 @@ using Core.Contract.Data;
 using Core.Contract.Interfaces.PTAL;
 using Core.Contract.Interfaces.Spitfire;
 using Core.Contract.Interfaces.Spitfire.Fares;
+using Core.Contract.Setting.OperatingCosts;
 using Core.Contract.Spitfire;
 using Core.Contract.Spitfire.Fares;
 using Core.Contract.Spitfire.PVRCostService;
@@ -289,6 +290,50 @@ namespace GARLELIO.Tests.Calculations
             Assert.Equal("0 16 9 9 0 25 25", Costs(trips[7]));
             Assert.Equal((108m, 50m, 0m), (result.TotalMondayCost, result.TotalSaturdayCost, result.TotalSundayCost));
             Assert.Equal((6 * 18m + 2 * 25m, 6 * 90m + 2 * 25m), (result.TotalCost, result.WeeklyCost));
+        }
+
+        [Fact]
+        public async Task CostCalculator_CostsEachTripAtTheDriverBandItRunsIn()
+        {
+            using var calculator = AutofacDependencyInjector.ResolveService<ICostCalculatorService>();
+            var settings = SmallTimetable.CostSettings();
+            TimeBasedCost Band(int from, int to, decimal cost) => new TimeBasedCost { VehicleType = global::Privora.IO.Contract.CIF.Lite.VehicleType.Bus, Cost = cost, StartTime = TimeSpan.FromHours(from), EndTime = TimeSpan.FromHours(to), Monday = true };
+            settings.TimeBasedCosts = new List<TimeBasedCost> { Band(6, 10, 18), Band(10, 12, 24), Band(14, 20, 30) };
+            var trips = new[] { 7, 11, 15 }.Select(h => SmallTimetable.Trip(h, DayOfWeek.Monday, new TimeSpan(h, 0, 0), new TimeSpan(h, 15, 0), new TimeSpan(h, 30, 0))).ToList();
+
+            await calculator.InitializeAsync(SmallTimetable.Service(), trips, settings, SpeedUnit.Kmph);
+            var result = await calculator.CalculateAsync(SmallTimetable.VehicleCost(SpeedUnit.Kmph));
+
+            // 30 minutes at 18, 24 and 30 an hour: the first two bands meet at 10:00, the third
+            // starts after a gap.
+            Assert.Equal(new[] { "9", "12", "15" }, result.Output.SelectMany(o => o.Value).OrderBy(t => t.Trip.TripHeaderId).Select(t => $"{t.DriverWeekdayCost:0.##}"));
+        }
+
+        [Fact]
+        public async Task CostCalculator_CostsAFridayTripPastMidnightWithItsSaturdayPart()
+        {
+            using var calculator = AutofacDependencyInjector.ResolveService<ICostCalculatorService>();
+            var trip = SmallTimetable.Trip(1, DayOfWeek.Friday, new TimeSpan(23, 30, 0), new TimeSpan(23, 45, 0), new TimeSpan(0, 30, 0));
+
+            await calculator.InitializeAsync(SmallTimetable.Service(), new List<ServiceRouteTrip> { trip }, SmallTimetable.CostSettings(), SpeedUnit.Kmph);
+            var result = await calculator.CalculateAsync(SmallTimetable.VehicleCost(SpeedUnit.Kmph));
+
+            // Outside the bands, at the default 12 an hour: 30 minutes on Friday, 30 on Saturday.
+            Assert.Equal("12", $"{Assert.Single(result.Output.SelectMany(o => o.Value)).DriverWeekdayCost:0.##}");
+        }
+
+        [Fact]
+        public async Task CostCalculator_SplitsATripAtMidnightWithNoStopInTheFirstHour()
+        {
+            using var calculator = AutofacDependencyInjector.ResolveService<ICostCalculatorService>();
+            var trip = SmallTimetable.Trip(1, DayOfWeek.Monday, new TimeSpan(23, 40, 0), new TimeSpan(23, 50, 0), new TimeSpan(1, 15, 0));
+
+            await calculator.InitializeAsync(SmallTimetable.Service(), new List<ServiceRouteTrip> { trip }, SmallTimetable.CostSettings(), SpeedUnit.Kmph);
+            var result = await calculator.CalculateAsync(SmallTimetable.VehicleCost(SpeedUnit.Kmph));
+
+            // 20 minutes on Monday up to midnight, 75 on Tuesday after it.
+            var parts = Assert.Single(Assert.Single(result.Output.SelectMany(o => o.Value)).DaysInTrip).CostSeparatedTripsBy24Hours;
+            Assert.Equal(new[] { "Monday 20", "Tuesday 75" }, parts.Select(p => $"{p.WorkingDay} {p.Runtime.TotalMinutes}"));
         }
 
         [Fact]

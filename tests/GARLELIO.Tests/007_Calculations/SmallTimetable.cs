@@ -58,6 +58,20 @@ namespace GARLELIO.Tests.Calculations
             return new DistanceBasedCost { Name = "Single decker", VehicleType = VehicleType.Bus, Cost = 2, PerDistance = 1, SpeedUnit = speedUnit };
         }
 
+        /// <summary>
+        /// A trip of route 1 on one day leaving its three stops at the given times.
+        /// </summary>
+        public static ServiceRouteTrip Trip(int id, DayOfWeek day, params TimeSpan[] departures)
+        {
+            var trip = Trip(id, 1, Direction.Outbound, new[] { day }, 0, 0, 0);
+            for (var i = 0; i < departures.Length; i++)
+            {
+                trip.TripHeaderModel.TripTimes[i].DepartureTime = departures[i];
+            }
+
+            return new ServiceRouteTrip(trip);
+        }
+
         private static ServiceRouteTrip Trip(int id, int routeId, Direction direction, DayOfWeek[] days, int hour, int minute, int minutesBetweenStops)
         {
             var model = new TripHeaderModel
