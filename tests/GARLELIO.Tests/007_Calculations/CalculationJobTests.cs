@@ -414,6 +414,16 @@ namespace GARLELIO.Tests.Calculations
             Assert.Same(service, Assert.Single(network.RouteHeaders).Service);
         }
 
+        [Fact]
+        public void ValidateRouteDirection_KeepsAnAcceptedNameInAnyCase()
+        {
+            var directions = new[] { "outbound", "Inbound", "loop" }.Select((n, i) => new global::Privora.IO.Contract.CIF.Lite.RouteDirection { RouteDirectionId = i + 1, Name = n }).ToList();
+
+            AutofacDependencyInjector.ResolveService<IPTNetworkService>().ValidateRouteDirection(directions);
+
+            Assert.Equal(new[] { "O", "I", "U" }, directions.Select(d => d.Name));
+        }
+
         /// <summary>
         /// Builds the container again with the project database's contexts made by create.
         /// </summary>
