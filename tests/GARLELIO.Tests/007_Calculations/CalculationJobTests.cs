@@ -415,6 +415,24 @@ namespace GARLELIO.Tests.Calculations
         }
 
         [Fact]
+        public void RemoveExistingJourneys_KeepsTheNewDirectionOfAServiceAlreadyInTheNetwork()
+        {
+            UseContexts(() => InMemory(
+                new Entities.Service { PTNetworkId = 4, ServiceId = 7, Number = "X7", OperatorId = "TB" },
+                new Entities.RouteHeader { PTNetworkId = 4, RouteHeaderId = 1, ServiceId = 7, RouteDirection = new Entities.RouteDirection { Name = "O" } }));
+            var network = new SpitfirePTNetwork { PTNetworkId = 4 };
+            network.RouteDirections.AddRange(new[] { new global::Privora.IO.Contract.CIF.Lite.RouteDirection { RouteDirectionId = 1, Name = "O" }, new global::Privora.IO.Contract.CIF.Lite.RouteDirection { RouteDirectionId = 2, Name = "I" } });
+            network.Services.Add(new global::Privora.IO.Contract.CIF.Lite.Service { ServiceId = 1, Number = "X7", OperatorId = "TB" });
+            network.RouteHeaders.AddRange(new[] { new global::Privora.IO.Contract.CIF.Lite.RouteHeader { RouteHeaderId = 1, ServiceId = 1, RouteDirectionId = 1 }, new global::Privora.IO.Contract.CIF.Lite.RouteHeader { RouteHeaderId = 2, ServiceId = 1, RouteDirectionId = 2 } });
+
+            var skipped = AutofacDependencyInjector.ResolveService<IPTNetworkService>().RemoveExistingJourneys(network, null, CancellationToken.None);
+
+            // Only the outbound route is stored already; the inbound one stays, with its service.
+            Assert.Equal(new[] { "X7, TB, O" }, skipped);
+            Assert.Equal((2, 1), (Assert.Single(network.RouteHeaders).RouteHeaderId, Assert.Single(network.Services).ServiceId));
+        }
+
+        [Fact]
         public void ValidateRouteDirection_KeepsAnAcceptedNameInAnyCase()
         {
             var directions = new[] { "outbound", "Inbound", "loop" }.Select((n, i) => new global::Privora.IO.Contract.CIF.Lite.RouteDirection { RouteDirectionId = i + 1, Name = n }).ToList();
