@@ -145,6 +145,22 @@ namespace GARLELIO.Tests.PrivoraIOCore
         }
 
         /// <summary>
+        /// An operator that registers both services (TBUS runs TB_2 too) keeps the trips of each.
+        /// </summary>
+        [Fact]
+        public void TxcOperatorOfTwoServices_KeepsTheTripsOfBoth()
+        {
+            var path = SampleFiles.Txc(Folder);
+            File.WriteAllText(path, File.ReadAllText(path).Replace("<RegisteredOperatorRef>O2<", "<RegisteredOperatorRef>O1<"));
+
+            var network = TxcToPt(path);
+
+            Assert.Equal(new[] { "TBUS", "TBUS" }, network.Services.Select(s => s.OperatorId));
+            Assert.Contains(network.TripHeaders, t => t.Code == "2001");
+            Assert.Equal(5, network.TripHeaders.Count);
+        }
+
+        /// <summary>
         /// The second service's pattern direction (TB_2 clockwise) is a route direction of the
         /// network, and its trips' route points at it.
         /// </summary>
@@ -202,6 +218,25 @@ namespace GARLELIO.Tests.PrivoraIOCore
             Assert.Equal("L1,L2", sections[journeys[0].Stops[1].JourneyPatternSectionRef]);
             Assert.Equal("L1,L2", sections[journeys[1].Stops[2].JourneyPatternSectionRef]);
             Assert.Equal("L3", sections[journeys[1].Stops[3].JourneyPatternSectionRef]);
+        }
+
+        /// <summary>
+        /// CIF to TXC keeps one of the equal sections the matcher gives two journeys' common run of
+        /// links, and both journey patterns reference it.
+        /// </summary>
+        [Fact]
+        public void CifToTxc_WritesTheCommonRunOfLinksAsOneSection()
+        {
+            var four = new[] { "1800A", "1800B", "1800C", "1800D" };
+            var path = SampleFiles.Cif(Folder, four,
+                SampleFiles.CifJourney("TBUS", "1", "1111100", "1", 'O', SampleFiles.Stops, 450, new[] { 10, 5 }),
+                SampleFiles.CifJourney("TBUS", "2", "1111100", "1", 'O', four, 510, new[] { 10, 5, 7 }));
+
+            var txc = CifToTxc(path);
+
+            var patterns = txc.Services.Single().StandardServices[0].JourneyPatterns;
+            Assert.Equal(2, txc.JourneyPatternSections.Count);
+            Assert.Equal(patterns[0].JourneyPatternSectionRefs[0].Value, patterns[1].JourneyPatternSectionRefs[0].Value);
         }
 
         /// <summary>

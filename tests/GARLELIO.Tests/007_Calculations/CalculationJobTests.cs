@@ -20,6 +20,7 @@ using Core.Contract.Data;
 using Core.Contract.Interfaces.PTAL;
 using Core.Contract.Interfaces.Spitfire;
 using Core.Contract.Interfaces.Spitfire.Fares;
+using Core.Contract.Setting.OperatingCosts;
 using Core.Contract.Spitfire;
 using Core.Contract.Spitfire.Fares;
 using Core.Contract.Spitfire.PVRCostService;
@@ -230,6 +231,32 @@ namespace GARLELIO.Tests.Calculations
         }
 
         [Fact]
+        public async Task ConnectivityScore_CountsADestinationWithoutJourneyTimeAsOutOfReachAndWritesTheDetailsCsv()
+        {
+            // The shop's category has no PT settings, so scoring leaves it out.
+            var school = new ConnectivityScoreCategory { Name = "School", PT = new ConnectivityScoreCategoryItem { Weight = 2, Saturation = 1, Catchment = 30 } };
+            var shop = new ConnectivityScoreCategory { Name = "Shop", Car = new ConnectivityScoreCategoryItem { Weight = 1, Saturation = 1, Catchment = 30 } };
+            var destinations = new List<DestinationContract>
+            {
+                new DestinationContract { DestinationId = 10, Name = "North School", Category = school },
+                new DestinationContract { DestinationId = 11, Name = "Corner Shop", Category = shop }
+            };
+            var results = new[]
+            {
+                new ResultReportContract { OriginId = 1, OriginName = "O1", DestinationId = 10 },
+                new ResultReportContract { OriginId = 1, OriginName = "O1", DestinationId = 11, TotalJourneyTime = 5 }
+            };
+            var service = AutofacDependencyInjector.ResolveService<IConnectivityScoreService>();
+
+            var scores = service.CalculateConnectivityScore(results, destinations, AccessibilityType.PT, CancellationToken.None).ToList();
+            var file = Path.Combine(_directory.FullName, "details.csv");
+            await service.WriteConnectivityScoreMetadataToCsv(scores, destinations, AccessibilityType.PT, file, CancellationToken.None);
+
+            Assert.Equal("Time Catchment Exceeded", scores.Single().DestinationConnectivityDetails.Single().SkipReason);
+            Assert.Contains("Shop: 1 destinations, Weight: 0, Saturation: 0, Catchment: 0", File.ReadAllLines(file));
+        }
+
+        [Fact]
         public async Task PVRCalculator_CountsTheVehiclesOfPairedAndSingleWorkings()
         {
             using var calculator = AutofacDependencyInjector.ResolveService<IPVRCalculatorService>();
@@ -263,6 +290,50 @@ namespace GARLELIO.Tests.Calculations
             Assert.Equal("0 16 9 9 0 25 25", Costs(trips[7]));
             Assert.Equal((108m, 50m, 0m), (result.TotalMondayCost, result.TotalSaturdayCost, result.TotalSundayCost));
             Assert.Equal((6 * 18m + 2 * 25m, 6 * 90m + 2 * 25m), (result.TotalCost, result.WeeklyCost));
+        }
+
+        [Fact]
+        public async Task CostCalculator_CostsEachTripAtTheDriverBandItRunsIn()
+        {
+            using var calculator = AutofacDependencyInjector.ResolveService<ICostCalculatorService>();
+            var settings = SmallTimetable.CostSettings();
+            TimeBasedCost Band(int from, int to, decimal cost) => new TimeBasedCost { VehicleType = global::Privora.IO.Contract.CIF.Lite.VehicleType.Bus, Cost = cost, StartTime = TimeSpan.FromHours(from), EndTime = TimeSpan.FromHours(to), Monday = true };
+            settings.TimeBasedCosts = new List<TimeBasedCost> { Band(6, 10, 18), Band(10, 12, 24), Band(14, 20, 30) };
+            var trips = new[] { 7, 11, 15 }.Select(h => SmallTimetable.Trip(h, DayOfWeek.Monday, new TimeSpan(h, 0, 0), new TimeSpan(h, 15, 0), new TimeSpan(h, 30, 0))).ToList();
+
+            await calculator.InitializeAsync(SmallTimetable.Service(), trips, settings, SpeedUnit.Kmph);
+            var result = await calculator.CalculateAsync(SmallTimetable.VehicleCost(SpeedUnit.Kmph));
+
+            // 30 minutes at 18, 24 and 30 an hour: the first two bands meet at 10:00, the third
+            // starts after a gap.
+            Assert.Equal(new[] { "9", "12", "15" }, result.Output.SelectMany(o => o.Value).OrderBy(t => t.Trip.TripHeaderId).Select(t => $"{t.DriverWeekdayCost:0.##}"));
+        }
+
+        [Fact]
+        public async Task CostCalculator_CostsAFridayTripPastMidnightWithItsSaturdayPart()
+        {
+            using var calculator = AutofacDependencyInjector.ResolveService<ICostCalculatorService>();
+            var trip = SmallTimetable.Trip(1, DayOfWeek.Friday, new TimeSpan(23, 30, 0), new TimeSpan(23, 45, 0), new TimeSpan(0, 30, 0));
+
+            await calculator.InitializeAsync(SmallTimetable.Service(), new List<ServiceRouteTrip> { trip }, SmallTimetable.CostSettings(), SpeedUnit.Kmph);
+            var result = await calculator.CalculateAsync(SmallTimetable.VehicleCost(SpeedUnit.Kmph));
+
+            // Outside the bands, at the default 12 an hour: 30 minutes on Friday, 30 on Saturday.
+            Assert.Equal("12", $"{Assert.Single(result.Output.SelectMany(o => o.Value)).DriverWeekdayCost:0.##}");
+        }
+
+        [Fact]
+        public async Task CostCalculator_SplitsATripAtMidnightWithNoStopInTheFirstHour()
+        {
+            using var calculator = AutofacDependencyInjector.ResolveService<ICostCalculatorService>();
+            var trip = SmallTimetable.Trip(1, DayOfWeek.Monday, new TimeSpan(23, 40, 0), new TimeSpan(23, 50, 0), new TimeSpan(1, 15, 0));
+
+            await calculator.InitializeAsync(SmallTimetable.Service(), new List<ServiceRouteTrip> { trip }, SmallTimetable.CostSettings(), SpeedUnit.Kmph);
+            var result = await calculator.CalculateAsync(SmallTimetable.VehicleCost(SpeedUnit.Kmph));
+
+            // 20 minutes on Monday up to midnight, 75 on Tuesday after it.
+            var parts = Assert.Single(Assert.Single(result.Output.SelectMany(o => o.Value)).DaysInTrip).CostSeparatedTripsBy24Hours;
+            Assert.Equal(new[] { "Monday 20", "Tuesday 75" }, parts.Select(p => $"{p.WorkingDay} {p.Runtime.TotalMinutes}"));
         }
 
         [Fact]
@@ -308,6 +379,27 @@ namespace GARLELIO.Tests.Calculations
         }
 
         [Fact]
+        public void GetResultReportByPage_ReadsOnlyThePageWhileItsContextIsOpen()
+        {
+            UseContexts(Offline);
+            var connection = DispatchProxy.Create<IDbConnectionInterceptor, OpenConnection>();
+            var sqlServer = new NoRows();
+            DbInterception.Add(connection);
+            DbInterception.Add(sqlServer);
+            try
+            {
+                Assert.Empty(AutofacDependencyInjector.ResolveService<IResultHeaderService>().GetResultReportByPage(1, 20, 10));
+            }
+            finally
+            {
+                DbInterception.Remove(connection);
+                DbInterception.Remove(sqlServer);
+            }
+
+            Assert.Contains("[row_number] > 20", Assert.Single(sqlServer.Commands));
+        }
+
+        [Fact]
         public void GetSpitfirePTNetworkWithChildObjects_ReturnsTheNetworkWithItsServicesAndRouteHeaders()
         {
             UseContexts(() => InMemory(
@@ -320,6 +412,34 @@ namespace GARLELIO.Tests.Calculations
             var service = Assert.IsType<global::Privora.IO.Contract.CIF.Lite.Service>(Assert.Single(network.Services));
             Assert.Equal(("Town", 7), (network.Name, service.ServiceId));
             Assert.Same(service, Assert.Single(network.RouteHeaders).Service);
+        }
+
+        [Fact]
+        public void RemoveExistingJourneys_KeepsTheNewDirectionOfAServiceAlreadyInTheNetwork()
+        {
+            UseContexts(() => InMemory(
+                new Entities.Service { PTNetworkId = 4, ServiceId = 7, Number = "X7", OperatorId = "TB" },
+                new Entities.RouteHeader { PTNetworkId = 4, RouteHeaderId = 1, ServiceId = 7, RouteDirection = new Entities.RouteDirection { Name = "O" } }));
+            var network = new SpitfirePTNetwork { PTNetworkId = 4 };
+            network.RouteDirections.AddRange(new[] { new global::Privora.IO.Contract.CIF.Lite.RouteDirection { RouteDirectionId = 1, Name = "O" }, new global::Privora.IO.Contract.CIF.Lite.RouteDirection { RouteDirectionId = 2, Name = "I" } });
+            network.Services.Add(new global::Privora.IO.Contract.CIF.Lite.Service { ServiceId = 1, Number = "X7", OperatorId = "TB" });
+            network.RouteHeaders.AddRange(new[] { new global::Privora.IO.Contract.CIF.Lite.RouteHeader { RouteHeaderId = 1, ServiceId = 1, RouteDirectionId = 1 }, new global::Privora.IO.Contract.CIF.Lite.RouteHeader { RouteHeaderId = 2, ServiceId = 1, RouteDirectionId = 2 } });
+
+            var skipped = AutofacDependencyInjector.ResolveService<IPTNetworkService>().RemoveExistingJourneys(network, null, CancellationToken.None);
+
+            // Only the outbound route is stored already; the inbound one stays, with its service.
+            Assert.Equal(new[] { "X7, TB, O" }, skipped);
+            Assert.Equal((2, 1), (Assert.Single(network.RouteHeaders).RouteHeaderId, Assert.Single(network.Services).ServiceId));
+        }
+
+        [Fact]
+        public void ValidateRouteDirection_KeepsAnAcceptedNameInAnyCase()
+        {
+            var directions = new[] { "outbound", "Inbound", "loop" }.Select((n, i) => new global::Privora.IO.Contract.CIF.Lite.RouteDirection { RouteDirectionId = i + 1, Name = n }).ToList();
+
+            AutofacDependencyInjector.ResolveService<IPTNetworkService>().ValidateRouteDirection(directions);
+
+            Assert.Equal(new[] { "O", "I", "U" }, directions.Select(d => d.Name));
         }
 
         /// <summary>
