@@ -51,7 +51,7 @@ namespace GARLELIO.Start.Commands.PrivoraIOCore
     }
 
     /// <summary>
-    /// Job 5: a CIF file as TXC 2.1 through CIFToTXC.Converter.Convert.
+    /// A CIF file as TXC 2.1 through CIFToTXC.Converter.Convert.
     /// </summary>
     internal class CifToTxcCommand : Command
     {
@@ -93,7 +93,7 @@ namespace GARLELIO.Start.Commands.PrivoraIOCore
     }
 
     /// <summary>
-    /// Job 5: a CIF file, with the IF145 and IF156 accessibility files, as TXC PTI 2.4 through
+    /// A CIF file, with the IF145 and IF156 accessibility files, as TXC PTI 2.4 through
     /// CIFToTXCPTI.TXCPTIConverter.Convert.
     /// </summary>
     internal class CifToTxcPtiCommand : Command
@@ -144,7 +144,7 @@ namespace GARLELIO.Start.Commands.PrivoraIOCore
     }
 
     /// <summary>
-    /// Job 5: TXC files as CIF files, one per vehicle type, through
+    /// TXC files as CIF files, one per vehicle type, through
     /// TXCtoCIFHelper.TXCtoCifByVehicleType.
     /// </summary>
     internal class TxcToCifCommand : Command
@@ -195,7 +195,7 @@ namespace GARLELIO.Start.Commands.PrivoraIOCore
     }
 
     /// <summary>
-    /// Job 5: the stops of CIF files through CifHelper.GetCifStops.
+    /// The stops of CIF files through CifHelper.GetCifStops.
     /// </summary>
     internal class CifStopsCommand : Command
     {

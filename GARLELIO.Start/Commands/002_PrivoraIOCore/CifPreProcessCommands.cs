@@ -11,7 +11,7 @@ using PreProcessCommand = Privora.IO.Contract.Command;
 namespace GARLELIO.Start.Commands.PrivoraIOCore
 {
     /// <summary>
-    /// Job 6: the commands of a CIF pre-process file through PreProcessImporter.Import.
+    /// The commands of a CIF pre-process file through PreProcessImporter.Import.
     /// </summary>
     internal class CifPreProcessCommand : Command
     {
@@ -60,7 +60,7 @@ namespace GARLELIO.Start.Commands.PrivoraIOCore
     }
 
     /// <summary>
-    /// Job 6: a stops-in-cluster CSV as extra QC lines through AdditionalQsImporter.Import and
+    /// A stops-in-cluster CSV as extra QC lines through AdditionalQsImporter.Import and
     /// AdditionalQsGenerator.Create.
     /// </summary>
     internal class CifAdditionalQsCommand : Command

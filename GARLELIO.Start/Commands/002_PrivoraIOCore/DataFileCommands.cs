@@ -26,7 +26,7 @@ namespace GARLELIO.Start.Commands.PrivoraIOCore
     }
 
     /// <summary>
-    /// Job 2: reads a CSV file through ICSVFileService.LoadFile and GetNumberOfRows.
+    /// Reads a CSV file through ICSVFileService.LoadFile and GetNumberOfRows.
     /// </summary>
     internal class CsvReadCommand : Command
     {
@@ -60,7 +60,7 @@ namespace GARLELIO.Start.Commands.PrivoraIOCore
     }
 
     /// <summary>
-    /// Job 2: reads every sheet of an Excel workbook through IExcelFileService.LoadFile.
+    /// Reads every sheet of an Excel workbook through IExcelFileService.LoadFile.
     /// </summary>
     internal class ExcelReadCommand : Command
     {
@@ -96,7 +96,7 @@ namespace GARLELIO.Start.Commands.PrivoraIOCore
     }
 
     /// <summary>
-    /// Job 2: reads a dBASE table through IDBFFileService.LoadFile and GetNumberOfRows.
+    /// Reads a dBASE table through IDBFFileService.LoadFile and GetNumberOfRows.
     /// </summary>
     internal class DbfReadCommand : Command
     {

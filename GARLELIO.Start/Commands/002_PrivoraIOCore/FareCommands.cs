@@ -60,7 +60,7 @@ namespace GARLELIO.Start.Commands.PrivoraIOCore
     }
 
     /// <summary>
-    /// Job 7: a ticket-machine fare workbook through TicketerFareReader or VixErgFareReader
+    /// A ticket-machine fare workbook through TicketerFareReader or VixErgFareReader
     /// ReadFareData: the stops of both directions and a fare triangle per fare sheet.
     /// </summary>
     internal class FaresReadCommand : Command
@@ -95,7 +95,7 @@ namespace GARLELIO.Start.Commands.PrivoraIOCore
     }
 
     /// <summary>
-    /// Job 7: the fares of a workbook as GTFS fare files: FaresToGtfsConverter.Convert builds the
+    /// The fares of a workbook as GTFS fare files: FaresToGtfsConverter.Convert builds the
     /// feed, IGTFSFareV2Writer writes it.
     /// </summary>
     internal class FaresToGtfsCommand : Command

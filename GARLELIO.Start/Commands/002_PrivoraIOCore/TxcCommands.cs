@@ -45,7 +45,7 @@ namespace GARLELIO.Start.Commands.PrivoraIOCore
     }
 
     /// <summary>
-    /// Job 3: the metadata of one or more TXC files through ITxcMetaDataReader.GetAllMetaData.
+    /// The metadata of one or more TXC files through ITxcMetaDataReader.GetAllMetaData.
     /// </summary>
     internal class TxcMetadataCommand : Command
     {
@@ -83,7 +83,7 @@ namespace GARLELIO.Start.Commands.PrivoraIOCore
     }
 
     /// <summary>
-    /// Job 3: the missing references of a TXC file through
+    /// The missing references of a TXC file through
     /// ITxcReferencesChecker.CheckAndRemovedMissedReferences, and what it removed.
     /// </summary>
     internal class TxcReferencesCommand : Command
@@ -113,7 +113,7 @@ namespace GARLELIO.Start.Commands.PrivoraIOCore
     }
 
     /// <summary>
-    /// Job 3: downgrades a TXC file to 2.1 through TxcDowngradeHelper.ConsistencyUpdate, saving it
+    /// Downgrades a TXC file to 2.1 through TxcDowngradeHelper.ConsistencyUpdate, saving it
     /// through ITxcXmlService.Save.
     /// </summary>
     internal class TxcDowngradeCommand : Command

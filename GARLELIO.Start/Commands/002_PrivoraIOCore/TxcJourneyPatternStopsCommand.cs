@@ -8,7 +8,7 @@ using Privora.IO.Txc.Services;
 namespace GARLELIO.Start.Commands.PrivoraIOCore
 {
     /// <summary>
-    /// Job 23: the stops of the journey patterns that best represent each direction of a TXC file,
+    /// The stops of the journey patterns that best represent each direction of a TXC file,
     /// through ExtractJourneyPatterStops.FindStopsByJourneyPattern.
     /// </summary>
     internal class TxcJourneyPatternStopsCommand : Command

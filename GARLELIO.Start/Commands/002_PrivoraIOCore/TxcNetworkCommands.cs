@@ -38,7 +38,7 @@ namespace GARLELIO.Start.Commands.PrivoraIOCore
     }
 
     /// <summary>
-    /// Job 4: a TXC file as a public-transport network through TXCToPT.Converter.ConvertSync,
+    /// A TXC file as a public-transport network through TXCToPT.Converter.ConvertSync,
     /// which merges trips, works out the operating days and validates the network.
     /// </summary>
     internal class TxcToPtCommand : Command
@@ -75,7 +75,7 @@ namespace GARLELIO.Start.Commands.PrivoraIOCore
     }
 
     /// <summary>
-    /// Job 4: a TXC file as a network (TXCToPT.Converter), then each service of that network as TXC
+    /// A TXC file as a network (TXCToPT.Converter), then each service of that network as TXC
     /// 2.5 through PTNetworkToTXC.Converter.Convert, saved through ITxcXmlService.Save. As 007's
     /// export does, each service goes in a network of its own with its routes, trips and stops.
     /// </summary>

@@ -8,7 +8,7 @@ using Privora.IO.Contract.Interfaces.Zip;
 namespace GARLELIO.Start.Commands.PrivoraIOCore
 {
     /// <summary>
-    /// Job 1: lists a zip archive through IZipService.GetZipContents.
+    /// Lists a zip archive through IZipService.GetZipContents.
     /// </summary>
     internal class ZipListCommand : Command
     {
@@ -39,7 +39,7 @@ namespace GARLELIO.Start.Commands.PrivoraIOCore
     }
 
     /// <summary>
-    /// Job 1: extracts a zip archive (all of it, or the named entries) through
+    /// Extracts a zip archive (all of it, or the named entries) through
     /// IZipService.ExtractZipFile, printing the progress it reports.
     /// </summary>
     internal class ZipExtractCommand : Command
@@ -77,7 +77,7 @@ namespace GARLELIO.Start.Commands.PrivoraIOCore
     }
 
     /// <summary>
-    /// Job 1: compresses files into a zip archive through IZipService.Compress.
+    /// Compresses files into a zip archive through IZipService.Compress.
     /// </summary>
     internal class ZipCompressCommand : Command
     {

@@ -12,7 +12,7 @@ using RoadTypeEnum = Privora.IO.OSM.Models.Output.RoadTypeEnum;
 namespace GARLELIO.Start.Commands.Privora
 {
     /// <summary>
-    /// Job 28: OS MRN PBF → road links, as MrnImporterService runs it: Convert with the program's
+    /// OS MRN PBF → road links, as MrnImporterService runs it: Convert with the program's
     /// highway-type mapping, the links taken as they are read.
     /// </summary>
     internal class MrnPbfRoadLinksCommand : Command

@@ -12,7 +12,7 @@ using Privora.IO.OSM.Models.Output;
 namespace GARLELIO.Start.Commands.Privora
 {
     /// <summary>
-    /// Job 27: OSM PBF → road links, as OsmPbfImporterService runs it: Read, then Convert with the
+    /// OSM PBF → road links, as OsmPbfImporterService runs it: Read, then Convert with the
     /// program's highway-type mapping.
     /// </summary>
     internal class OsmPbfRoadLinksCommand : Command

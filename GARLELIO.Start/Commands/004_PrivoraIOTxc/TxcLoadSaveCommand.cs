@@ -8,7 +8,7 @@ using Privora.IO.Txc.Services;
 namespace GARLELIO.Start.Commands.PrivoraIOTxc
 {
     /// <summary>
-    /// Job 6: loads a TransXChange file through ITxcXmlService.Load, prints what it holds and saves
+    /// Loads a TransXChange file through ITxcXmlService.Load, prints what it holds and saves
     /// it back through ITxcXmlService.Save.
     /// </summary>
     internal class TxcLoadSaveCommand : Command

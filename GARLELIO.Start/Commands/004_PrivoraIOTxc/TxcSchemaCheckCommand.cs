@@ -9,7 +9,7 @@ using Privora.IO.Txc.Services;
 namespace GARLELIO.Start.Commands.PrivoraIOTxc
 {
     /// <summary>
-    /// Job 6: checks a TransXChange file against the schema of a version (SchemaChecker on the
+    /// Checks a TransXChange file against the schema of a version (SchemaChecker on the
     /// raw file), or, with no version given, loads it and checks it against its own SchemaVersion
     /// (SchemaChecker on the model).
     /// </summary>

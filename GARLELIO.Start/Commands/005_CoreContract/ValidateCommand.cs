@@ -14,7 +14,7 @@ using FluentValidation.Results;
 namespace GARLELIO.Start.Commands.CoreContract
 {
     /// <summary>
-    /// Job 39: validates the properties given in a JSON file, read into the type a validator of
+    /// Validates the properties given in a JSON file, read into the type a validator of
     /// Core.Contract checks, with that validator as the container resolves it (IValidator&lt;T&gt;).
     /// </summary>
     internal class ValidateCommand : Command

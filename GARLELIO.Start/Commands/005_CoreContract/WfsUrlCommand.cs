@@ -9,7 +9,7 @@ using NetTopologySuite.IO;
 namespace GARLELIO.Start.Commands.CoreContract
 {
     /// <summary>
-    /// Job 35: the query string of a feature service request through WfsRequestParameters.GetUrl,
+    /// The query string of a feature service request through WfsRequestParameters.GetUrl,
     /// the parameters set as the DataCutter services set them.
     /// </summary>
     internal class WfsUrlCommand : Command

@@ -31,7 +31,7 @@ namespace GARLELIO.Start.Commands.Calculations
     }
 
     /// <summary>
-    /// Job 83: queues option sources (XML files as the batch file holds them) for a project through
+    /// Queues option sources (XML files as the batch file holds them) for a project through
     /// ICalculationService.SaveOptionSource.
     /// </summary>
     internal class BatchCalculationSaveCommand : Command
@@ -62,7 +62,7 @@ namespace GARLELIO.Start.Commands.Calculations
     }
 
     /// <summary>
-    /// Job 83: a project's queued option sources, through ICalculationService.LoadOptionSource.
+    /// A project's queued option sources, through ICalculationService.LoadOptionSource.
     /// </summary>
     internal class BatchCalculationListCommand : Command
     {
@@ -82,7 +82,7 @@ namespace GARLELIO.Start.Commands.Calculations
     }
 
     /// <summary>
-    /// Job 83: takes an option source off a project's queue through
+    /// Takes an option source off a project's queue through
     /// ICalculationService.RemoveOptionSource.
     /// </summary>
     internal class BatchCalculationRemoveCommand : Command

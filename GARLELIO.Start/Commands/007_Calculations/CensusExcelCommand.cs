@@ -11,7 +11,7 @@ using Privora.IO.Contract.Services.DataFile;
 namespace GARLELIO.Start.Commands.Calculations
 {
     /// <summary>
-    /// Job 81: a census report to Excel through CensusExcelReportService.CreateExcelFile, created
+    /// A census report to Excel through CensusExcelReportService.CreateExcelFile, created
     /// as the program does (file, open it afterwards, report options). The rows are those of a CSV
     /// file (its header row first) read with the program's CSV reader. The service then opens the
     /// workbook through IProcessService; where that start fails the command says so.

@@ -14,7 +14,7 @@ using Spitfire.Contract;
 namespace GARLELIO.Start.Commands.Calculations
 {
     /// <summary>
-    /// Job 90: connectivity scores of the origins of accessibility results, through
+    /// Connectivity scores of the origins of accessibility results, through
     /// IConnectivityScoreService: the scores, the summary CSV (SaveCsv) and, when asked, the detail
     /// CSV (WriteConnectivityScoreMetadataToCsv). The results and the destinations are XML files of
     /// the program's contracts; each destination gets the score category its CategoryId names in

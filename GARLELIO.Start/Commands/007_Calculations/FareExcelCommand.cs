@@ -12,7 +12,7 @@ using Privora.IO.Contract.CIF.Lite;
 namespace GARLELIO.Start.Commands.Calculations
 {
     /// <summary>
-    /// Job 76: a route's fare triangle and its pass and ticket details to Excel, through the
+    /// A route's fare triangle and its pass and ticket details to Excel, through the
     /// IExportFareToExcel the container resolves. The fares are the first user ticket and pass of a
     /// NeTEx fares file as the program reads it; the currency symbol comes from the settings.
     /// </summary>

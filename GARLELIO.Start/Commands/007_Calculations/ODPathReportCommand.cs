@@ -11,7 +11,7 @@ using Spitfire.Contract;
 namespace GARLELIO.Start.Commands.Calculations
 {
     /// <summary>
-    /// Job 83: the OD-path report, one CSV per routed pair in the option's OD-path folder, through
+    /// The OD-path report, one CSV per routed pair in the option's OD-path folder, through
     /// ICalculationService.SaveODPathReport. The option, the origins, the destinations and the
     /// road-routing results are XML files of the program's types; a public-transport report reads
     /// its service numbers from SQL Server, so it is followed through the code.

@@ -7,7 +7,7 @@ using Core.Contract.Spitfire.PVRCostService;
 namespace GARLELIO.Start.Commands.Calculations
 {
     /// <summary>
-    /// Job 94: the operating cost (driver time and vehicle distance) of a service's trips, through
+    /// The operating cost (driver time and vehicle distance) of a service's trips, through
     /// the ICostCalculatorService (with its routing and distance-interpolation services) that the
     /// container resolves. The driver and default costs are those of the cost settings; the
     /// vehicle costs are each distance-based cost of the settings in turn, or the one named; the

@@ -7,7 +7,7 @@ using Core.Contract.Interfaces.PTAL;
 namespace GARLELIO.Start.Commands.Calculations
 {
     /// <summary>
-    /// Job 87: the PTAL band of total accessibility indices, through IPTALScoreService.GetPTALScore;
+    /// The PTAL band of total accessibility indices, through IPTALScoreService.GetPTALScore;
     /// the colour is that of the band in the service's converter settings.
     /// </summary>
     internal class PtalScoreCommand : Command

@@ -10,7 +10,7 @@ using Core.Contract.Spitfire.PVRCostService;
 namespace GARLELIO.Start.Commands.Calculations
 {
     /// <summary>
-    /// Job 93: the peak vehicle requirement of a service's timetable, through the
+    /// The peak vehicle requirement of a service's timetable, through the
     /// IPVRCalculatorService (with its IPVRRoutingService) that the container resolves; the layover
     /// between trips is DistanceBasedLayover of the cost settings.
     /// </summary>

@@ -16,7 +16,7 @@ using PointMap.Geometry;
 namespace GARLELIO.Start.Commands.Geometry
 {
     /// <summary>
-    /// Job 92: lays the catchment grid over the stops of a CSV file through
+    /// Lays the catchment grid over the stops of a CSV file through
     /// IGridPointCalculatorService (the walk origins that the road network calculation starts
     /// from), printing the grid's spacing, the area its squares cover and its points.
     /// </summary>
@@ -53,7 +53,7 @@ namespace GARLELIO.Start.Commands.Geometry
     }
 
     /// <summary>
-    /// Job 92: the crow-flies catchment of each stop of a CSV file with its share of the census
+    /// The crow-flies catchment of each stop of a CSV file with its share of the census
     /// fields of an area shapefile, through ICatchmentCalculatorService (census cover by
     /// ICensusCoverCalculatorService), written by ICatchmentDataExporterService to a workbook or a
     /// shapefile.

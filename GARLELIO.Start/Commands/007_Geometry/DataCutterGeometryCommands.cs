@@ -11,7 +11,7 @@ using NetTopologySuite.IO;
 namespace GARLELIO.Start.Commands.Geometry
 {
     /// <summary>
-    /// Job 56: simplifies each polygon (or joins each geometry collection into one polygon first)
+    /// Simplifies each polygon (or joins each geometry collection into one polygon first)
     /// of a WKT file through IDataCutterGeometryService, printing the polygon the DataCutter is
     /// sent.
     /// </summary>
@@ -56,7 +56,7 @@ namespace GARLELIO.Start.Commands.Geometry
     }
 
     /// <summary>
-    /// Job 56: cuts the boundary polygon of a WKT file into square tiles through
+    /// Cuts the boundary polygon of a WKT file into square tiles through
     /// ITileGeneratorService: the spaced squares that touch it, or with "inside" the squares
     /// clipped to it.
     /// </summary>

@@ -15,7 +15,7 @@ using Style = Core.Contract.Styles.Style;
 namespace GARLELIO.Start.Commands.Geometry
 {
     /// <summary>
-    /// Job 102: joins the imported points of a CSV file (an OD path report: XCoord, YCoord and
+    /// Joins the imported points of a CSV file (an OD path report: XCoord, YCoord and
     /// optionally JourneyType columns) into the path-line source through
     /// IImportingPointService.GeneratePathLine, printing its lines, journey groups and styles.
     /// </summary>

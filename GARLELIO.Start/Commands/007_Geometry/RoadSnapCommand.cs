@@ -9,7 +9,7 @@ using Privora.IO.Contract.ITN;
 namespace GARLELIO.Start.Commands.Geometry
 {
     /// <summary>
-    /// Job 67: snaps points one after another onto the road line of a WKT file through
+    /// Snaps points one after another onto the road line of a WKT file through
     /// IVirtualLinkProvider.AddVirtualLinks, printing each virtual link and the slices the road
     /// is cut into.
     /// </summary>

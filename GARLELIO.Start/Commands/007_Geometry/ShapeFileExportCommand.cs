@@ -12,7 +12,7 @@ using ThinkGeo.Core;
 namespace GARLELIO.Start.Commands.Geometry
 {
     /// <summary>
-    /// Job 95: writes the features of a tab-separated file to a shapefile through
+    /// Writes the features of a tab-separated file to a shapefile through
     /// IShapeFileExporter.ExportAsync, printing the progress it reports.
     /// </summary>
     internal class ShapeFileExportCommand : Command

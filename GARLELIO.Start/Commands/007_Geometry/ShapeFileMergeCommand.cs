@@ -10,7 +10,7 @@ using Core.Service.Shapes;
 namespace GARLELIO.Start.Commands.Geometry
 {
     /// <summary>
-    /// Job 97: merges shapefiles into one through the merger BaseMergeShapeFiles.ClassFactory
+    /// Merges shapefiles into one through the merger BaseMergeShapeFiles.ClassFactory
     /// picks for them (shapefiles of one type, or a point file with an area file), printing the
     /// progress and the files it left out.
     /// </summary>

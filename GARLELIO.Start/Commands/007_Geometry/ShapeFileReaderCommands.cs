@@ -7,7 +7,7 @@ using Core.Contract.Importers;
 namespace GARLELIO.Start.Commands.Geometry
 {
     /// <summary>
-    /// Jobs 58 (reading) and 99: prints the features of a shapefile, read through
+    /// Prints the features of a shapefile, read through
     /// IShapeFileReaderService.ReadFeatures as the road network import reads them.
     /// </summary>
     internal class ShapeFileFeaturesCommand : Command
@@ -36,7 +36,7 @@ namespace GARLELIO.Start.Commands.Geometry
     }
 
     /// <summary>
-    /// Job 99: prints the attribute table of a shapefile (all rows, or the first n as a preview)
+    /// Prints the attribute table of a shapefile (all rows, or the first n as a preview)
     /// through IShapeFileReaderService.ReadFeaturesDataTable.
     /// </summary>
     internal class ShapeFileTableCommand : Command
@@ -66,7 +66,7 @@ namespace GARLELIO.Start.Commands.Geometry
     }
 
     /// <summary>
-    /// Job 99: prints the distinct values of the named columns of a shapefile through
+    /// Prints the distinct values of the named columns of a shapefile through
     /// IShapeFileReaderService.GetDistinctValues.
     /// </summary>
     internal class ShapeFileDistinctCommand : Command
@@ -100,7 +100,7 @@ namespace GARLELIO.Start.Commands.Geometry
     }
 
     /// <summary>
-    /// Job 99: prints the shape type and feature count of a shapefile and, for a named column,
+    /// Prints the shape type and feature count of a shapefile and, for a named column,
     /// its smallest and largest value, through IShapeFileReaderService.
     /// </summary>
     internal class ShapeFileStatsCommand : Command

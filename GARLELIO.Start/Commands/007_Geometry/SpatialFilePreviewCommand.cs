@@ -9,7 +9,7 @@ using Core.Contract.Params;
 namespace GARLELIO.Start.Commands.Geometry
 {
     /// <summary>
-    /// Job 98: loads a point file (.shp or .tab) through ISpatialFileImporterService, whole with
+    /// Loads a point file (.shp or .tab) through ISpatialFileImporterService, whole with
     /// the point coordinates or as a preview of its first rows, and prints its rows.
     /// </summary>
     internal class SpatialFilePreviewCommand : Command

@@ -10,7 +10,7 @@ using GTFS;
 namespace GARLELIO.Start.Commands.Gtfs
 {
     /// <summary>
-    /// Job 55, its conversion: a GTFS zip read and converted into a network for the dates through
+    /// A GTFS zip read and converted into a network for the dates through
     /// the IGTFSService the container resolves, as PublicTransportImporterService does with each
     /// feed it downloads. The importer hands on its args' RouteTypes, which the import window fills;
     /// no window runs here and the code holds no default mapping, so none is given and every route

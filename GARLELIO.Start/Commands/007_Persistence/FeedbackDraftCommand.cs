@@ -10,7 +10,7 @@ using Core.Contract.Mailing;
 namespace GARLELIO.Start.Commands.Persistence
 {
     /// <summary>
-    /// Job 105: saves a feedback e-mail to support as a .eml draft through the IMailingService of
+    /// Saves a feedback e-mail to support as a .eml draft through the IMailingService of
     /// the container, with the files given attached. The service then opens the draft with the
     /// program the system associates with it; where there is none, that is reported and the
     /// draft stays.

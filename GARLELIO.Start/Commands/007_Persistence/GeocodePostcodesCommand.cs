@@ -13,7 +13,7 @@ using ThinkGeo.Core;
 namespace GARLELIO.Start.Commands.Persistence
 {
     /// <summary>
-    /// Job 78: geocodes the postcodes of a CSV file through the IGeocoder of the container (OS
+    /// Geocodes the postcodes of a CSV file through the IGeocoder of the container (OS
     /// Code-Point), which looks each postcode up in the SQLite database installed at the
     /// configuration's GeoCoderDatabaseFilePath.
     /// </summary>

@@ -8,7 +8,7 @@ using Core.Contract.Spitfire.DataTransferObjects;
 namespace GARLELIO.Start.Commands.Persistence
 {
     /// <summary>
-    /// Job 103: adds a project to a project list file through the IProjectXmlDtoService of the
+    /// Adds a project to a project list file through the IProjectXmlDtoService of the
     /// container (the file is created when missing), then prints the list.
     /// </summary>
     internal class ProjectXmlAddCommand : Command

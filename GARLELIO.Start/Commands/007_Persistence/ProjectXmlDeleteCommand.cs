@@ -6,7 +6,7 @@ using Core.Contract.Spitfire.DataTransferObjects;
 namespace GARLELIO.Start.Commands.Persistence
 {
     /// <summary>
-    /// Job 103: deletes a project of a project list file through the IProjectXmlDtoService of the
+    /// Deletes a project of a project list file through the IProjectXmlDtoService of the
     /// container (it stays in the file, marked deleted), then prints the list.
     /// </summary>
     internal class ProjectXmlDeleteCommand : Command

@@ -8,7 +8,7 @@ using Core.Contract.Interfaces.DataPersistence;
 namespace GARLELIO.Start.Commands.Persistence
 {
     /// <summary>
-    /// Job 104: reads the encrypted settings model back through the IDataPersistenceService of the
+    /// Reads the encrypted settings model back through the IDataPersistenceService of the
     /// container and prints its members.
     /// </summary>
     internal class SettingsPersistLoadCommand : Command

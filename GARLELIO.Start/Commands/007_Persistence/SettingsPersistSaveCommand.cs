@@ -8,7 +8,7 @@ using Core.Contract.Interfaces.DataPersistence;
 namespace GARLELIO.Start.Commands.Persistence
 {
     /// <summary>
-    /// Job 104: stores the settings of a JSON file, encrypted, through the IDataPersistenceService
+    /// Stores the settings of a JSON file, encrypted, through the IDataPersistenceService
     /// of the container, in the Data folder of the application data folder.
     /// </summary>
     internal class SettingsPersistSaveCommand : Command

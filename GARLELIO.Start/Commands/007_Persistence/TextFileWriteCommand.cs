@@ -8,7 +8,7 @@ using Core.Contract.Interfaces;
 namespace GARLELIO.Start.Commands.Persistence
 {
     /// <summary>
-    /// Job 106: writes lines to a text file through the IFileWriterService of the container, which
+    /// Writes lines to a text file through the IFileWriterService of the container, which
     /// creates the folder when missing.
     /// </summary>
     internal class TextFileWriteCommand : Command

@@ -15,7 +15,7 @@ using Privora.IO.Contract.Services.DataFile;
 namespace GARLELIO.Start.Commands.Persistence
 {
     /// <summary>
-    /// Job 75: logs a bulk timetable edit through the ITimeTableLoggerService of the container: the
+    /// Logs a bulk timetable edit through the ITimeTableLoggerService of the container: the
     /// edit's options, the stop times it changed (a CSV file with a header row naming the
     /// properties of MassEditingTimetableStopInformation, times as HHmm) and its completion, in a
     /// new file of the logger's folder.

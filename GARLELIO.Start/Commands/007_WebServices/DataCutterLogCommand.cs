@@ -12,7 +12,7 @@ using NetTopologySuite.IO;
 namespace GARLELIO.Start.Commands.WebServices
 {
     /// <summary>
-    /// Job 57: the DataCutter process log, through the IDataCutterLogService that the container
+    /// The DataCutter process log, through the IDataCutterLogService that the container
     /// resolves. It logs the start of a DataCutter import of the boundaries given (as the importers
     /// log their arguments) and its completion, and prints the entries written.
     /// </summary>

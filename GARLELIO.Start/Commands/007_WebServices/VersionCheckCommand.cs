@@ -6,7 +6,7 @@ using Core.Contract;
 namespace GARLELIO.Start.Commands.WebServices
 {
     /// <summary>
-    /// Job 107: checks the release feed (setting UpdatesLink, environment variable
+    /// Checks the release feed (setting UpdatesLink, environment variable
     /// GARLELIO_UPDATES_LINK) for a version newer than the running one, through the
     /// IVersionCheckerService that the container resolves.
     /// </summary>

@@ -6,7 +6,7 @@ using GARLELIO.Services.Mapping;
 namespace GARLELIO.Start.Commands.GARLELIOServicesMapping
 {
     /// <summary>
-    /// Job 116: the stored byte of ResultHeader.FrequencyType and StopFrequencyTypeEnum, converted
+    /// The stored byte of ResultHeader.FrequencyType and StopFrequencyTypeEnum, converted
     /// either way through the AutoMapper converters of GARLELIO.Services.Mapping.
     /// </summary>
     internal class StopFrequencyTypeConvertCommand : Command

@@ -7,7 +7,7 @@ using Core.Contract.Data;
 namespace GARLELIO.Start.Commands.GARLELIOServicesData
 {
     /// <summary>
-    /// Job 113: creates the project database of the connection string, or brings it up to the
+    /// Creates the project database of the connection string, or brings it up to the
     /// last migration, the way the program opens a project database: through the context
     /// factory, whose first context of a database runs the migrations. Needs SQL Server.
     /// </summary>

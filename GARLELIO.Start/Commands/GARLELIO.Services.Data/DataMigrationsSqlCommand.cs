@@ -14,7 +14,7 @@ using GARLELIO.Services.Data.Migrations;
 namespace GARLELIO.Start.Commands.GARLELIOServicesData
 {
     /// <summary>
-    /// Job 114: renders the Up() of every migration of the project database to T-SQL, offline,
+    /// Renders the Up() of every migration of the project database to T-SQL, offline,
     /// in the order and the way DbMigrator would send it to SQL Server (SQL Server 2008 manifest):
     /// foreign keys that name only their principal table get its key columns from the migration's
     /// Target model, or from a table the migration creates, and the keys of new tables go last.

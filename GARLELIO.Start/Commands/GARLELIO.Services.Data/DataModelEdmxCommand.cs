@@ -8,7 +8,7 @@ using GARLELIO.Services.Data.Entities;
 namespace GARLELIO.Start.Commands.GARLELIOServicesData
 {
     /// <summary>
-    /// Job 115: builds the EF6 model of the project database from the entity configurations,
+    /// Builds the EF6 model of the project database from the entity configurations,
     /// offline (SQL Server 2008 provider manifest, no connection), and writes it as EDMX. The
     /// migrations' Target resources hold this model, gzipped and base64-encoded.
     /// </summary>

@@ -5,7 +5,7 @@ using Core.Contract.Data;
 namespace GARLELIO.Start.Commands.GARLELIOServicesData
 {
     /// <summary>
-    /// Job 112: changes one setting (named by its path, as data-settings-show prints it) and saves
+    /// Changes one setting (named by its path, as data-settings-show prints it) and saves
     /// the settings through the settings service.
     /// </summary>
     internal class DataSettingsSetCommand : Command

@@ -5,7 +5,7 @@ using Core.Contract.Data;
 namespace GARLELIO.Start.Commands.GARLELIOServicesData
 {
     /// <summary>
-    /// Job 112: the settings the program runs with, read through the settings service from the
+    /// The settings the program runs with, read through the settings service from the
     /// settings file of the application data folder (or the file given; a missing file is written
     /// with the defaults first).
     /// </summary>

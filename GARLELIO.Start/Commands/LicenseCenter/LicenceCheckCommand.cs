@@ -6,7 +6,7 @@ using Core.Contract.LicenseCenter;
 namespace GARLELIO.Start.Commands.LicenseCenter
 {
     /// <summary>
-    /// Job 118: checks the program's licence through IGarlelioLicenseService (importing the licence
+    /// Checks the program's licence through IGarlelioLicenseService (importing the licence
     /// file given first) and prints its status.
     /// </summary>
     internal class LicenceCheckCommand : Command

@@ -6,7 +6,7 @@ using NetexFares.Core.Contract.Exporter;
 namespace GARLELIO.Start.Commands.NetexFares
 {
     /// <summary>
-    /// Job 31: fares model → NeTEx, through the INetexExporter that NetexFares_Setup registers. The
+    /// Fares model → NeTEx, through the INetexExporter that NetexFares_Setup registers. The
     /// model is the one the program reads from the NeTEx file given.
     /// </summary>
     internal class NetexFaresExportCommand : Command

@@ -10,7 +10,7 @@ using NetexFares.XmlModel.Exceptions;
 namespace GARLELIO.Start.Commands.NetexFares
 {
     /// <summary>
-    /// Job 30: NeTEx fares file → fares models, through the INetexConverter that NetexFares_Setup
+    /// NeTEx fares file → fares models, through the INetexConverter that NetexFares_Setup
     /// registers.
     /// </summary>
     internal class NetexFaresImportCommand : Command

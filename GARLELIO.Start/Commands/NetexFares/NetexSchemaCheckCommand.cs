@@ -6,7 +6,7 @@ using NetexFares.XmlModel;
 namespace GARLELIO.Start.Commands.NetexFares
 {
     /// <summary>
-    /// Job 34: checks a file against the NeTEx schema that INetexSerializer carries.
+    /// Checks a file against the NeTEx schema that INetexSerializer carries.
     /// </summary>
     internal class NetexSchemaCheckCommand : Command
     {

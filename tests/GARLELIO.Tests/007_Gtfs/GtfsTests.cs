@@ -60,9 +60,10 @@ namespace GARLELIO.Tests.Gtfs
     }
 
     /// <summary>
-    /// Job 55 as PublicTransportImporterService runs it on a downloaded feed, through the services
-    /// the container resolves: read, de-duplicate the routes, convert for the snapshot week with
-    /// the route types mapped. The download, the SQL Server save and the message boxes are not run.
+    /// The GTFS import as PublicTransportImporterService runs it on a downloaded feed, through
+    /// the services the container resolves: read, de-duplicate the routes, convert for the
+    /// snapshot week with the route types mapped. The download, the SQL Server save and the
+    /// message boxes are not run.
     /// </summary>
     [Collection("Container")]
     public class GtfsJobTests : IDisposable

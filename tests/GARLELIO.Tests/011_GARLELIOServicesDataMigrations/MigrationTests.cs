@@ -19,7 +19,7 @@ namespace GARLELIO.Tests.GARLELIOServicesDataMigrations
     public class MigrationTests
     {
         /// <summary>
-        /// Job 114: every migration renders to T-SQL offline; the foreign keys that name only their
+        /// Every migration renders to T-SQL offline; the foreign keys that name only their
         /// principal table get its key from the migration's Target or from the table it creates.
         /// </summary>
         [Fact]

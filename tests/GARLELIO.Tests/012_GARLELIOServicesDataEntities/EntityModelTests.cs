@@ -15,7 +15,7 @@ namespace GARLELIO.Tests.GARLELIOServicesDataEntities
     public class EntityModelTests
     {
         /// <summary>
-        /// Job 115: the EF6 model builds from the entity configurations with no database; a key or
+        /// The EF6 model builds from the entity configurations with no database; a key or
         /// link that does not fit its entity fails the build.
         /// </summary>
         [Fact]

@@ -7,7 +7,7 @@ namespace GARLELIO.Tests.GARLELIOServicesMapping
     public class StopFrequencyTypeConverterTests
     {
         /// <summary>
-        /// Job 116: ResultHeader.FrequencyType is stored as the enum's byte value, and a missing
+        /// ResultHeader.FrequencyType is stored as the enum's byte value, and a missing
         /// value stays missing both ways.
         /// </summary>
         [Theory]

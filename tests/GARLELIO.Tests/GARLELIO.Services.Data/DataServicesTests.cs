@@ -52,7 +52,7 @@ namespace GARLELIO.Tests.GARLELIOServicesData
         }
 
         /// <summary>
-        /// Job 112: a missing settings file is written with the defaults, which the settings
+        /// A missing settings file is written with the defaults, which the settings
         /// migration fills with the default templates; changed settings saved and read back keep
         /// their values (enums, lists, time spans).
         /// </summary>
