@@ -1,5 +1,5 @@
-// The PointMap library (PointMap/) lacks the ForEach its callers in this part use under
-// "using PointMap;"; it stands here, internal to this part, until PointMap takes it.
+// The PointMap library (PointMap/) lacks the ForEach its callers in Core.Contract use under
+// "using PointMap;"; it stands here, internal to Core.Contract.
 using System;
 using System.Collections.Generic;
 

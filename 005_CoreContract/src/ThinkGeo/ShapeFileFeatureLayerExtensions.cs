@@ -1,5 +1,5 @@
 // The map engine stand-in (stubs/ThinkGeo.Core) lacks ShapeFileFeatureLayer.GetTableName, which
-// ShapeVectorSource calls; it stands here, internal to this part, until the stand-in has it.
+// ShapeVectorSource calls; it stands here, internal to Core.Contract.
 using System.IO;
 
 namespace ThinkGeo.Core

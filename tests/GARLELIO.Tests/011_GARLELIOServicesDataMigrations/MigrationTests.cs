@@ -62,7 +62,7 @@ namespace GARLELIO.Tests.GARLELIOServicesDataMigrations
         }
 
         /// <summary>
-        /// Issue 26: the whole chain, from an empty database, parses as T-SQL and names no table,
+        /// The whole chain, from an empty database, parses as T-SQL and names no table,
         /// view or procedure (altered, dropped, indexed, referenced by a foreign key, executed or
         /// read by a view) before the script creates it; each view has the columns of its entity.
         /// </summary>

@@ -1,5 +1,5 @@
 // PointMap.Helpers belongs to the PointMap library (PointMap/), which does not hold it; it stands
-// here, under the namespace its users name, until PointMap takes it.
+// here, under the namespace its users name.
 namespace PointMap.Helpers
 {
     /// <summary>
