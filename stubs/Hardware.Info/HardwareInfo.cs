@@ -1,6 +1,6 @@
 // Stand-in for Hardware.Info's HardwareInfo (the library is not served by the NuGet registry this
-// project uses): only Ping, which 007's EnvironmentService calls. It sends a real ICMP echo
-// through System.Net.NetworkInformation.Ping.
+// project uses): only Ping, which Core.Service's EnvironmentService calls. It sends a real ICMP
+// echo through System.Net.NetworkInformation.Ping.
 using System;
 using System.Net.NetworkInformation;
 

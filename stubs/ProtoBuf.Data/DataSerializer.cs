@@ -1,7 +1,7 @@
 // Stand-in for protobuf-net-data's DataSerializer (the library is not served by the NuGet registry
-// this project uses). Its one caller, 002's ProxyOLEDDataReader, is marked obsolete and reads the
-// replies of an external Windows OLE DB proxy program that is not part of this source, so this
-// stand-in is plain: it does not decode the protobuf-net-data stream and says so.
+// this project uses). Its one caller, Privora.IO.Core's ProxyOLEDDataReader, is marked obsolete
+// and reads the replies of an external Windows OLE DB proxy program that is not part of this
+// source, so this stand-in is plain: it does not decode the protobuf-net-data stream and says so.
 using System;
 using System.Data;
 using System.IO;

@@ -3,8 +3,9 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Threading;
 
-// Kept in the contract assembly, the lowest one that all its users (001's OS Highways readers,
-// 002, 007) reference; in Privora.IO.Core it would make Contract depend on Core.
+// Kept in the contract assembly, the lowest one that all its users (its own OS Highways
+// readers, Privora.IO.Core, Core.Service) reference; in Privora.IO.Core it would make Contract
+// depend on Core.
 namespace Privora.IO.Core.Extensions
 {
     public static class Extensions

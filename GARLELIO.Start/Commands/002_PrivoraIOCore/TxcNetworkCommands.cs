@@ -12,8 +12,8 @@ using Privora.IO.Txc.Services;
 namespace GARLELIO.Start.Commands.PrivoraIOCore
 {
     /// <summary>
-    /// Runs TXCToPT.Converter on a TXC file, as 007 does: the references checker is the one the
-    /// container registers for ITxcReferencesChecker.
+    /// Runs TXCToPT.Converter on a TXC file, as Core.Service does: the references checker is the
+    /// one the container registers for ITxcReferencesChecker.
     /// </summary>
     internal static class TxcToNetwork
     {
@@ -76,8 +76,9 @@ namespace GARLELIO.Start.Commands.PrivoraIOCore
 
     /// <summary>
     /// A TXC file as a network (TXCToPT.Converter), then each service of that network as TXC
-    /// 2.5 through PTNetworkToTXC.Converter.Convert, saved through ITxcXmlService.Save. As 007's
-    /// export does, each service goes in a network of its own with its routes, trips and stops.
+    /// 2.5 through PTNetworkToTXC.Converter.Convert, saved through ITxcXmlService.Save. As
+    /// Core.Service's export does, each service goes in a network of its own with its routes,
+    /// trips and stops.
     /// </summary>
     internal class PtToTxcCommand : Command
     {

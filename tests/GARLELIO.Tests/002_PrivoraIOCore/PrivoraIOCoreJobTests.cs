@@ -35,7 +35,7 @@ using TicketMachineStop = Privora.IO.Contract.Model.TicketMachine.Stop;
 namespace GARLELIO.Tests.PrivoraIOCore
 {
     /// <summary>
-    /// One test per 002 job, on files made in the test, through the services that
+    /// One test per Privora.IO.Core job, on files made in the test, through the services that
     /// Privora_IO_Setup registers in the program's container.
     /// </summary>
     [Collection("Container")]

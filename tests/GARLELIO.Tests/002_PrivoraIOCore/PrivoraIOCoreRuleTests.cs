@@ -25,9 +25,9 @@ using TxcToPtConverter = Privora.IO.Core.Helper.TXCToPT.Converter;
 namespace GARLELIO.Tests.PrivoraIOCore
 {
     /// <summary>
-    /// The rules the 002 converters rest on: bank holidays and running days between CIF, TXC and
-    /// the network, journey pattern sections shared between journeys, trips merged across days,
-    /// and fare-stage triangles.
+    /// The rules the Privora.IO.Core converters rest on: bank holidays and running days between
+    /// CIF, TXC and the network, journey pattern sections shared between journeys, trips merged
+    /// across days, and fare-stage triangles.
     /// </summary>
     public class PrivoraIOCoreRuleTests : IDisposable
     {

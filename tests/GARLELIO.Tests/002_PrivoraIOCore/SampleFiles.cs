@@ -9,9 +9,9 @@ using NPOI.XSSF.UserModel;
 namespace GARLELIO.Tests.PrivoraIOCore
 {
     /// <summary>
-    /// Small input files for the 002 jobs, written into a folder of the test: a TXC file with two
-    /// services (two operators), a CIF file of the same journeys, a workbook, ticket-machine fare
-    /// workbooks and a dBASE table.
+    /// Small input files for the Privora.IO.Core jobs, written into a folder of the test: a TXC
+    /// file with two services (two operators), a CIF file of the same journeys, a workbook,
+    /// ticket-machine fare workbooks and a dBASE table.
     /// </summary>
     internal static class SampleFiles
     {
