@@ -1,5 +1,5 @@
 // Stand-in for the GTFS library's GTFSFeed (not served by the NuGet registry this project uses):
-// an in-memory feed holding the entity collections that the parts read and change.
+// an in-memory feed holding the entity collections that the program reads and changes.
 using System.Collections.Generic;
 using GTFS.Entities;
 using GTFS.Entities.Collections;

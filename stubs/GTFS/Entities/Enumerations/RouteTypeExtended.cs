@@ -1,5 +1,5 @@
 // Stand-in for the GTFS library's RouteTypeExtended (the route_type codes; the library is not
-// served by the NuGet registry this project uses). The parts use it only as a dictionary key and
+// served by the NuGet registry this project uses). The program uses it only as a dictionary key and
 // send it on as its integer code, so no named member is called and none is declared here.
 namespace GTFS.Entities.Enumerations
 {
