@@ -48,10 +48,8 @@ namespace Core.Map
         }
         public static void RemoveCache(this SourceCollection sources)
         {
-            // Every item must implement IMapVisual. Otherwise the cast throws and the remaining
-            // sources are not removed.
             foreach (var s in sources)
-                RemoveCache((IMapVisual)s);
+                RemoveCache(s);
         }
     }
 }

@@ -68,9 +68,8 @@ namespace Core.Map
                     {
                         if (mapControl.Overlays[vectorSource.Id] is LayerOverlay movingLayerOverlay)
                         {
-                            // The overlay name must match a layer id, and that layer must
-                            // implement IProjectable, or this cast throws.
-                            IProjectable dataSource = (IProjectable)mapControl.Layers.First(x => x.Id == movingLayerOverlay.Name);
+                            // The overlay name must match a layer id, or First throws.
+                            IProjectable dataSource = mapControl.Layers.First(x => x.Id == movingLayerOverlay.Name);
                             // With a background on, data is projected into the tile map's
                             // projection. Otherwise it goes to the project projection.
                             var extractionArg = new ProjectionArgs(dataSource.ProjectionArgs.InternalProjection,
@@ -246,7 +245,7 @@ namespace Core.Map
             };
             // The cache id includes the Google map type, so road and satellite tiles are cached
             // apart.
-            googleMapsOverlay.TileCache = (RasterTileCache)MapCache.CacheInitiate(WMSOverlayCacheId(googleMapsOverlay));
+            googleMapsOverlay.TileCache = MapCache.CacheInitiate(WMSOverlayCacheId(googleMapsOverlay));
 
             if (ApplicationLifeTimeService.CurrentSettings.MapTypeSettings.GoogleMapSetting.WebProxyEnabled)
             {
@@ -276,7 +275,7 @@ namespace Core.Map
             };
             // A zero opacity hides the provider logo without removing it.
             bingOverlay.Logo.Opacity = 0;
-            bingOverlay.TileCache = (RasterTileCache)MapCache.CacheInitiate(WMSOverlayCacheId(bingOverlay));
+            bingOverlay.TileCache = MapCache.CacheInitiate(WMSOverlayCacheId(bingOverlay));
 
             if (ApplicationLifeTimeService.CurrentSettings.MapTypeSettings.BingMapSetting.WebProxyEnabled)
             {
@@ -331,7 +330,7 @@ namespace Core.Map
 
             // All OpenStreetMap overlays and layers share one cache id, so they reuse the same
             // tiles.
-            openStreetMapOverlay.TileCache = (RasterTileCache)MapCache.CacheInitiate("OpenStreetMap");
+            openStreetMapOverlay.TileCache = MapCache.CacheInitiate("OpenStreetMap");
             openStreetMapOverlay.UserAgent = Settings.OpenStreetMapSetting.UserAgent;
             openStreetMapOverlay.TileType = TileType.SingleTile;
             if (Settings.OpenStreetMapSetting.WebProxyEnabled)
@@ -346,7 +345,7 @@ namespace Core.Map
         {
             OpenStreetMapAsyncLayer asyncLayer = new OpenStreetMapAsyncLayer(Settings.OpenStreetMapSetting.UserAgent)
             {
-                TileCache = (RasterTileCache)MapCache.CacheInitiate("OpenStreetMap")
+                TileCache = MapCache.CacheInitiate("OpenStreetMap")
             };
 
             // The returned layer is opened here, so callers do not open it again.
@@ -381,7 +380,7 @@ namespace Core.Map
 
             // The map type is part of the cache id, so tiles of different OS Data Hub styles don't
             // mix.
-            layer.TileCache = (RasterTileCache)MapCache.CacheInitiate("OsDataHub_" + osDataHubMapSetting.MapType);
+            layer.TileCache = MapCache.CacheInitiate("OsDataHub_" + osDataHubMapSetting.MapType);
 
             layer.OpenAsync();
 

@@ -45,7 +45,7 @@ namespace Core.Map.Overlays
             };
 
             // A ratio of 100 lets a label appear on segments shorter than the text itself.
-            zoomLevelSet.ZoomLevel01.DefaultTextStyle.TextLineSegmentRatio = (double)(100);
+            zoomLevelSet.ZoomLevel01.DefaultTextStyle.TextLineSegmentRatio = 100;
             zoomLevelSet.ZoomLevel01.DefaultTextStyle.YOffsetInPixel = 10F;
             // Repeats the setting from the initializer and has no further effect.
             zoomLevelSet.ZoomLevel01.ApplyUntilZoomLevel = ApplyUntilZoomLevel.Level20;

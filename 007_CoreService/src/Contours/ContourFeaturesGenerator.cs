@@ -51,7 +51,7 @@ namespace Core.Service.Contours
                 foreach (var level in isoLineLevels.OrderBy(l => l))
                 {
                     cancellationToken.ThrowIfCancellationRequested();
-                    var covered = cells.Where(c => c.Value <= level).Select(c => (Geometry)factory.ToGeometry(new Envelope(c.MinX, c.MaxX, c.MinY, c.MaxY))).ToList();
+                    var covered = cells.Where(c => c.Value <= level).Select(c => factory.ToGeometry(new Envelope(c.MinX, c.MaxX, c.MinY, c.MaxY))).ToList();
                     if (covered.Count == 0)
                     {
                         continue;

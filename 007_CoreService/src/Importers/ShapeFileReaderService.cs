@@ -134,11 +134,11 @@ namespace Core.Service.Importers
                 // The first record seeds the result, and a null value counts as 0. For example,
                 // values null and -3 give a maximum of 0.
                 dbfReader.Read();
-                double result = Convert.ToDouble(field.Value ?? (object)0);
+                double result = Convert.ToDouble(field.Value ?? 0);
 
                 while (dbfReader.Read())
                 {
-                    double value = Convert.ToDouble(field.Value ?? (object)0);
+                    double value = Convert.ToDouble(field.Value ?? 0);
                     if (value > result)
                         result = value;
                 }
@@ -154,11 +154,11 @@ namespace Core.Service.Importers
                 var field = dbfReader.Fields[columnName];
                 // A null value counts as 0 here too, so values null and 5 give a minimum of 0.
                 dbfReader.Read();
-                double result = Convert.ToDouble(field.Value ?? (object)0);
+                double result = Convert.ToDouble(field.Value ?? 0);
 
                 while (dbfReader.Read())
                 {
-                    double value = Convert.ToDouble(field.Value ?? (object)0);
+                    double value = Convert.ToDouble(field.Value ?? 0);
                     if (value < result)
                         result = value;
                 }

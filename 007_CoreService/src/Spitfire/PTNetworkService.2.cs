@@ -56,13 +56,13 @@ namespace Core.Service.Spitfire
                     // mix of projected and unprojected coordinates, and nothing has been written
                     // to the database yet.
                     cancellationToken.ThrowIfCancellationRequested();
-                    ((PointMap.Geometry.PrivoraPoint)network.Stops[i]).XCoord = ((PointMap.Geometry.PrivoraPoint)projectedStops[i]).XCoord;
-                    ((PointMap.Geometry.PrivoraPoint)network.Stops[i]).YCoord = ((PointMap.Geometry.PrivoraPoint)projectedStops[i]).YCoord;
+                    network.Stops[i].XCoord = projectedStops[i].XCoord;
+                    network.Stops[i].YCoord = projectedStops[i].YCoord;
                 }
                 // Extent is computed from the stop coordinates after they were overwritten with
                 // the projected values, so it is in the projected system. It is skipped when there
                 // are no stops, leaving whatever Extent the network already had.
-                network.Extent = CalculateExtent(network.Stops.Select(s => new ThinkGeo.Core.PointShape(((PointMap.Geometry.PrivoraPoint)s).XCoord, ((PointMap.Geometry.PrivoraPoint)s).YCoord))).GetWellKnownText();
+                network.Extent = CalculateExtent(network.Stops.Select(s => new ThinkGeo.Core.PointShape(s.XCoord, s.YCoord))).GetWellKnownText();
             }
 
             using var spitfireContext = DbContextFactory.CreateContextBasedonActiveProject();
@@ -73,7 +73,7 @@ namespace Core.Service.Spitfire
             ptNetworkEntity.Status = RowStatus.Start;
             spitfireContext.PTNetworks.Add(ptNetworkEntity);
             spitfireContext.SaveChanges();
-            ((Privora.IO.Contract.CIF.Lite.PTNetwork)network).PTNetworkId = ptNetworkEntity.PTNetworkId;
+            network.PTNetworkId = ptNetworkEntity.PTNetworkId;
             // Append is called with recalculateExtent false because the extent was already set
             // above, and deduplication is off because this is a brand-new network. If it is
             // cancelled, Append marks the row Failed and rethrows, so the Active status below is
@@ -88,8 +88,8 @@ namespace Core.Service.Spitfire
             using var spitfireContext = DbContextFactory.CreateContextBasedonActiveProject();
             var ptNetworkEntity = new GARLELIO.Services.Data.Entities.PTNetwork
             {
-                Name = ((Privora.IO.Contract.CIF.Lite.PTNetwork)network).Name,
-                Description = ((Privora.IO.Contract.CIF.Lite.PTNetwork)network).Description,
+                Name = network.Name,
+                Description = network.Description,
                 Extent = network.Extent,
                 Status = RowStatus.Start,
                 CreatedOn = DateTime.Now
@@ -98,7 +98,7 @@ namespace Core.Service.Spitfire
             // Only the header row is written here, with status Start. No stops, services or trips
             // are stored, and the caller is responsible for later changing the status.
             await spitfireContext.SaveChangesAsync(cancellationToken);
-            ((Privora.IO.Contract.CIF.Lite.PTNetwork)network).PTNetworkId = ptNetworkEntity.PTNetworkId;
+            network.PTNetworkId = ptNetworkEntity.PTNetworkId;
 
             return ptNetworkEntity.PTNetworkId;
         }
@@ -108,7 +108,7 @@ namespace Core.Service.Spitfire
             // Stops are used as they are, with no reprojection, so their coordinates must already
             // be in the stored system. The row is saved directly as Active because no child
             // records follow.
-            network.Extent = CalculateExtent(network.Stops.Select(s => new ThinkGeo.Core.PointShape(((PointMap.Geometry.PrivoraPoint)s).XCoord, ((PointMap.Geometry.PrivoraPoint)s).YCoord))).GetWellKnownText();
+            network.Extent = CalculateExtent(network.Stops.Select(s => new ThinkGeo.Core.PointShape(s.XCoord, s.YCoord))).GetWellKnownText();
             using var spitfireContext = DbContextFactory.CreateContextBasedonActiveProject();
             var ptNetworkEntity = new GARLELIO.Services.Data.Entities.PTNetwork();
             Mapper.Map(network, ptNetworkEntity);
@@ -124,16 +124,16 @@ namespace Core.Service.Spitfire
             busyMessage?.ChangeNotificationMessage("Loading current Network");
             // The lookup is nested by service number, then operator id, and gives the directions
             // already stored for the network.
-            var pTnetworkServicesIndex = _serviceService.GetServiceNumberOperatorIdAndDirection(((Privora.IO.Contract.CIF.Lite.PTNetwork)ptNetwork).PTNetworkId, cancellationToken);
+            var pTnetworkServicesIndex = _serviceService.GetServiceNumberOperatorIdAndDirection(ptNetwork.PTNetworkId, cancellationToken);
             // Every route header's RouteDirectionId is looked up in routeDirectionIndex without a
             // fallback, so each one must match an entry in RouteDirections. The ToDictionary call
             // also throws on duplicate RouteDirectionIds.
-            ValidateRouteDirection(((Privora.IO.Contract.CIF.Lite.PTNetwork)ptNetwork).RouteDirections);
-            var routeDirectionIndex = ((Privora.IO.Contract.CIF.Lite.PTNetwork)ptNetwork).RouteDirections.ToDictionary(rd => rd.RouteDirectionId, rd => rd.Name);
+            ValidateRouteDirection(ptNetwork.RouteDirections);
+            var routeDirectionIndex = ptNetwork.RouteDirections.ToDictionary(rd => rd.RouteDirectionId, rd => rd.Name);
             var toRemoveServiceIdRouteHeaderIds = new Dictionary<int, Dictionary<int, string>>();
             var progressCounter = 0;
-            var progressCounterEnd = ((Privora.IO.Contract.CIF.Lite.PTNetwork)ptNetwork).Services.Count;
-            foreach (var service in ((Privora.IO.Contract.CIF.Lite.PTNetwork)ptNetwork).Services.WithCancellation(cancellationToken))
+            var progressCounterEnd = ptNetwork.Services.Count;
+            foreach (var service in ptNetwork.Services.WithCancellation(cancellationToken))
             {
                 progressCounter++;
                 busyMessage?.ChangeNotificationMessage($"Search for duplicates [{progressCounter}/{progressCounterEnd}]");
@@ -143,7 +143,7 @@ namespace Core.Service.Spitfire
                 if (!pTnetworkServicesIndex[service.Number].ContainsKey(service.OperatorId))
                     continue;
                 var directions = pTnetworkServicesIndex[service.Number][service.OperatorId];
-                foreach (var rh in ((Privora.IO.Contract.CIF.Lite.PTNetwork)ptNetwork).RouteHeaders.Where(rh => rh.ServiceId == service.ServiceId).WithCancellation(cancellationToken))
+                foreach (var rh in ptNetwork.RouteHeaders.Where(rh => rh.ServiceId == service.ServiceId).WithCancellation(cancellationToken))
                 {
                     // A route header counts as a duplicate only when service number, operator and
                     // direction all already exist. Matching the number alone is not enough.
@@ -177,28 +177,28 @@ namespace Core.Service.Spitfire
                 busyMessage?.ChangeNotificationMessage($"Removing duplicates [{progressCounter}/{progressCounterEnd}]");
                 // Children are removed before their parents: route stops and trip times first,
                 // then trip headers, then the duplicate route headers of the service.
-                foreach (var rh in ((Privora.IO.Contract.CIF.Lite.PTNetwork)ptNetwork).RouteHeaders.Where(rh => serviceId.Value.ContainsKey(rh.RouteHeaderId)).WithCancellation(cancellationToken))
+                foreach (var rh in ptNetwork.RouteHeaders.Where(rh => serviceId.Value.ContainsKey(rh.RouteHeaderId)).WithCancellation(cancellationToken))
                 {
-                    ((Privora.IO.Contract.CIF.Lite.PTNetwork)ptNetwork).RouteStops.RemoveAll(rs => rs.RouteHeaderId == rh.RouteHeaderId);
-                    foreach (var th in ((Privora.IO.Contract.CIF.Lite.PTNetwork)ptNetwork).TripHeaders.Where(th => th.RouteHeaderId == rh.RouteHeaderId).WithCancellation(cancellationToken))
-                        ((Privora.IO.Contract.CIF.Lite.PTNetwork)ptNetwork).TripTimes.RemoveAll(tt => tt.TripHeaderId == th.TripHeaderId);
-                    ((Privora.IO.Contract.CIF.Lite.PTNetwork)ptNetwork).TripHeaders.RemoveAll(th => th.RouteHeaderId == rh.RouteHeaderId);
+                    ptNetwork.RouteStops.RemoveAll(rs => rs.RouteHeaderId == rh.RouteHeaderId);
+                    foreach (var th in ptNetwork.TripHeaders.Where(th => th.RouteHeaderId == rh.RouteHeaderId).WithCancellation(cancellationToken))
+                        ptNetwork.TripTimes.RemoveAll(tt => tt.TripHeaderId == th.TripHeaderId);
+                    ptNetwork.TripHeaders.RemoveAll(th => th.RouteHeaderId == rh.RouteHeaderId);
                 }
-                ((Privora.IO.Contract.CIF.Lite.PTNetwork)ptNetwork).RouteHeaders.RemoveAll(rh => serviceId.Value.ContainsKey(rh.RouteHeaderId));
+                ptNetwork.RouteHeaders.RemoveAll(rh => serviceId.Value.ContainsKey(rh.RouteHeaderId));
             }
 
             // Services left with no route headers are dropped. A service in the incoming data that
             // never had any route headers is dropped too, even if it was not a duplicate.
             busyMessage?.ChangeNotificationMessage("Removing duplicates services");
-            ((Privora.IO.Contract.CIF.Lite.PTNetwork)ptNetwork).Services.RemoveAll(s => !((Privora.IO.Contract.CIF.Lite.PTNetwork)ptNetwork).RouteHeaders.Select(rh => rh.ServiceId).Contains(s.ServiceId));
+            ptNetwork.Services.RemoveAll(s => !ptNetwork.RouteHeaders.Select(rh => rh.ServiceId).Contains(s.ServiceId));
             busyMessage?.ChangeNotificationMessage("Removing duplicates stops");
             // Stops survive only if a remaining route stop references them. Unreferenced stops are
             // removed whether or not they were duplicates.
-            var remainedStops = new HashSet<int>(((Privora.IO.Contract.CIF.Lite.PTNetwork)ptNetwork).RouteStops.Select(rs => rs.StopId).Distinct());
-            ((Privora.IO.Contract.CIF.Lite.PTNetwork)ptNetwork).Stops.RemoveAll(s => !remainedStops.Contains(s.StopId));
+            var remainedStops = new HashSet<int>(ptNetwork.RouteStops.Select(rs => rs.StopId).Distinct());
+            ptNetwork.Stops.RemoveAll(s => !remainedStops.Contains(s.StopId));
             busyMessage?.ChangeNotificationMessage("Removing duplicates route directions");
-            var remainedRouteDirectionIds = new HashSet<int>(((Privora.IO.Contract.CIF.Lite.PTNetwork)ptNetwork).RouteHeaders.Select(rh => rh.RouteDirectionId).Distinct());
-            ((Privora.IO.Contract.CIF.Lite.PTNetwork)ptNetwork).RouteDirections.RemoveAll(rd => !remainedRouteDirectionIds.Contains(rd.RouteDirectionId));
+            var remainedRouteDirectionIds = new HashSet<int>(ptNetwork.RouteHeaders.Select(rh => rh.RouteDirectionId).Distinct());
+            ptNetwork.RouteDirections.RemoveAll(rd => !remainedRouteDirectionIds.Contains(rd.RouteDirectionId));
             return skippedDescription;
         }
 
@@ -226,20 +226,20 @@ namespace Core.Service.Spitfire
                     // The extent-related maintenance runs only on request. It validates the stored
                     // stops, rebuilds the spatial index on dbo.PTNetwork, shrinks the database,
                     // and then recomputes the extent from the stored data.
-                    DatabaseService.ValidateFeatures(((Privora.IO.Contract.CIF.Lite.PTNetwork)network).PTNetworkId, "dbo.Stop", ((Privora.IO.Contract.CIF.Lite.PTNetwork)network).Stops.Count, SettingsService.GetBulkCopyChunkSize());
+                    DatabaseService.ValidateFeatures(network.PTNetworkId, "dbo.Stop", network.Stops.Count, SettingsService.GetBulkCopyChunkSize());
                     DatabaseService.RebuildSpatialIndex("dbo.PTNetwork", busyMessage);
                     DatabaseService.ShrinkActiveProjectDb();
-                    UpdateExtent(((Privora.IO.Contract.CIF.Lite.PTNetwork)network).PTNetworkId);
+                    UpdateExtent(network.PTNetworkId);
                 }
 
-                return new Pair<int, List<string>>(((Privora.IO.Contract.CIF.Lite.PTNetwork)network).PTNetworkId, skippedDescription);
+                return new Pair<int, List<string>>(network.PTNetworkId, skippedDescription);
             }
             catch (OperationCanceledException)
             {
                 // Only cancellation marks the network Failed. Other exceptions propagate without
                 // changing the status, so the row can stay as Start.
                 if (!ignoreRowChangeOnError)
-                    SetStatus(RowStatus.Failed, ((Privora.IO.Contract.CIF.Lite.PTNetwork)network).PTNetworkId, null);
+                    SetStatus(RowStatus.Failed, network.PTNetworkId, null);
                 throw;
             }
         }

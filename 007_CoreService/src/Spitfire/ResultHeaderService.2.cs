@@ -134,7 +134,7 @@ namespace Core.Service.Spitfire {
                     // an AggregateException.
                     using (var reader = result.Result) {
                         // If mapping yields null, an empty list is returned instead.
-                        basicResult = ((System.Data.Common.DbDataReader)reader)?.MapToList<BasicResult>() ?? new List<BasicResult>();
+                        basicResult = reader?.MapToList<BasicResult>() ?? new List<BasicResult>();
                     }
                 }
             }

@@ -78,7 +78,7 @@ namespace Core.Service.Spitfire
                             DestinationYCoord = x.DestinationYCoord.Value,
                             IsDirectWalk = (x.IsDirectWalk != null && x.TotalJourneyTime != ignoreValue) ? x.IsDirectWalk.ToString() : "N/A",
                             ResultHeaderId = x.ResultHeaderId,
-                            NumberOfInterchanges = (int)x.NumberOfInterchanges.GetValueOrDefault(),
+                            NumberOfInterchanges = x.NumberOfInterchanges.GetValueOrDefault(),
                             TotalWaitingTime = x.TotalWaitingTime == null ? 0 : Math.Round(x.TotalWaitingTime.Value, 2),
                             TotalWalkingTime = x.TotalWalkingTime == null ? 0 : Math.Round(x.TotalWalkingTime.Value, 2),
                             JourneyBreakDowns = x.JourneyBreakDowns?.ToList(),
@@ -263,10 +263,10 @@ namespace Core.Service.Spitfire
                 TotalJourneyWaitingTime = ignoreValue,
 
                 TotalJourneyDistance = isTimeBase == false && p1.TotalJourneyDistance != null && p2.TotalJourneyDistance != null ?
-             Compare(p1.TotalJourneyDistance.Value, p2.TotalJourneyDistance.Value, comparisonModes, ignoreValue, reverse) : (double)ignoreValue,
+             Compare(p1.TotalJourneyDistance.Value, p2.TotalJourneyDistance.Value, comparisonModes, ignoreValue, reverse) : ignoreValue,
 
                 TotalJourneyTime = isTimeBase && p1.TotalJourneyTime != null && p2.TotalJourneyTime != null ?
-           Compare(p1.TotalJourneyTime.Value, p2.TotalJourneyTime.Value, comparisonModes, ignoreValue, reverse) : (double)ignoreValue,
+           Compare(p1.TotalJourneyTime.Value, p2.TotalJourneyTime.Value, comparisonModes, ignoreValue, reverse) : ignoreValue,
 
                 IsDirectWalk = p2.IsDirectWalk != null && (p1.IsDirectWalk != null && p1.IsDirectWalk.Value) && p2.IsDirectWalk.Value,
 
@@ -294,10 +294,10 @@ namespace Core.Service.Spitfire
                 TotalJourneyWaitingTime = ignoreValue,
 
                 TotalJourneyDistance = isTimeBase == false && p1.TotalJourneyDistance != null && p2.TotalJourneyDistance != null ?
-             Compare(p1.TotalJourneyDistance.Value, p2.TotalJourneyDistance.Value, comparisonModes, ignoreValue, reverse) : (double)ignoreValue,
+             Compare(p1.TotalJourneyDistance.Value, p2.TotalJourneyDistance.Value, comparisonModes, ignoreValue, reverse) : ignoreValue,
 
                 TotalJourneyTime = isTimeBase && p1.TotalJourneyTime != null && p2.TotalJourneyTime != null ?
-           Compare(p1.TotalJourneyTime.Value, p2.TotalJourneyTime.Value, comparisonModes, ignoreValue, reverse) : (double)ignoreValue,
+           Compare(p1.TotalJourneyTime.Value, p2.TotalJourneyTime.Value, comparisonModes, ignoreValue, reverse) : ignoreValue,
 
                 IsDirectWalk = p2.IsDirectWalk != null && (p1.IsDirectWalk != null && p1.IsDirectWalk.Value) && p2.IsDirectWalk.Value,
 

@@ -16,7 +16,6 @@ using System.Data.SqlClient;
 using System.Linq;
 using System.Threading.Tasks;
 using GARLELIO.Services.Data.Entities;
-using PTNetwork = Privora.IO.Contract.CIF.Lite.PTNetwork;
 using RowStatus = GARLELIO.Services.Data.Contract.Entities.RowStatus;
 
 namespace Core.Service.Spitfire
@@ -223,7 +222,7 @@ namespace Core.Service.Spitfire
                     otherInfoes.Add("Created On: ", entity.CreatedOn.ToString());
                     if (entity.PTNetworkId != null)
                         if (entity.PTNetworkId > 0)
-                            otherInfoes.Add("PTNetwork Name: ", ((PTNetwork)_ptNetworkService.GetSingle(entity.PTNetworkId.Value)).Name);
+                            otherInfoes.Add("PTNetwork Name: ", _ptNetworkService.GetSingle(entity.PTNetworkId.Value).Name);
                     if (entity.RoadNetworkId != null)
                         if (entity.RoadNetworkId > 0)
                             otherInfoes.Add("Road Network Name: ", spitfireContext.RoadNetworks.FirstOrDefault(x => x.RoadNetworkId == entity.RoadNetworkId.Value).Name);

@@ -322,7 +322,7 @@ namespace Core.Service.Spitfire
             excelFileService.CreateCell(sheet, 0, 0, $"Service: {routeHeaderContract.ServiceNumber}");
             // The contract is cast to its base type to read Code and ServiceVehicleType. Code must
             // not be null.
-            excelFileService.CreateCell(sheet, 1, 0, $"Route: {((RouteHeaderContract)routeHeaderContract).Code.Trim()}");
+            excelFileService.CreateCell(sheet, 1, 0, $"Route: {routeHeaderContract.Code.Trim()}");
             
             using (var dbContext = DbContextFactory.CreateContextBasedonActiveProject())
             {
@@ -333,7 +333,7 @@ namespace Core.Service.Spitfire
 
                 excelFileService.CreateCell(sheet, 2, 0, $"Operator: {serviceDetails}");
             }
-            excelFileService.CreateCell(sheet, 3, 0, $"Travel Model: {(Privora.IO.Contract.CIF.Lite.VehicleType)((RouteHeaderContract)routeHeaderContract).ServiceVehicleType}");
+            excelFileService.CreateCell(sheet, 3, 0, $"Travel Model: {(Privora.IO.Contract.CIF.Lite.VehicleType)routeHeaderContract.ServiceVehicleType}");
             // Total Distance            
             excelFileService.CreateCell(sheet, 4, 0, $"Total Vehicle Distance: {totalVehicleDistance} (Km)");
             excelFileService.CreateCell(sheet, 5, 0, "Total Trip Distance");

@@ -14,7 +14,7 @@ namespace ThinkGeo.Core
 
         internal override Geometry ToGeometry()
         {
-            return (Geometry)_polygon.Copy();
+            return _polygon.Copy();
         }
 
         internal override void LoadFrom(Geometry geometry)
@@ -30,7 +30,7 @@ namespace ThinkGeo.Core
 
         internal override Geometry ToGeometry()
         {
-            return (Geometry)_multiPolygon.Copy();
+            return _multiPolygon.Copy();
         }
 
         internal override void LoadFrom(Geometry geometry)

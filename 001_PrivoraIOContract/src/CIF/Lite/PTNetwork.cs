@@ -177,8 +177,8 @@ namespace Privora.IO.Contract.CIF.Lite
                         }
                         if (IsWgs84Projection == false)
                         {
-                            stop.XCoord = (double)s.Place.Location.Easting;
-                            stop.YCoord = (double)s.Place.Location.Northing;
+                            stop.XCoord = s.Place.Location.Easting;
+                            stop.YCoord = s.Place.Location.Northing;
                         }
                         else
                         {

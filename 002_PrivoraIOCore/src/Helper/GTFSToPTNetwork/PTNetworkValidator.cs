@@ -1,7 +1,6 @@
 using Privora.IO.Contract.CIF.Lite;
 using Privora.IO.Library;
 using PointMap;
-using PointMap.Geometry;
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -133,7 +132,7 @@ namespace Privora.IO.Core.Helper.GTFSToPTNetwork
                     {
                         var currentStop = _stopsDictionary[stopTime.StopId];
                         var nextStop = _stopsDictionary[stopTime.NextStopId];
-                        var distance = LocationHelpers.Distance(((PrivoraPoint)currentStop).YCoord, ((PrivoraPoint)currentStop).XCoord, ((PrivoraPoint)nextStop).YCoord, ((PrivoraPoint)nextStop).XCoord, LocationHelpers.DistanceUnit.Kilometers);
+                        var distance = LocationHelpers.Distance(currentStop.YCoord, currentStop.XCoord, nextStop.YCoord, nextStop.XCoord, LocationHelpers.DistanceUnit.Kilometers);
                         // Kilometres to whole metres, e.g. 2.0004 km becomes 2000 m, which is not
                         // over the limit.
                         distance = Math.Round(distance * 1000.000, 0);
@@ -164,7 +163,7 @@ namespace Privora.IO.Core.Helper.GTFSToPTNetwork
 
                         var currentStop = _stopsDictionary[stopTime.StopId];
                         var nextStop = _stopsDictionary[stopTime.NextStopId];
-                        var distance = LocationHelpers.Distance(((PrivoraPoint)currentStop).YCoord, ((PrivoraPoint)currentStop).XCoord, ((PrivoraPoint)nextStop).YCoord, ((PrivoraPoint)nextStop).XCoord, LocationHelpers.DistanceUnit.Kilometers);
+                        var distance = LocationHelpers.Distance(currentStop.YCoord, currentStop.XCoord, nextStop.YCoord, nextStop.XCoord, LocationHelpers.DistanceUnit.Kilometers);
                         // Abs keeps backward links positive here, so they can be flagged as too
                         // fast as well.
                         var timeInHr = Math.Abs(time) / 3600;
