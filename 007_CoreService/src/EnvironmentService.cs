@@ -133,8 +133,7 @@ namespace Core.Service
         {
             try
             {
-                var result = await PingAsync(Properties.Settings.Default.ConnectivityCheckHost);
-                return result;
+                return await PingAsync(Properties.Settings.Default.ConnectivityCheckHost);
             }
             catch
             {

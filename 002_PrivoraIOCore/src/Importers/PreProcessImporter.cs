@@ -25,8 +25,7 @@ namespace Privora.IO.Core.Importers
             {
                 preProcessComponent = (PreProcess)xmlSerializer.Deserialize(textReader);
             }
-            var commands = StepToCommand(preProcessComponent.Steps);
-            return commands;
+            return StepToCommand(preProcessComponent.Steps);
         }
 
         private List<Command> StepToCommand(IEnumerable<Step> steps)

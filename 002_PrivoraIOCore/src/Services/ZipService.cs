@@ -120,8 +120,7 @@ namespace Privora.IO.Core.Services
         {
             using (var zipFile = new ZipFile(zipFilePath) { IsStreamOwner = true })
             {
-                var contents = zipFile.Cast<ZipEntry>().Select(z => z.Name).ToList();
-                return contents;
+                return zipFile.Cast<ZipEntry>().Select(z => z.Name).ToList();
             }
         }
 

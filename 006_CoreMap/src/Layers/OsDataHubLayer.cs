@@ -49,8 +49,7 @@ namespace Core.Map.Layers
             }
 
             var url = $"https://api.os.uk/maps/raster/v1/zxy/{LayerType}/{zoomLevel}/{x}/{y}.jpg?key={MapKey}";
-            var result = Task.FromResult(url);
-            return result;
+            return Task.FromResult(url);
         }
         #region DrawAsyncCore
         protected override async Task DrawAsyncCore(GeoCanvas canvas, Collection<SimpleCandidate> labelsInAllLayers)

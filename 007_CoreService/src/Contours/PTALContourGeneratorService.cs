@@ -50,8 +50,7 @@ namespace Core.Service.Contours
 			var fillColor = (System.Windows.Media.Color)System.Windows.Media.ColorConverter.ConvertFromString(fillColorString);
 			// The outline keeps the fill's RGB and takes a third of its alpha, e.g. #FF336699
 			// gives #55336699.
-			var outlineColorHexString = $"#{fillColor.A/3:X2}{fillColor.R:X2}{fillColor.G:X2}{fillColor.B:X2}";
-			return outlineColorHexString;
+			return $"#{fillColor.A/3:X2}{fillColor.R:X2}{fillColor.G:X2}{fillColor.B:X2}";
 		}
 		/// <summary>
 		/// Adds one styled filter per PTAL level except "0", so level "0" never gets a style of its
@@ -218,8 +217,7 @@ namespace Core.Service.Contours
 			if (maxIndex < 0) {
 				maxIndex = ThemeContoursLevel.Count - 1;
 			}
-			var contourLevels = ThemeContoursLevel.Where((v, i) => i >= minIndex && i <= maxIndex).ToList();
-			return contourLevels;
+			return ThemeContoursLevel.Where((v, i) => i >= minIndex && i <= maxIndex).ToList();
 		}
 		#endregion
 	}

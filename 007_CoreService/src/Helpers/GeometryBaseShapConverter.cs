@@ -16,8 +16,7 @@ public class GeometryBaseShapConverter : IGeometryBaseShapConverter
       try
       {
          var         wkt   = geometry.AsText();
-         var baseShape = BaseShape.CreateShapeFromWellKnownData(wkt);
-         return baseShape;
+         return BaseShape.CreateShapeFromWellKnownData(wkt);
       }
       catch (NotSupportedException ex)
       {

@@ -121,8 +121,7 @@ namespace Core.Service.Spitfire
         {
             // The description puts the two result names around the comparison mode, followed by
             // the current local time and the closest destination flag, each on its own line.
-            var value = $@"{args.SelectedResult1.Name} [ {args.ComparisonMode} ]  {args.SelectedResult2.Name} {Environment.NewLine} {DateTime.Now} {Environment.NewLine} {args.ReturnClosestDestinationOnly}";
-            return value;
+            return $@"{args.SelectedResult1.Name} [ {args.ComparisonMode} ]  {args.SelectedResult2.Name} {Environment.NewLine} {DateTime.Now} {Environment.NewLine} {args.ReturnClosestDestinationOnly}";
         }
 
         /// <summary>

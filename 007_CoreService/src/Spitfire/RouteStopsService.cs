@@ -317,8 +317,7 @@ namespace Core.Service.Spitfire
         {
             using (var db = DbContextFactory.CreateContextBasedonActiveProject())
             {
-                var rs = db.RouteStops.Include("RouteHeader").Where(s => s.PTNetworkId == ptNetworkId && s.StopId == stopId).ToList();
-                return rs;
+                return db.RouteStops.Include("RouteHeader").Where(s => s.PTNetworkId == ptNetworkId && s.StopId == stopId).ToList();
             }
         }
 

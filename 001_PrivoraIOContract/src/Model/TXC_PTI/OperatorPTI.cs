@@ -342,8 +342,7 @@ namespace Privora.IO.Contract.Model.TXC_PTI
 
             stops.AddRange(RouteSections.Select(j => j.RouteLinks).SelectMany(jptLinks => jptLinks, (jptLinks, jptLink) => new { jptLinks, jptLink }).SelectMany(a => a.jptLink.Tos, (a, to) => to.StopPointRef).ToList());
             stops.AddRange(RouteSections.Select(j => j.RouteLinks).SelectMany(jptLinks => jptLinks, (jptLinks, jptLink) => new { jptLinks, jptLink }).SelectMany(a => a.jptLink.Froms, (a, from) => from.StopPointRef).ToList());
-            var hashset = new HashSet<string>(stops.Distinct().ToList());
-            return hashset;
+            return new HashSet<string>(stops.Distinct().ToList());
         }
 
         public IEnumerable<string> MissedNaptan(HashSet<string> stops)

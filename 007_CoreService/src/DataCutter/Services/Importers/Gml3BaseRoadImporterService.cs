@@ -56,8 +56,7 @@ namespace Core.Service.DataCutter.Services.Importers
 
         protected override async Task<int> CreateNetworkAsync(CancellationToken cancellationToken)
         {
-            var networkId = await CreateNetwork(ImporterArgs.Name, ImporterArgs.Description);
-            return networkId;
+            return await CreateNetwork(ImporterArgs.Name, ImporterArgs.Description);
         }
 
         protected override async Task ImportAsync(Stream stream, CancellationToken cancellationToken)
