@@ -2,6 +2,7 @@ using System;
 using System.Collections.ObjectModel;
 using System.Text.RegularExpressions;
 using System.Threading.Tasks;
+using Core.Common;
 using Core.Contract.Setting.WMSMapSetting;
 using Core.Contract.Extensions;
 using ThinkGeo.Core;
@@ -19,7 +20,7 @@ namespace Core.Map.Layers
         private readonly Regex _regex = new Regex(@"status code:\s*(\w+)");
 
         public OsDataHubMapType MapType { get; set; } = OsDataHubMapType.Road;
-        public int MapTypeProjection { get; set; } = 3857; //The default value is 3857
+        public int MapTypeProjection { get; set; } = ProjectionDefinitions.WmsProjectionId; //The default value is 3857
         /// <summary>
         /// Builds the layer segment of the URL, e.g. "Road_3857" for the defaults.
         /// </summary>

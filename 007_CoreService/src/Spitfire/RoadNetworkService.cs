@@ -191,7 +191,7 @@ namespace Core.Service.Spitfire
             if (!includeFerryLinks)
             {
                 // Code 3100 marks links that are left out unless ferry links are requested.
-                query = query.Where(r => r.Code != 3100);
+                query = query.Where(r => r.Code != (int)GarlelioRoadTypeEnum.Ferry);
             }
 
             // "all" in any letter case, null or empty means there is no spatial filter. Anything

@@ -155,7 +155,7 @@ namespace Privora.IO.Core.Helper.TXCToPT
                 {
                     // Only the seven days from startDate are checked. Each weekday is covered
                     // once, and its flag is set from that single date.
-                    for (var i = 0; i < 7; i++)
+                    for (var i = 0; i < NumberOfDaysInWeek; i++)
                     {
                         var date = startDate.AddDays(i);
                         // Map System.DayOfWeek (Sunday = 0 ... Saturday = 6) onto one flag bit
@@ -214,7 +214,7 @@ namespace Privora.IO.Core.Helper.TXCToPT
 
                 op.SpecialDaysOperations?.ForEach(specialDayOperation =>
                 {
-                    for (var i = 0; i < 7; i++)
+                    for (var i = 0; i < NumberOfDaysInWeek; i++)
                     {
                         var date = startDate.AddDays(i);
                         var dayOfWeek = (DaysOfWeek)(1 << (int)date.DayOfWeek);

@@ -1,4 +1,5 @@
 using System;
+using Core.Common;
 
 namespace Core.Contract.Setting.WMSMapSetting
 {
@@ -9,6 +10,6 @@ namespace Core.Contract.Setting.WMSMapSetting
     public class OsDataHubMapSetting : MapSettingBase
     {
         public OsDataHubMapType MapType { get; set; } = OsDataHubMapType.Road;
-        public int Projection { get; set; } = 3857;
+        public int Projection { get; set; } = ProjectionDefinitions.WmsProjectionId;
     }
 }

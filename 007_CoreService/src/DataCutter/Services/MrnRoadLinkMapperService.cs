@@ -153,7 +153,7 @@ namespace Core.Service.DataCutter.Services
 
             // Only features coded 3100 get ferry speeds. All their existing speed rows are
             // replaced by one uniform speed per permitted mode.
-            foreach (var roadFeature in roadFeatures.Where(x => x.Code == 3100))
+            foreach (var roadFeature in roadFeatures.Where(x => x.Code == (int)RoadTypeEnum.Ferry))
             {
                 // The ferry speed is the first speed row's forward value, else its backward value,
                 // else DefaultFerrySpeed. For example, a first row of A=0 and B=20 gives 20 for

@@ -26,7 +26,7 @@ namespace Privora.IO.Contract.Model.GMLRoad.OSHighways
                 {
                     RoadLinkId = item.Id,
                     Type = RoadTypes.Ferry,
-                    Code = 3100,
+                    Code = (int)RoadTypes.Ferry,
                     IsVehicularFerry = item.VehicularFerry
                 };
 
