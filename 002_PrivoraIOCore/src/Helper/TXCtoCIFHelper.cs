@@ -271,17 +271,17 @@ namespace Privora.IO.Core.Helper
             // In Megabytes
             long sizeTotal = 0;
 
-            var tmp = txcPaths as IList<string> ?? txcPaths.ToList();
+            var txcPathList = txcPaths as IList<string> ?? txcPaths.ToList();
 
-            for (int count = 0; count < tmp.Count(); count++)
+            for (int count = 0; count < txcPathList.Count(); count++)
             {
                 // Get Size In Megabytes
-                var size = new FileInfo(tmp.ToList()[count]).Length / 1024 / 1024;
+                var size = new FileInfo(txcPathList.ToList()[count]).Length / 1024 / 1024;
 
                 // If less than threshold or the group is still empty, add to collection
                 if (sizeTotal + size < thresholdSize || txcsUpToThreshold.Count == 0)
                 {
-                    txcsUpToThreshold.Add(tmp.ToList()[count]);
+                    txcsUpToThreshold.Add(txcPathList.ToList()[count]);
                     sizeTotal += size;
                 }
                 else

@@ -210,13 +210,13 @@ public class GMLFile : IGMLFile
       // Output goes to the TEMP folder and is named after the input minus its last extension, so
       // data.gml.gz becomes data.gml and an existing file of that name is overwritten; a name already
       // used earlier in the same call is prefixed with the input's index.
-      var tmp = Environment.GetEnvironmentVariable("TEMP");
+      var tempFolder = Environment.GetEnvironmentVariable("TEMP");
 
       foreach (var zipFilePath in zipFilePaths)
       {
-         var gzUnzippedGmlPath = Path.Combine(tmp, Path.GetFileNameWithoutExtension(zipFilePath));
+         var gzUnzippedGmlPath = Path.Combine(tempFolder, Path.GetFileNameWithoutExtension(zipFilePath));
          if (gmlPaths.Contains(gzUnzippedGmlPath, StringComparer.OrdinalIgnoreCase))
-            gzUnzippedGmlPath = Path.Combine(tmp, $"{gmlPaths.Count}_{Path.GetFileNameWithoutExtension(zipFilePath)}");
+            gzUnzippedGmlPath = Path.Combine(tempFolder, $"{gmlPaths.Count}_{Path.GetFileNameWithoutExtension(zipFilePath)}");
          using (Stream originalFileStream = new FileStream(zipFilePath, FileMode.Open, FileAccess.Read))
          {
             using (var decompressedFileStream = new GZipStream(originalFileStream, CompressionMode.Decompress))

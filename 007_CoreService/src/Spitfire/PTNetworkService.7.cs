@@ -83,7 +83,7 @@ namespace Core.Service.Spitfire
 
             };
             // Holds the stop codes already written as QL groups, so each stop is added only once.
-            var questIds = new HashSet<string>();
+            var stopCodesWithQLGroup = new HashSet<string>();
             using (var dbContext = DbContextFactory.CreateContextBasedonActiveProject())
             {
 
@@ -144,32 +144,32 @@ namespace Core.Service.Spitfire
                                 if (routeStops.Any())
                                 {
                                     var stop = routeStops.First().Stop;
-                                    var qstopId = stop.Code;
+                                    var stopCode = stop.Code;
                                     // The origin and terminus are picked by position in tripTimes.
                                     // They carry only the departure time, while intermediate stops
                                     // carry both arrival and departure.
                                     if (tripTimesSubIndex == 0)
                                     {
-                                        qsVehicleJourney.AddLine(new QOLine(qstopId, ConvertTimeToDateTime(tripTime.DepartureTime)));
+                                        qsVehicleJourney.AddLine(new QOLine(stopCode, ConvertTimeToDateTime(tripTime.DepartureTime)));
                                     }
                                     else if (tripTimesSubIndex == count - 1)
                                     {
-                                        qsVehicleJourney.AddLine(new QTLine(qstopId, ConvertTimeToDateTime(tripTime.DepartureTime)));
+                                        qsVehicleJourney.AddLine(new QTLine(stopCode, ConvertTimeToDateTime(tripTime.DepartureTime)));
                                     }
                                     else
                                     {
-                                        qsVehicleJourney.AddLine(new QILine(qstopId, ConvertTimeToDateTime(tripTime.ArrivalTime), ConvertTimeToDateTime(tripTime.DepartureTime)));
+                                        qsVehicleJourney.AddLine(new QILine(stopCode, ConvertTimeToDateTime(tripTime.ArrivalTime), ConvertTimeToDateTime(tripTime.DepartureTime)));
                                     }
 
                                     // A stop is recorded only once it has both coordinates. A stop
                                     // without coordinates is checked again at every occurrence and
                                     // never gets a QL group.
-                                    if (!questIds.Contains(qstopId))
+                                    if (!stopCodesWithQLGroup.Contains(stopCode))
                                     {
                                         if (stop.XCoord.HasValue && stop.YCoord.HasValue)
                                         {
-                                            questIds.Add(qstopId);
-                                            var qlGroup = new QLGroup(qstopId, string.Empty, string.Empty, stop.Name, string.Empty, stop.XCoord.Value, stop.YCoord.Value, string.Empty,
+                                            stopCodesWithQLGroup.Add(stopCode);
+                                            var qlGroup = new QLGroup(stopCode, string.Empty, string.Empty, stop.Name, string.Empty, stop.XCoord.Value, stop.YCoord.Value, string.Empty,
                                                 stop.Town);
                                             ptNetwork.QLGroups.Add(qlGroup);
                                         }

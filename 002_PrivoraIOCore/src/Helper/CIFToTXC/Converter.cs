@@ -204,7 +204,7 @@ namespace Privora.IO.Core.Helper.CIFToTXC
                 }
             }
 
-            _txc.JourneyPatternSections.RemoveAll(jsp => jsp.JourneyPatternTimingLinks.Count == 0);
+            _txc.JourneyPatternSections.RemoveAll(jps => jps.JourneyPatternTimingLinks.Count == 0);
         }
 
         private void RemoveDuplicateJps()

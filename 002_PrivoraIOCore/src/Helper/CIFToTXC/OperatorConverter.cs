@@ -15,15 +15,15 @@ namespace Privora.IO.Core.Helper.CIFToTXC
         /// Keeps the first record for each code and drops later records with the same code; the
         /// check compares untrimmed codes.
         /// </summary>
-        public OperatorConverter(IEnumerable<QPLine> opertors)
+        public OperatorConverter(IEnumerable<QPLine> operators)
         {
             _operators = new List<QPLine>();
-            //avoid the duplicate opertors
+            //avoid the duplicate operators
             foreach (
-                var opertor in
-                    opertors.Where(opertor => _operators.All(o => o.Code != opertor.Code)))
+                var operatorLine in
+                    operators.Where(operatorLine => _operators.All(o => o.Code != operatorLine.Code)))
             {
-                _operators.Add(opertor);
+                _operators.Add(operatorLine);
             }
         }
 

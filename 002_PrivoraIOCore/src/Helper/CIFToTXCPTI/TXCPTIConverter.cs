@@ -288,7 +288,7 @@ namespace Privora.IO.Core.Helper.CIFToTXCPTI
                 }
             }
 
-            _txc.JourneyPatternSections.RemoveAll(jsp => jsp.JourneyPatternTimingLinks.Count == 0);
+            _txc.JourneyPatternSections.RemoveAll(jps => jps.JourneyPatternTimingLinks.Count == 0);
         }
 
         private void RemoveDuplicateJps()
@@ -321,9 +321,9 @@ namespace Privora.IO.Core.Helper.CIFToTXCPTI
 
             _txc.JourneyPatternSections.RemoveAll(jps => jps.Id.Equals("remove"));
             var refs = new List<JourneyPatternSectionRefs>();
-            foreach (var sservice in standardServicePTIs)
+            foreach (var standardService in standardServicePTIs)
             {
-                sservice.JourneyPatterns.ForEach(p => refs.AddRange(p.JourneyPatternSectionRefs));
+                standardService.JourneyPatterns.ForEach(p => refs.AddRange(p.JourneyPatternSectionRefs));
             }
 
             // References to a removed duplicate are pointed at the section that was kept, so no

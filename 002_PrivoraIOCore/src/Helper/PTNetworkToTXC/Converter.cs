@@ -116,7 +116,7 @@ namespace Privora.IO.Core.Helper.PTNetworkToTXC
                 }
             }
 
-            txc.JourneyPatternSections.RemoveAll(jsp => jsp.JourneyPatternTimingLinks.Count == 0);
+            txc.JourneyPatternSections.RemoveAll(jps => jps.JourneyPatternTimingLinks.Count == 0);
         }
 
         private void AppendJpsIdToTimingLinkId()

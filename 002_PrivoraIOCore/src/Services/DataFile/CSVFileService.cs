@@ -328,13 +328,13 @@ namespace Privora.IO.Core.Services.DataFile
 
                 var convertedToString = row.ItemArray.Select(x => x.ToString()).ToList();
 
-                var i2 = 0;
+                var columnIndex = 0;
 
                 foreach (var columnName in Content.Keys)
                 {
-                    AddContent(columnName, convertedToString[i2]);
+                    AddContent(columnName, convertedToString[columnIndex]);
 
-                    i2++;
+                    columnIndex++;
                 }
 
                 var dataRow = tablesDictionary[tableName].NewRow();

@@ -455,9 +455,9 @@ namespace Core.Service.Spitfire.PVRCost
             {
                 foreach (KeyValuePair<int, IReadOnlyList<PVRTrip>> item in SingleTripsSorted)
                 {
-                    foreach (PVRTrip pver in item.Value)
+                    foreach (PVRTrip pvrTrip in item.Value)
                     {
-                        pver.SingleTrip.SortByTime();
+                        pvrTrip.SingleTrip.SortByTime();
                     }
                 }
             }
