@@ -492,8 +492,9 @@ namespace Privora.IO.Contract.CIF.Lite
         }
 
         /// <summary>
-        /// Times are in minutes. A trip whose last arrival is more than 12 hours (720) before its
-        /// first departure is taken to cross midnight.
+        /// Times are HHmm numbers (09:05 is 905), not minutes. A trip whose last arrival is more
+        /// than 720 (60 * 12) below its first departure, as HHmm numbers, is taken to cross
+        /// midnight; as a difference of HHmm numbers 720 is roughly 7 hours, not 12.
         /// </summary>
         public void UpdatePassingMidNightServicesTo24Plus()
         {
@@ -516,7 +517,8 @@ namespace Privora.IO.Contract.CIF.Lite
                         {
                             for (int j = i + 1; j < t.TripTimes.Count; j++)
                             {
-                                // 60 * 40 adds 2400 minutes to each later time.
+                                // 60 * 40 = 2400, which is 24 hours in HHmm, so each later time
+                                // moves to the next day (00:10, stored as 10, becomes 2410).
                                 t.TripTimes[j].ArrivalTime += 60 * 40;
                                 t.TripTimes[j].DepartureTime += 60 * 40;
                             }
