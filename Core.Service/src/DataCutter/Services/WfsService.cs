@@ -151,12 +151,12 @@ namespace Core.Service.DataCutter.Services
             }
         }
 
-        private static void ReleaseTempFile(Stream stream, string tempPath)
+        private void ReleaseTempFile(Stream stream, string tempPath)
         {
             stream?.Dispose();
-            if (tempPath != null && File.Exists(tempPath))
+            if (tempPath != null && _fileService.Exists(tempPath))
             {
-                File.Delete(tempPath);
+                _fileService.Delete(tempPath);
             }
         }
 
