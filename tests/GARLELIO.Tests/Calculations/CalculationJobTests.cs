@@ -293,6 +293,19 @@ namespace GARLELIO.Tests.Calculations
         }
 
         [Fact]
+        public async Task CostCalculator_PricesEachDaysDriverTimeAtTheBandsHourlyCost()
+        {
+            using var calculator = AutofacDependencyInjector.ResolveService<ICostCalculatorService>();
+
+            await calculator.InitializeAsync(SmallTimetable.Service(), SmallTimetable.Trips(), SmallTimetable.CostSettings(), SpeedUnit.Kmph);
+            var result = await calculator.CalculateAsync(SmallTimetable.VehicleCost(SpeedUnit.Kmph));
+
+            // A weekday trip's Monday: 30 min at 18/h = 9; a Saturday trip: 40 min at 24/h = 16.
+            var trips = result.Output.SelectMany(o => o.Value).ToDictionary(t => t.Trip.TripHeaderId);
+            Assert.Equal("9 16", $"{trips[1].CostsInDaysDic[Core.Common.Enum.DaysEnum.Monday].Single().DriverWeekdayCost:0.##} {trips[7].CostsInDaysDic[Core.Common.Enum.DaysEnum.Saturday].Single().DriverWeekendCost:0.##}");
+        }
+
+        [Fact]
         public async Task CostCalculator_CostsEachTripAtTheDriverBandItRunsIn()
         {
             using var calculator = AutofacDependencyInjector.ResolveService<ICostCalculatorService>();

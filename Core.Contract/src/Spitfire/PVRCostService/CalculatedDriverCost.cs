@@ -39,7 +39,7 @@ namespace Core.Contract.Spitfire.PVRCostService
                 return;
             }
 
-            Cost = CalculateDriverCost(Runtime, DriverCost.Cost);
+            Cost = CalculateDriverCost(Runtime, DriverCost.CostPerMinute);
         }
     }
 }
