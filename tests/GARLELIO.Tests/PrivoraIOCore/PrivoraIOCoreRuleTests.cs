@@ -263,6 +263,23 @@ namespace GARLELIO.Tests.PrivoraIOCore
         }
 
         /// <summary>
+        /// CIF to TXC PTI: a service with no end date runs open-ended, longer than a week, so its
+        /// journeys' days are not checked against the days of its operating period.
+        /// </summary>
+        [Fact]
+        public void CifToTxcPti_OpenEndedServiceHasNoWeekdayInconsistency()
+        {
+            var stops = SampleFiles.Stops;
+            var path = SampleFiles.Cif(Folder, stops,
+                SampleFiles.CifJourney("TBUS", "1", "1111100", "1", 'O', stops, 450, new[] { 10, 5 }).Select(l => l.Replace("20241231", "        ")));
+            var network = new CIFImporter(path, new List<Command>()).Import("Coach", null, false, true, false, false, false, false);
+
+            var txc = new TXCPTIConverter(new TXCPTIConverterOptions { PtNetwork = network, Stops = new Dictionary<string, NaPTANStop>(), NocLicenceMapUsedInCifFile = new Dictionary<string, string>() }).Convert();
+
+            Assert.Empty(txc.FindInconsistencyBetweenWeekdaysAndDaysofWorking());
+        }
+
+        /// <summary>
         /// What CIF to TXC PTI writes, coach accessibility included, passes the TXC 2.4 schema.
         /// </summary>
         [Fact]

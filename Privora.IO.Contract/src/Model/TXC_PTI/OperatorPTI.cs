@@ -285,7 +285,7 @@ namespace Privora.IO.Contract.Model.TXC_PTI
             var result = new List<InconsistencyBetweenWeekdaysAndDaysofWorking>();
             var service = Services.First();
             var start = System.DateTime.Parse(service.OperatingPeriods.First().StartDate);
-            var end = System.DateTime.Parse(service.OperatingPeriods.First().EndDate);
+            var end = string.IsNullOrEmpty(service.OperatingPeriods.First().EndDate) ? System.DateTime.MaxValue : System.DateTime.Parse(service.OperatingPeriods.First().EndDate);
             var differenceInDays = (end - start).TotalDays;
 
             if (differenceInDays > 7)
