@@ -156,9 +156,14 @@ namespace Core.Contract.Sources
                 {
                     var lowerValue = minValue + (i * factorValue);
                     var upperValue = i == factor - 1 ? Convert.ToDouble(values.Max()) : lowerValue + factorValue;
-                    // Unlike the database source, the first bucket does not mark its lower bound
-                    // as inclusive.
                     var rangeFilter = new RangeFilter(this, lowerValue, upperValue);
+                    // The first bucket includes its lower bound so the minimum value falls in a
+                    // group.
+                    if (i == 0)
+                    {
+                        rangeFilter.IsLowerValueGreaterThanOrEqualTo = true;
+                    }
+
                     if (i == factor - 1)
                     {
                         rangeFilter.IsUpperValueLessThanOrEqualTo = true;

@@ -132,6 +132,11 @@ namespace Core.Contract.Sources
                     // gives 6.66666 to 10.
                     var upperValue = i == factor - 1 ? maxValue : lowerValue + factorValue;
                     var rangeFilter = new RangeFilter(this, lowerValue, upperValue);
+                    if (i == 0)
+                    {
+                        rangeFilter.IsLowerValueGreaterThanOrEqualTo = true;
+                    }
+
                     if (i == factor - 1)
                     {
                         rangeFilter.IsUpperValueLessThanOrEqualTo = true;

@@ -189,6 +189,29 @@ namespace GARLELIO.Tests.Geometry
             Assert.Equal(DBNull.Value, reader.ReadFeaturesDataTable(path, null).Rows[1]["Pop"]);
         }
 
+        [Theory]
+        [InlineData(false)]
+        [InlineData(true)]
+        public void VectorSource_RangeGroupsTakeInEveryFeatureFromTheMinimumToTheMaximum(bool inMemory)
+        {
+            var table = new DataTable();
+            table.Columns.Add("Shape", typeof(PointShape));
+            table.Columns.Add("Pop", typeof(int));
+            table.Rows.Add(new PointShape(1, 1), 1);
+            table.Rows.Add(new PointShape(2, 2), 4);
+            table.Rows.Add(new PointShape(3, 3), 9);
+            VectorSource source = inMemory
+                ? new InMemoryVectorSource(table, "Shape", new ProjectionArgs(0, 0))
+                : new ShapeVectorSource(SmallShapes.Write(Folder, "ranges", new[] { "Pop" }, table.AsEnumerable().Select(r => new object[] { ((PointShape)r[0]).GetWellKnownText(), r[1] }).ToArray()), FileAccess.Read, new ProjectionArgs(0, 0));
+            source.Column = new Core.Contract.Sector.Column { Name = "Pop" };
+
+            var groups = source.CreateRangeGroups(source.Column, 2);
+            Array.ForEach(groups, g => g.Initialise());
+
+            // 1 to 5 with the minimum, and 5 to 9 with the maximum.
+            Assert.Equal(new[] { 2, 1 }, groups.Select(g => ((InMemoryFeatureLayer)g.FeatureLayer).InternalFeatures.Count));
+        }
+
         [Fact]
         public void ShapeFileExporter_WritesOnlyShapesOfTheFirstFeaturesTypeAndDropsLocationColumns()
         {
