@@ -32,12 +32,9 @@ namespace Core.Contract.Spitfire.PVRCostService
 
             Trip = trip;
 
-            // DaysInTrip is still null at this point, so only the day flags and the string are set
-            // here. TripDistance, TotalTripDistance and HasMidnightOperation stay at their
-            // defaults until UpdateWorkingDays is called again.
-            UpdateWorkingDays(trip.WorkingDays);
-
             DaysInTrip = daysTrip.ToList();
+
+            UpdateWorkingDays(trip.WorkingDays);
         }
         #endregion
 
