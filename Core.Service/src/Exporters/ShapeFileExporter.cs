@@ -162,9 +162,10 @@ namespace Core.Service.Exporters
                 updatedFeatures = features.ToList();
             }
 
-            // The file type comes from the first feature; shapes of other types are skipped below,
-            // and for a geometry collection first feature the type is Null.
-            var shapeFileType = GetShapeFileTypeFromShape(updatedFeatures[0].GetShape());
+            // The file type comes from the first feature, or from the first part when it is a
+            // geometry collection; shapes of other types are skipped below.
+            var firstShape = updatedFeatures[0].GetShape();
+            var shapeFileType = GetShapeFileTypeFromShape((firstShape as GeometryCollectionShape)?.Shapes.FirstOrDefault() ?? firstShape);
 
             ShapeFileFeatureLayer.CreateShapeFile(shapeFileType, fileName, newColumns, Encoding.UTF8, OverwriteMode.Overwrite);
 

@@ -232,6 +232,22 @@ namespace GARLELIO.Tests.Geometry
             Assert.Equal(new[] { "Name", "CoreId" }, read[0].Attributes.GetNames());
         }
 
+        [Fact]
+        public void ShapeFileExporter_TakesTheFileTypeFromTheFirstPartWhenTheFirstFeatureIsAGeometryCollection()
+        {
+            var columns = new List<FeatureSourceColumn> { new FeatureSourceColumn("Name", "String", 5) };
+            var features = new FeatureCollection(new[]
+            {
+                new Feature("GEOMETRYCOLLECTION(POINT(5 6),LINESTRING(0 0,2 2))", "1", new Dictionary<string, string> { { "Name", "a" } }),
+                new Feature("POINT(1 2)", "2", new Dictionary<string, string> { { "Name", "b" } })
+            }, columns);
+            var path = Path.Combine(Folder, "collection-first.shp");
+
+            Resolve<IShapeFileExporter>().ExportAsync(new ExporterArgs(features, path, 0, 0), CancellationToken.None).Wait();
+
+            Assert.Equal(new[] { "POINT (5 6)", "POINT (1 2)" }, Resolve<IShapeFileReaderService>().ReadFeatures(path).Select(f => f.Geometry.AsText()));
+        }
+
         [Theory]
         [InlineData("MergePointsToAreaShapeFiles", VectorType.Point, VectorType.Area)]
         [InlineData("MergeSimilarShapeFiles", VectorType.Point, VectorType.Point, VectorType.Point)]
