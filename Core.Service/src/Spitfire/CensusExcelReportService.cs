@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.Globalization;
 using System.Threading;
 using Privora.IO.Contract.Services.DataFile;
 using Privora.IO.Contract.Services.DataFile.Excel;
@@ -79,12 +80,13 @@ namespace Core.Service.Spitfire
                 {
                     var invalidRowsSheetRowCell = _excelFileService.CreateCell(invalidRowsSheetRow, columnIndex, CellType.String);
 
-                    // Text that parses as a number is rewritten through double.ToString, so "1.50"
-                    // is stored as "1.5". The cell type stays String.
-                    if(double.TryParse(row, out var result))
+                    // Text that parses as a number, other than plain digits (codes and identifiers
+                    // keep their leading zeros), is rewritten in full without trailing zeros, so
+                    // "1.50" is stored as "1.5". The cell type stays String.
+                    if(decimal.TryParse(row, NumberStyles.Float | NumberStyles.AllowThousands, null, out var result) && !row.All(char.IsDigit))
                     {
                         // This is so that 8 decimal points are not cut off as 0E-8.
-                        _excelFileService.SetCellValue(invalidRowsSheetRowCell, result.ToString());
+                        _excelFileService.SetCellValue(invalidRowsSheetRowCell, result.ToString("0.############################"));
                     }
                     else
                     {

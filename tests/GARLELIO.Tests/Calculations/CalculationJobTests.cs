@@ -110,9 +110,19 @@ namespace GARLELIO.Tests.Calculations
                 Assert.Equal(new[] { "Cover", "Report's Options" }, Enumerable.Range(0, workbook.NumberOfSheets).Select(workbook.GetSheetName));
             }
 
-            // Numbers are written through double.ToString: "0.50" becomes "0.5".
+            // Numbers are rewritten without trailing zeros: "0.50" becomes "0.5".
             Assert.Equal(new[] { "Zone|Population|Share", "Z1|1200|0.5", "Z2" }, Cells(file, "Cover").Select(r => string.Join("|", r)));
             Assert.Equal(new[] { "Census: 2021", "Catchment: 400 m" }, Cells(file, "Report's Options").Select(r => r.Single()));
+        }
+
+        [Fact]
+        public void CensusExcelReport_KeepsCodesIdentifiersAndSmallDecimalsAsWritten()
+        {
+            var file = Path.Combine(_directory.FullName, "codes.xlsx");
+
+            new CensusExcelReportService(file, false, new List<string>()).CreateExcelFile("Cover", new List<List<string>> { new List<string> { "00123", "12345678901234567890", "0.00000001" } });
+
+            Assert.Equal(new[] { "00123", "12345678901234567890", "0.00000001" }, Cells(file, "Cover").Single());
         }
 
         [Fact]
