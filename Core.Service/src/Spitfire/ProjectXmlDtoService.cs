@@ -98,17 +98,15 @@ namespace Core.Service.Spitfire
 
         public void AddOrUpdate(string xmlFileLocation, T projectXmlDto)
         {
-            // The existence check runs outside the lock, so two first writers may both take the
-            // create path and the later save wins.
-            if (!_fileService.Exists(xmlFileLocation))
-            {
-                CreateNewXmlFile(xmlFileLocation, projectXmlDto);
-
-                return;
-            }
-
             lock (_lock)
             {
+                if (!_fileService.Exists(xmlFileLocation))
+                {
+                    CreateNewXmlFile(xmlFileLocation, projectXmlDto);
+
+                    return;
+                }
+
                 var xmlDoc = _xDocumentService.Load(xmlFileLocation);
                 var existingRecord = FindRecord(xmlDoc, projectXmlDto.Guid);
 

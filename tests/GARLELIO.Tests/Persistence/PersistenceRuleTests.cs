@@ -135,6 +135,27 @@ namespace GARLELIO.Tests.Persistence
         }
 
         [Fact]
+        public void ProjectXmlDto_ProjectsAddedAtOnceToAFileNotThereYetAreAllKept()
+        {
+            var service = AutofacDependencyInjector.ResolveService<IProjectXmlDtoService<ProjectXmlDto>>();
+            var names = new[] { "a", "b", "c", "d" };
+            for (var round = 0; round < 20; round++)
+            {
+                var file = Path.Combine(_directory.FullName, $"projects{round}.xml");
+                using var barrier = new Barrier(names.Length);
+                var threads = names.Select(name => new Thread(() =>
+                {
+                    barrier.SignalAndWait();
+                    service.AddOrUpdate(file, new ProjectXmlDto { Guid = Guid.NewGuid(), Name = name });
+                })).ToList();
+                threads.ForEach(t => t.Start());
+                threads.ForEach(t => t.Join());
+
+                Assert.Equal(names, service.GetAll(file).Select(p => p.Name).OrderBy(n => n));
+            }
+        }
+
+        [Fact]
         public void FileWriter_WritesBesideALockedFileAndReportsAFailedAppend()
         {
             var file = Path.Combine(_directory.FullName, "out.txt");
