@@ -82,12 +82,11 @@ namespace Core.Service.Spitfire
                     }
 
                     var network = new CifPTNetwork();
-                    // Only the first service with this operator and trimmed head sign is exported.
-                    // Routes of any other service sharing that pair are left out of the file.
-                    CifBaseService service = ptNetworkContract.Services
-                        .First(s => s.HeadSign?.Trim() == routeNumberId && s.OperatorId == operatorRouteNumberId.Key);
-                    network.Services.Add(service);
-                    network.RouteHeaders = ptNetworkContract.RouteHeaders.Where(rh => rh.ServiceId == service.ServiceId).ToList();
+                    // Every service with this operator and trimmed head sign goes into the one file,
+                    // with the routes of each.
+                    network.Services.AddRange(ptNetworkContract.Services
+                        .Where(s => s.HeadSign?.Trim() == routeNumberId && s.OperatorId == operatorRouteNumberId.Key));
+                    network.RouteHeaders = ptNetworkContract.RouteHeaders.Where(rh => network.Services.Exists(s => s.ServiceId == rh.ServiceId)).ToList();
                     network.RouteStops = ptNetworkContract.RouteStops.Where(rs => network.RouteHeaders.Exists(rh => rh.RouteHeaderId == rs.RouteHeaderId)).ToList();
                     // Route directions are passed through unfiltered, covering every selected
                     // route.

@@ -301,6 +301,18 @@ namespace GARLELIO.Tests.PrivoraIOCore
         }
 
         [Fact]
+        public void PtToTxc_WritesTheJourneysOfEachServiceOfOneOperatorAndHeadSign()
+        {
+            var network = TxcToPt(SampleFiles.Txc(Folder));
+            network.Services[1].OperatorId = network.Services[0].OperatorId;
+            network.Services[1].HeadSign = network.Services[0].HeadSign;
+
+            var txc = new PtToTxcConverter(network, new DateTime(2024, 3, 1), new DateTime(2024, 3, 31), "TB").Convert();
+
+            Assert.Equal(network.TripHeaders.Select(t => $"JP{t.TripHeaderId}"), txc.VehicleJourneys.Select(v => v.JourneyPatternRef));
+        }
+
+        [Fact]
         public void CifToTxc_GivesAServicePerRouteAndOperatorAndJourneysOfTheirMasters()
         {
             var network = ImportCif(SampleFiles.Cif(Folder));

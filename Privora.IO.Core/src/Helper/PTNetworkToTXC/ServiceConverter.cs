@@ -33,9 +33,9 @@ namespace Privora.IO.Core.Helper.PTNetworkToTXC
         public List<Service> FillServices(Dictionary<string, string> modeMapper)
         {
             var result = new List<Service>();
-            // Only the first service of the network is converted, and the result holds at most one
-            // entry. First throws on an empty list, so the null check below only covers a null
-            // element.
+            // The first service of the network gives the one entry of the result, and the journeys
+            // of every service of the network go under it. First throws on an empty list, so the
+            // null check below only covers a null element.
             var s = this.network.Services.First();
             int num = 1;
             if (s == null) 
@@ -330,10 +330,10 @@ namespace Privora.IO.Core.Helper.PTNetworkToTXC
 
         private void AddVehicleJourneys(BaseService s, Txc.Model.Service txcService)
         {
-            // Replaces any journeys already on the document, so only this service's journeys
-            // remain.
+            // Replaces any journeys already on the document, so only the journeys of this network's
+            // services remain.
             txc.VehicleJourneys = new List<VehicleJourney>();
-            foreach (var routeHeader in this.network.RouteHeaders.Where(rh => rh.ServiceId == s.ServiceId))
+            foreach (var routeHeader in this.network.RouteHeaders.Where(rh => this.network.Services.Exists(ns => ns.ServiceId == rh.ServiceId)))
             {
 
                 foreach (var tripHeader in this.network.TripHeaders.Where(th => th.RouteHeaderId == routeHeader.RouteHeaderId))
