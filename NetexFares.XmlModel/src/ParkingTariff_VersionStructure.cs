@@ -61,11 +61,45 @@ namespace NetexFares.XmlModel.Model.Netex
         }
 
         /// <summary>
-        /// The organisation references here and from OtherOrganisationRef onward are independent
-        /// properties, so nothing in this class prevents more than one being set.
+        /// The organisation references here and from OtherOrganisationRef to OnlineServiceOperatorRef
+        /// are independent properties, so nothing in this class prevents more than one being set.
         /// </summary>
         [XmlElement("OrganisationRef")]
         public OrganisationRefStructure OrganisationRef { get; set; }
+
+        [XmlElement("OtherOrganisationRef")]
+        public OtherOrganisationRefStructure OtherOrganisationRef { get; set; }
+
+        [XmlElement("TravelAgentRef")]
+        public TravelAgentRefStructure TravelAgentRef { get; set; }
+
+        [XmlElement("ServicedOrganisationRef")]
+        public ServicedOrganisationRefStructure ServicedOrganisationRef { get; set; }
+
+        [XmlElement("ManagementAgentRef")]
+        public ManagementAgentRefStructure ManagementAgentRef { get; set; }
+
+        [XmlElement("GeneralOrganisationRef")]
+        public GeneralOrganisationRefStructure GeneralOrganisationRef { get; set; }
+
+        [XmlElement("TransportOrganisationRef")]
+        public TransportOrganisationRefStructure TransportOrganisationRef { get; set; }
+
+        [XmlElement("OperatorRef")]
+        public OperatorRefStructure OperatorRef { get; set; }
+
+        /// <summary>
+        /// Its type is the AuthorityRef class itself, not a separate ref-structure type like its
+        /// neighbours.
+        /// </summary>
+        [XmlElement("AuthorityRef")]
+        public AuthorityRef AuthorityRef { get; set; }
+
+        [XmlElement("RetailConsortiumRef")]
+        public RetailConsortiumRefStructure RetailConsortiumRef { get; set; }
+
+        [XmlElement("OnlineServiceOperatorRef")]
+        public OnlineServiceOperatorRefStructure OnlineServiceOperatorRef { get; set; }
 
         [XmlElement("GroupOfOperatorsRef")]
         public GroupOfOperatorsRefStructure GroupOfOperatorsRef { get; set; }
@@ -171,39 +205,5 @@ namespace NetexFares.XmlModel.Model.Netex
 
         [XmlElement("fareTables")]
         public FareTables_RelStructure FareTables { get; set; }
-
-        [XmlElement("OtherOrganisationRef")]
-        public OtherOrganisationRefStructure OtherOrganisationRef { get; set; }
-
-        [XmlElement("TravelAgentRef")]
-        public TravelAgentRefStructure TravelAgentRef { get; set; }
-
-        [XmlElement("ServicedOrganisationRef")]
-        public ServicedOrganisationRefStructure ServicedOrganisationRef { get; set; }
-
-        [XmlElement("ManagementAgentRef")]
-        public ManagementAgentRefStructure ManagementAgentRef { get; set; }
-
-        [XmlElement("GeneralOrganisationRef")]
-        public GeneralOrganisationRefStructure GeneralOrganisationRef { get; set; }
-
-        [XmlElement("TransportOrganisationRef")]
-        public TransportOrganisationRefStructure TransportOrganisationRef { get; set; }
-
-        [XmlElement("OperatorRef")]
-        public OperatorRefStructure OperatorRef { get; set; }
-
-        /// <summary>
-        /// Its type is the AuthorityRef class itself, not a separate ref-structure type like its
-        /// neighbours.
-        /// </summary>
-        [XmlElement("AuthorityRef")]
-        public AuthorityRef AuthorityRef { get; set; }
-
-        [XmlElement("RetailConsortiumRef")]
-        public RetailConsortiumRefStructure RetailConsortiumRef { get; set; }
-
-        [XmlElement("OnlineServiceOperatorRef")]
-        public OnlineServiceOperatorRefStructure OnlineServiceOperatorRef { get; set; }
     }
 }

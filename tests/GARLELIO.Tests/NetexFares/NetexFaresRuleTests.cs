@@ -85,5 +85,23 @@ namespace GARLELIO.Tests.NetexFares
                 SmallNetex.Product("p1", "rider", "forfaittranspo"), "",
                 SmallNetex.FareTable("t", "p1", "t2", SmallNetex.Cells(SmallNetex.TimeCell("x1", 5, "i1"), SmallNetex.TimeCell("x7", 20, "i7")))));
         }
+
+        [Theory]
+        [InlineData("<OperatorRef ref='op:A'/>")]
+        [InlineData("<AuthorityRef ref='au:1'/>")]
+        public void ParkingTariff_WritesItsOrganisationReferenceWhereTheStandardPutsIt(string organisationRef)
+        {
+            // The standard's order: the organisation reference follows the description, ahead of
+            // the time unit and the fare tables.
+            var xml = "<ParkingTariff xmlns='http://www.netex.org.uk/netex' id='pt' version='1'><Name>Car park</Name>" + organisationRef
+                      + "<TimeUnitRef ref='hour'/><fareTables><FareTable id='ft' version='1'/></fareTables></ParkingTariff>";
+            var serializer = new System.Xml.Serialization.XmlSerializer(typeof(global::NetexFares.XmlModel.Model.Netex.ParkingTariff));
+            var writer = new StringWriter();
+
+            serializer.Serialize(writer, serializer.Deserialize(new StringReader(xml)));
+
+            Assert.Equal(System.Xml.Linq.XElement.Parse(xml).Elements().Select(e => e.Name.LocalName),
+                System.Xml.Linq.XElement.Parse(writer.ToString()).Elements().Select(e => e.Name.LocalName));
+        }
     }
 }
