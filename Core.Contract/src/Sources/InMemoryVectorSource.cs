@@ -157,12 +157,9 @@ namespace Core.Contract.Sources
                     var lowerValue = minValue + (i * factorValue);
                     var upperValue = i == factor - 1 ? Convert.ToDouble(values.Max()) : lowerValue + factorValue;
                     var rangeFilter = new RangeFilter(this, lowerValue, upperValue);
-                    // The first bucket includes its lower bound so the minimum value falls in a
-                    // group.
-                    if (i == 0)
-                    {
-                        rangeFilter.IsLowerValueGreaterThanOrEqualTo = true;
-                    }
+                    // Every bucket includes its lower bound, so the minimum and a value on a
+                    // boundary between two buckets each fall in a group.
+                    rangeFilter.IsLowerValueGreaterThanOrEqualTo = true;
 
                     if (i == factor - 1)
                     {

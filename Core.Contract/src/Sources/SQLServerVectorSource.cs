@@ -123,12 +123,9 @@ namespace Core.Contract.Sources
                     var lowerValue = minValue + (i * factorValue);
                     var upperValue = i == factor - 1 ? Convert.ToDouble(dataTable.Rows[0][1]) : lowerValue + factorValue;
                     var rangeFilter = new RangeFilter(this, lowerValue, upperValue);
-                    // The first bucket includes its lower bound so the minimum value falls in a
-                    // group.
-                    if (i == 0)
-                    {
-                        rangeFilter.IsLowerValueGreaterThanOrEqualTo = true;
-                    }
+                    // Every bucket includes its lower bound, so the minimum and a value on a
+                    // boundary between two buckets each fall in a group.
+                    rangeFilter.IsLowerValueGreaterThanOrEqualTo = true;
 
                     // The last bucket includes its upper bound, so the maximum falls in a group.
                     if (i == factor - 1)

@@ -132,10 +132,9 @@ namespace Core.Contract.Sources
                     // gives 6.66666 to 10.
                     var upperValue = i == factor - 1 ? maxValue : lowerValue + factorValue;
                     var rangeFilter = new RangeFilter(this, lowerValue, upperValue);
-                    if (i == 0)
-                    {
-                        rangeFilter.IsLowerValueGreaterThanOrEqualTo = true;
-                    }
+                    // Every bucket includes its lower bound, so the minimum and a value on a
+                    // boundary between two buckets each fall in a group.
+                    rangeFilter.IsLowerValueGreaterThanOrEqualTo = true;
 
                     if (i == factor - 1)
                     {

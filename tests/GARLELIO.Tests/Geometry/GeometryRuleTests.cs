@@ -198,7 +198,7 @@ namespace GARLELIO.Tests.Geometry
             table.Columns.Add("Shape", typeof(PointShape));
             table.Columns.Add("Pop", typeof(int));
             table.Rows.Add(new PointShape(1, 1), 1);
-            table.Rows.Add(new PointShape(2, 2), 4);
+            table.Rows.Add(new PointShape(2, 2), 5);
             table.Rows.Add(new PointShape(3, 3), 9);
             VectorSource source = inMemory
                 ? new InMemoryVectorSource(table, "Shape", new ProjectionArgs(0, 0))
@@ -208,8 +208,8 @@ namespace GARLELIO.Tests.Geometry
             var groups = source.CreateRangeGroups(source.Column, 2);
             Array.ForEach(groups, g => g.Initialise());
 
-            // 1 to 5 with the minimum, and 5 to 9 with the maximum.
-            Assert.Equal(new[] { 2, 1 }, groups.Select(g => ((InMemoryFeatureLayer)g.FeatureLayer).InternalFeatures.Count));
+            // 1 to 5 with the minimum, and 5 to 9 with the value on the boundary and the maximum.
+            Assert.Equal(new[] { 1, 2 }, groups.Select(g => ((InMemoryFeatureLayer)g.FeatureLayer).InternalFeatures.Count));
         }
 
         [Fact]
