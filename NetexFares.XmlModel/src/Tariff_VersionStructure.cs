@@ -33,13 +33,6 @@ namespace NetexFares.XmlModel.Model.Netex
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute("OperatorRef")]
-        public OperatorRefStructure OperatorRef {
-            get;
-            set;
-        }
-        
-        /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("alternativeNames")]
         public AlternativeNames_RelStructure AlternativeNames {
             get;
@@ -90,6 +83,76 @@ namespace NetexFares.XmlModel.Model.Netex
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("OrganisationRef")]
         public OrganisationRefStructure OrganisationRef {
+            get;
+            set;
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("OperatorRef")]
+        public OperatorRefStructure OperatorRef {
+            get;
+            set;
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("OtherOrganisationRef")]
+        public OtherOrganisationRefStructure OtherOrganisationRef {
+            get;
+            set;
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("TravelAgentRef")]
+        public TravelAgentRefStructure TravelAgentRef {
+            get;
+            set;
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("ServicedOrganisationRef")]
+        public ServicedOrganisationRefStructure ServicedOrganisationRef {
+            get;
+            set;
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("ManagementAgentRef")]
+        public ManagementAgentRefStructure ManagementAgentRef {
+            get;
+            set;
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("GeneralOrganisationRef")]
+        public GeneralOrganisationRefStructure GeneralOrganisationRef {
+            get;
+            set;
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("TransportOrganisationRef")]
+        public TransportOrganisationRefStructure TransportOrganisationRef {
+            get;
+            set;
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("AuthorityRef")]
+        public AuthorityRef AuthorityRef {
+            get;
+            set;
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("RetailConsortiumRef")]
+        public RetailConsortiumRefStructure RetailConsortiumRef {
+            get;
+            set;
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("OnlineServiceOperatorRef")]
+        public OnlineServiceOperatorRefStructure OnlineServiceOperatorRef {
             get;
             set;
         }
@@ -251,69 +314,6 @@ namespace NetexFares.XmlModel.Model.Netex
             set;
         }
 
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute("OtherOrganisationRef")]
-        public OtherOrganisationRefStructure OtherOrganisationRef {
-            get;
-            set;
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute("TravelAgentRef")]
-        public TravelAgentRefStructure TravelAgentRef {
-            get;
-            set;
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute("ServicedOrganisationRef")]
-        public ServicedOrganisationRefStructure ServicedOrganisationRef {
-            get;
-            set;
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute("ManagementAgentRef")]
-        public ManagementAgentRefStructure ManagementAgentRef {
-            get;
-            set;
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute("GeneralOrganisationRef")]
-        public GeneralOrganisationRefStructure GeneralOrganisationRef {
-            get;
-            set;
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute("TransportOrganisationRef")]
-        public TransportOrganisationRefStructure TransportOrganisationRef {
-            get;
-            set;
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute("AuthorityRef")]
-        public AuthorityRef AuthorityRef {
-            get;
-            set;
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute("RetailConsortiumRef")]
-        public RetailConsortiumRefStructure RetailConsortiumRef {
-            get;
-            set;
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute("OnlineServiceOperatorRef")]
-        public OnlineServiceOperatorRefStructure OnlineServiceOperatorRef {
-            get;
-            set;
-        }
-        
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("FlexibleLineRef")]
         public FlexibleLineRefStructure FlexibleLineRef {

@@ -87,15 +87,16 @@ namespace GARLELIO.Tests.NetexFares
         }
 
         [Theory]
-        [InlineData("<OperatorRef ref='op:A'/>")]
-        [InlineData("<AuthorityRef ref='au:1'/>")]
-        public void ParkingTariff_WritesItsOrganisationReferenceWhereTheStandardPutsIt(string organisationRef)
+        [InlineData("ParkingTariff", "<OperatorRef ref='op:A'/>")]
+        [InlineData("ParkingTariff", "<AuthorityRef ref='au:1'/>")]
+        [InlineData("Tariff", "<Description>Zones</Description><AuthorityRef ref='au:1'/>")]
+        public void Tariff_WritesItsOrganisationReferenceWhereTheStandardPutsIt(string tariff, string organisationRef)
         {
             // The standard's order: the organisation reference follows the description, ahead of
             // the time unit and the fare tables.
-            var xml = "<ParkingTariff xmlns='http://www.netex.org.uk/netex' id='pt' version='1'><Name>Car park</Name>" + organisationRef
-                      + "<TimeUnitRef ref='hour'/><fareTables><FareTable id='ft' version='1'/></fareTables></ParkingTariff>";
-            var serializer = new System.Xml.Serialization.XmlSerializer(typeof(global::NetexFares.XmlModel.Model.Netex.ParkingTariff));
+            var xml = $"<{tariff} xmlns='http://www.netex.org.uk/netex' id='pt' version='1'><Name>Car park</Name>" + organisationRef
+                      + $"<TimeUnitRef ref='hour'/><fareTables><FareTable id='ft' version='1'/></fareTables></{tariff}>";
+            var serializer = new System.Xml.Serialization.XmlSerializer(typeof(global::NetexFares.XmlModel.Model.Netex.ParkingTariff).Assembly.GetType("NetexFares.XmlModel.Model.Netex." + tariff));
             var writer = new StringWriter();
 
             serializer.Serialize(writer, serializer.Deserialize(new StringReader(xml)));
