@@ -183,8 +183,8 @@ namespace Core.Service.Spitfire
                 // Rows are grouped by coordinates, id and name together, so two rows with the same
                 // origin id but different coordinates or names land in separate groups.
                 var groups = results.GroupBy(p => new { p.OriginXCoord, p.OriginYCoord, p.OriginId, p.OriginName }).ToArray();
-                // Every row gets GroupId 1, because start is never incremented.
-                groups.ForEach(g => g.ForEach(p => p.GroupId = start));
+                // Each group's rows share one GroupId, counting up from start.
+                groups.ForEach(g => { g.ForEach(p => p.GroupId = start); start++; });
                 Debug.WriteLine("Best Cases : " + results.Count);
                 BulkInsert(ctx, results);
             }

@@ -423,6 +423,18 @@ namespace GARLELIO.Tests.Calculations
         }
 
         [Fact]
+        public void CalculateCombinedResults_NumbersTheRowsOfEachOriginAsOneGroup()
+        {
+            var bulkCopy = DispatchProxy.Create<IBulkCopyService, KeptRows>();
+            UseContexts(() => InMemory(new[] { (1, 5), (1, 6), (2, 5) }.Select(r => new Entities.Result { ResultHeaderId = 3, OriginId = r.Item1, DestinationId = r.Item2, TotalJourneyTime = 10 }).ToArray()),
+                        builder => builder.RegisterInstance(bulkCopy).As<IBulkCopyService>());
+
+            ((ResultHeaderService)AutofacDependencyInjector.ResolveService<IResultHeaderService>()).CalculateCombinedResults(-1, 3, true, ComparisonModes.Min, false);
+
+            Assert.Equal(new[] { (1, 1), (1, 1), (2, 2) }, ((KeptRows)bulkCopy).Rows.Cast<Entities.Result>().Select(r => (r.OriginId.Value, r.GroupId)));
+        }
+
+        [Fact]
         public void GetSpitfirePTNetworkWithChildObjects_ReturnsTheNetworkWithItsServicesAndRouteHeaders()
         {
             UseContexts(() => InMemory(
@@ -468,10 +480,14 @@ namespace GARLELIO.Tests.Calculations
         /// <summary>
         /// Builds the container again with the project database's contexts made by create.
         /// </summary>
-        private void UseContexts(Func<GARLELIODbContext> create)
+        private void UseContexts(Func<ITRACCDbContext> create, Action<ContainerBuilder> register = null)
         {
             _dependencyInjection.Dispose();
-            _dependencyInjection.Initialize(builder => builder.RegisterInstance(new ContextFactory(create)).As<ITRACCDbContextFactory>());
+            _dependencyInjection.Initialize(builder =>
+            {
+                builder.RegisterInstance(new ContextFactory(create)).As<ITRACCDbContextFactory>();
+                register?.Invoke(builder);
+            });
         }
 
         /// <summary>
@@ -498,9 +514,9 @@ namespace GARLELIO.Tests.Calculations
 
         private class ContextFactory : ITRACCDbContextFactory
         {
-            private readonly Func<GARLELIODbContext> _create;
+            private readonly Func<ITRACCDbContext> _create;
 
-            public ContextFactory(Func<GARLELIODbContext> create) => _create = create;
+            public ContextFactory(Func<ITRACCDbContext> create) => _create = create;
 
             public ITRACCDbContext CreateContext(string connectionString) => _create();
 
@@ -539,6 +555,25 @@ namespace GARLELIO.Tests.Calculations
                 }
 
                 return null;
+            }
+        }
+
+        /// <summary>
+        /// Takes the place of the bulk copy and of the context's SQL commands: keeps each row
+        /// added to a table and each statement sent, and writes nothing.
+        /// </summary>
+        public class KeptRows : DispatchProxy
+        {
+            public List<object> Rows { get; } = new List<object>();
+
+            protected override object Invoke(MethodInfo targetMethod, object[] args)
+            {
+                if (targetMethod.Name is nameof(IBulkCopyService.AddRow) or nameof(ITRACCDbContext.PerformExecuteSqlCommand))
+                {
+                    Rows.Add(args[targetMethod.Name == nameof(IBulkCopyService.AddRow) ? 1 : 0]);
+                }
+
+                return targetMethod.Name == nameof(IBulkCopyService.CreateTable) ? new DataTable() : targetMethod.ReturnType == typeof(int) ? 0 : null;
             }
         }
 
