@@ -275,6 +275,12 @@ namespace Core.Service.Spitfire
         public void DeleteByFeatureCodes(int roadNetworkId, int speedColumnId, IList<int> roadCodes,
             IList<int> roadFeatureIds, CancellationToken cancellationToken)
         {
+            // Without road codes no feature matches, so there is nothing to delete.
+            if (!roadCodes.Any())
+            {
+                return;
+            }
+
             using (var dbContext = this._dbContextFactory.CreateContextBasedonActiveProject())
             {
                 var removeQueryString = $@"DELETE FeatureSpeeds

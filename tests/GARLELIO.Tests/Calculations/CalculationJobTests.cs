@@ -435,6 +435,21 @@ namespace GARLELIO.Tests.Calculations
         }
 
         [Fact]
+        public void DeleteByFeatureCodes_SendsNoStatementWithoutRoadCodes()
+        {
+            var context = DispatchProxy.Create<ITRACCDbContext, KeptRows>();
+            UseContexts(() => context);
+            var service = AutofacDependencyInjector.ResolveService<IRoadNetworkFeatureSpeedService>();
+
+            service.DeleteByFeatureCodes(1, 2, new List<int>(), null, CancellationToken.None);
+            service.DeleteByFeatureCodes(1, 2, new List<int> { 3100 }, null, CancellationToken.None);
+
+            var statement = Assert.Single(((KeptRows)context).Rows);
+            new Microsoft.SqlServer.TransactSql.ScriptDom.TSql150Parser(true).Parse(new StringReader((string)statement), out var errors);
+            Assert.Empty(errors);
+        }
+
+        [Fact]
         public void GetSpitfirePTNetworkWithChildObjects_ReturnsTheNetworkWithItsServicesAndRouteHeaders()
         {
             UseContexts(() => InMemory(
