@@ -102,6 +102,7 @@ namespace Core.Service.Spitfire
             {
                 if (!_fileService.Exists(xmlFileLocation))
                 {
+                    projectXmlDto.CreatedOn = projectXmlDto.CreatedOn == default ? DateTime.Now : projectXmlDto.CreatedOn;
                     CreateNewXmlFile(xmlFileLocation, projectXmlDto);
 
                     return;

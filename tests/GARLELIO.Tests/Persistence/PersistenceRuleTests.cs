@@ -116,6 +116,10 @@ namespace GARLELIO.Tests.Persistence
             Assert.Equal(new[] { "first", "second renamed" }, service.GetAll(file).Select(p => p.Name));
             Assert.Throws<InvalidOperationException>(() => service.Delete(file, Guid.NewGuid()));
             Assert.Empty(service.GetAll(Path.Combine(_directory.FullName, "none.xml")));
+
+            var newFile = Path.Combine(_directory.FullName, "new.xml");
+            service.AddOrUpdate(newFile, new ProjectXmlDto { Guid = Guid.NewGuid(), Name = "first of its file" });
+            Assert.True(DateTime.Now - service.GetAll(newFile).Single().CreatedOn < TimeSpan.FromMinutes(1));
         }
 
         [Fact]
