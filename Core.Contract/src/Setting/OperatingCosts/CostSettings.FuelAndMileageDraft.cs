@@ -14,8 +14,7 @@ namespace Core.Contract.Setting.OperatingCosts
     /// <summary>
     /// Marked Serializable. Every field is a decimal, so values keep exact base-ten precision.
     /// </summary>
-    [Serializable]
-    public class CostSettings : ICostSettings
+    public partial class CostSettings : ICostSettings
     {
         public decimal TravelToDepot { get; set; }
 

@@ -4,7 +4,7 @@ namespace Core.Contract.Setting.OperatingCosts
     using System.Collections.Generic;
 
     [System.Serializable]
-    public class CostSettings : ObservableObject
+    public partial class CostSettings : ObservableObject
     {
         private decimal _defaultDistanceBasedCost;
         private decimal _defaultTimeBasedCost;

@@ -2,7 +2,7 @@ using System;
 
 namespace Core.Contract.Interfaces.DataCutter.Services.Models
 {
-    public class WfsProgressEventArgs
+    public partial class WfsProgressEventArgs
     {
         /// <summary>
         /// Immutable progress report from a feature service call.

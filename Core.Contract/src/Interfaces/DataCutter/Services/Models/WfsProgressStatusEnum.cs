@@ -1,9 +1,7 @@
 namespace Core.Contract.Interfaces.DataCutter.Services.Models
 {
     /// <summary>
-    /// Download stages, in order. (The values the feature service reports; the first draft of
-    /// this enum in WfsProgressEventArgs.SizeInMbDraft.cs, which stays out of the build, named
-    /// them NotStarted, InProgress, Downloading, Completed.)
+    /// Download stages, in order: the values the feature service reports.
     /// </summary>
     public enum WfsProgressStatusEnum
     {
