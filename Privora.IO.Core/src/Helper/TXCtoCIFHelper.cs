@@ -44,8 +44,6 @@ namespace Privora.IO.Core.Helper
 
             TxctoCIFConvertionResut result = new TxctoCIFConvertionResut();
 
-            QSConverter qsConvertor = new QSConverter();
-
             // Materialise once so the paths are not enumerated twice.
             var allTxcList = txcPaths as IList<string> ?? txcPaths.ToList();
 
@@ -85,7 +83,7 @@ namespace Privora.IO.Core.Helper
                         }
                         else
                         {
-                            var convertionResult = qsConvertor.Create(txc, defaultVehicleType);
+                            var convertionResult = new QSConverter(Convert.ToDateTime(txc.Services.FirstOrDefault()?.OperatingPeriods?.FirstOrDefault()?.StartDate)).Create(txc, defaultVehicleType);
 
                             // Process resultset
                             if (convertionResult.Item1 != null && convertionResult.Item1.Any())

@@ -130,6 +130,24 @@ namespace GARLELIO.Tests.PrivoraIOCore
         }
 
         /// <summary>
+        /// TXC to CIF: a journey that does not run on Christmas Day and Good Friday, in a service
+        /// that runs from September 2024 to July 2025, gets exceptions for Christmas 2024 and Good
+        /// Friday 2025, whatever the year of the conversion.
+        /// </summary>
+        [Fact]
+        public void TxcToCif_BankHolidaysFallInTheServicesOperatingPeriod()
+        {
+            var profile = "<OperatingProfile><RegularDayType><DaysOfWeek><MondayToFriday /></DaysOfWeek></RegularDayType><BankHolidayOperation><DaysOfNonOperation><ChristmasDay /><GoodFriday /></DaysOfNonOperation></BankHolidayOperation></OperatingProfile>";
+            var path = SampleFiles.Txc(Folder, extraJourneys: $"<VehicleJourney>{profile}<VehicleJourneyCode>9</VehicleJourneyCode><ServiceRef>TB_1</ServiceRef><LineRef>L_TB_1</LineRef><JourneyPatternRef>JP1</JourneyPatternRef><DepartureTime>18:00:00</DepartureTime></VehicleJourney>");
+            File.WriteAllText(path, File.ReadAllText(path).Replace("<StartDate>2024-01-01</StartDate><EndDate>2024-12-31</EndDate>", "<StartDate>2024-09-01</StartDate><EndDate>2025-07-31</EndDate>"));
+            var importer = new TransXChangeImporter(path);
+
+            var network = importer.ExportToCIF(importer.Import());
+
+            Assert.Equal(new[] { new DateTime(2024, 12, 25), new DateTime(2025, 4, 18) }, network.Journeys.Single(j => j.ExceptionLines.Any()).ExceptionLines.Select(e => e.StartOfExceptionalPeriod));
+        }
+
+        /// <summary>
         /// A journey listed after another service's journeys keeps its own pattern: TB_1's 18:00
         /// journey back (JP2) after TB_2's 15:20 runs C, B, A.
         /// </summary>

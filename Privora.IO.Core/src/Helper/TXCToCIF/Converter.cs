@@ -22,7 +22,7 @@ namespace Privora.IO.Core.Helper.TXCToCIF
             if (CanConvert())
             {
                 network.ATCOLine = CreateATCOLine();
-                var journeys = new QSConverter().Create(_txc, "Coach");
+                var journeys = new QSConverter(System.Convert.ToDateTime(_txc.Services.FirstOrDefault()?.OperatingPeriods?.FirstOrDefault()?.StartDate)).Create(_txc, "Coach");
                 network.Journeys.AddRange(journeys.Item1);
             }
 

@@ -22,7 +22,7 @@ namespace Privora.IO.Core.Helper.TXCToCIF
 				{
 					2014, new Dictionary<string, DateTime>
 					{
-						{ "GoodFriday", new DateTime(2014, 4, 6) }
+						{ "GoodFriday", new DateTime(2014, 4, 18) }
 					}
 				},
 				{
@@ -66,44 +66,57 @@ namespace Privora.IO.Core.Helper.TXCToCIF
 		private readonly Dictionary<string, string> _bankHolydays;
 		private TransXChange _txc;
 
-		public QSConverter()
+		/// <summary>
+		/// Each holiday takes the first date it has on or after the start of the timetable's
+		/// operating period.
+		/// </summary>
+		public QSConverter(DateTime operatingPeriodStart)
 		{
-			// All dates are computed for the current year when the converter is constructed and
-			// formatted as dd/MM/yy strings. The Easter entries are placeholders, replaced below.
+			// All dates are computed for the year the operating period starts and formatted as
+			// dd/MM/yy strings. The Easter entries are placeholders, replaced below.
 			_bankHolydays = new Dictionary<string, string>
 			{
 				{
-					"NewYearsDayHoliday", new DateTime(DateTime.Now.Year, 1, 2).ToString("dd/MM/yy")
+					"NewYearsDayHoliday", new DateTime(operatingPeriodStart.Year, 1, 2).ToString("dd/MM/yy")
 				},
-				{ "NewYearsDay", new DateTime(DateTime.Now.Year, 1, 1).ToString("dd/MM/yy") },
-				{ "MayDay", DateTimeHelper.GetFirstMondayInMonth(DateTime.Now.Year, 5).ToString("dd/MM/yy") },
-				{ "SpringBank", DateTimeHelper.GetLastMondayInMonth(DateTime.Now.Year, 5).ToString("dd/MM/yy") },
+				{ "NewYearsDay", new DateTime(operatingPeriodStart.Year, 1, 1).ToString("dd/MM/yy") },
+				{ "MayDay", DateTimeHelper.GetFirstMondayInMonth(operatingPeriodStart.Year, 5).ToString("dd/MM/yy") },
+				{ "SpringBank", DateTimeHelper.GetLastMondayInMonth(operatingPeriodStart.Year, 5).ToString("dd/MM/yy") },
 				{
 					"LateSummerHolidayNotScotland",
-					DateTimeHelper.GetLastMondayInMonth(DateTime.Now.Year, 8).ToString("dd/MM/yy")
+					DateTimeHelper.GetLastMondayInMonth(operatingPeriodStart.Year, 8).ToString("dd/MM/yy")
 				},
 				{
 					"LateSummerBankHolidayNotScotland",
-					DateTimeHelper.GetLastMondayInMonth(DateTime.Now.Year, 8).ToString("dd/MM/yy")
+					DateTimeHelper.GetLastMondayInMonth(operatingPeriodStart.Year, 8).ToString("dd/MM/yy")
 				},
 				{
-					"ChristmasDay", new DateTime(DateTime.Now.Year, 12, 25).ToString("dd/MM/yy")
+					"ChristmasDay", new DateTime(operatingPeriodStart.Year, 12, 25).ToString("dd/MM/yy")
 				},
 				{
-					"BoxingDay", new DateTime(DateTime.Now.Year, 12, 26).ToString("dd/MM/yy")
+					"BoxingDay", new DateTime(operatingPeriodStart.Year, 12, 26).ToString("dd/MM/yy")
 				},
-				{ "GoodFriday", new DateTime(DateTime.Now.Year, 4, 6).ToString("dd/MM/yy") },
-				{ "EasterMonday", new DateTime(DateTime.Now.Year, 4, 9).ToString("dd/MM/yy") }
+				{ "GoodFriday", new DateTime(operatingPeriodStart.Year, 4, 6).ToString("dd/MM/yy") },
+				{ "EasterMonday", new DateTime(operatingPeriodStart.Year, 4, 9).ToString("dd/MM/yy") }
 			};
 
 			// For a year missing from the table, Good Friday is computed from the Easter date.
-			if (!_easterkHolydaysPerYear.Keys.Contains(DateTime.Now.Year))
-				_easterkHolydaysPerYear[DateTime.Now.Year] = new Dictionary<string, DateTime> { { "GoodFriday", DateTimeHelper.EasterSunday(DateTime.Now.Year).AddDays(-2) } };
+			if (!_easterkHolydaysPerYear.Keys.Contains(operatingPeriodStart.Year))
+				_easterkHolydaysPerYear[operatingPeriodStart.Year] = new Dictionary<string, DateTime> { { "GoodFriday", DateTimeHelper.EasterSunday(operatingPeriodStart.Year).AddDays(-2) } };
 
-			_bankHolydays["GoodFriday"] = _easterkHolydaysPerYear[DateTime.Now.Year]["GoodFriday"].ToString("dd/MM/yy");
+			_bankHolydays["GoodFriday"] = _easterkHolydaysPerYear[operatingPeriodStart.Year]["GoodFriday"].ToString("dd/MM/yy");
 			// Easter Monday is taken as the stored Good Friday plus three days.
 			_bankHolydays["EasterMonday"] =
-				_easterkHolydaysPerYear[DateTime.Now.Year]["GoodFriday"].AddDays(3).ToString("dd/MM/yy");
+				_easterkHolydaysPerYear[operatingPeriodStart.Year]["GoodFriday"].AddDays(3).ToString("dd/MM/yy");
+
+			// A holiday that falls before the operating period starts takes its date in the next
+			// year, as one that runs from September takes Christmas of that year and Easter of the next.
+			if (operatingPeriodStart.DayOfYear > 1)
+			{
+				var nextYearBankHolydays = new QSConverter(new DateTime(operatingPeriodStart.Year + 1, 1, 1))._bankHolydays;
+				foreach (var holiday in _bankHolydays.Keys.Where(h => DateTime.ParseExact(_bankHolydays[h], "dd/MM/yy", null) < operatingPeriodStart).ToList())
+					_bankHolydays[holiday] = nextYearBankHolydays[holiday];
+			}
 		}
 
 		/// <summary>
@@ -634,9 +647,9 @@ namespace Privora.IO.Core.Helper.TXCToCIF
 			        foreach (
 				        var specialDay in profile.BankHolidayOperations.OrEmptyIfNull())
 			        {
-				        // Holiday dates come from the dictionary built for the year of
-				        // construction, not from the journey's operating period. Each holiday is
-				        // emitted as a single-day range in dd/MM/yy form.
+				        // Holiday dates come from the dictionary built for the operating period
+				        // the converter was made for. Each holiday is emitted as a single-day
+				        // range in dd/MM/yy form.
 				        foreach (var nonOperatingHolidaySet in specialDay.DaysOfNonOperations.OrEmptyIfNull())
 				        {
 					        if (nonOperatingHolidaySet.BoxingDay != null)
