@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Threading;
@@ -145,6 +146,29 @@ namespace GARLELIO.Tests.PrivoraIOCore
             var network = importer.ExportToCIF(importer.Import());
 
             Assert.Equal(new[] { new DateTime(2024, 12, 25), new DateTime(2025, 4, 18) }, network.Journeys.Single(j => j.ExceptionLines.Any()).ExceptionLines.Select(e => e.StartOfExceptionalPeriod));
+        }
+
+        /// <summary>
+        /// TXC to CIF where dates are written month first: a journey that does not run on Easter
+        /// Monday 2024 gets its exception on 1 April, not on 4 January.
+        /// </summary>
+        [Fact]
+        public void TxcToCif_BankHolidayKeepsItsDateInAMonthFirstCulture()
+        {
+            var profile = "<OperatingProfile><RegularDayType><DaysOfWeek><MondayToFriday /></DaysOfWeek></RegularDayType><BankHolidayOperation><DaysOfNonOperation><EasterMonday /></DaysOfNonOperation></BankHolidayOperation></OperatingProfile>";
+            var importer = new TransXChangeImporter(SampleFiles.Txc(Folder, extraJourneys: $"<VehicleJourney>{profile}<VehicleJourneyCode>9</VehicleJourneyCode><ServiceRef>TB_1</ServiceRef><LineRef>L_TB_1</LineRef><JourneyPatternRef>JP1</JourneyPatternRef><DepartureTime>18:00:00</DepartureTime></VehicleJourney>"));
+            var culture = CultureInfo.CurrentCulture;
+            CultureInfo.CurrentCulture = CultureInfo.GetCultureInfo("en-US");
+            try
+            {
+                var network = importer.ExportToCIF(importer.Import());
+
+                Assert.Equal(new DateTime(2024, 4, 1), network.Journeys.SelectMany(j => j.ExceptionLines).Single().StartOfExceptionalPeriod);
+            }
+            finally
+            {
+                CultureInfo.CurrentCulture = culture;
+            }
         }
 
         /// <summary>

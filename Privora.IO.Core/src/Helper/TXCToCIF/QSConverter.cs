@@ -73,48 +73,49 @@ namespace Privora.IO.Core.Helper.TXCToCIF
 		public QSConverter(DateTime operatingPeriodStart)
 		{
 			// All dates are computed for the year the operating period starts and formatted as
-			// dd/MM/yy strings. The Easter entries are placeholders, replaced below.
+			// yyyy-MM-dd strings, which read back as the same date in any culture. The Easter
+			// entries are placeholders, replaced below.
 			_bankHolydays = new Dictionary<string, string>
 			{
 				{
-					"NewYearsDayHoliday", new DateTime(operatingPeriodStart.Year, 1, 2).ToString("dd/MM/yy")
+					"NewYearsDayHoliday", new DateTime(operatingPeriodStart.Year, 1, 2).ToString("yyyy-MM-dd")
 				},
-				{ "NewYearsDay", new DateTime(operatingPeriodStart.Year, 1, 1).ToString("dd/MM/yy") },
-				{ "MayDay", DateTimeHelper.GetFirstMondayInMonth(operatingPeriodStart.Year, 5).ToString("dd/MM/yy") },
-				{ "SpringBank", DateTimeHelper.GetLastMondayInMonth(operatingPeriodStart.Year, 5).ToString("dd/MM/yy") },
+				{ "NewYearsDay", new DateTime(operatingPeriodStart.Year, 1, 1).ToString("yyyy-MM-dd") },
+				{ "MayDay", DateTimeHelper.GetFirstMondayInMonth(operatingPeriodStart.Year, 5).ToString("yyyy-MM-dd") },
+				{ "SpringBank", DateTimeHelper.GetLastMondayInMonth(operatingPeriodStart.Year, 5).ToString("yyyy-MM-dd") },
 				{
 					"LateSummerHolidayNotScotland",
-					DateTimeHelper.GetLastMondayInMonth(operatingPeriodStart.Year, 8).ToString("dd/MM/yy")
+					DateTimeHelper.GetLastMondayInMonth(operatingPeriodStart.Year, 8).ToString("yyyy-MM-dd")
 				},
 				{
 					"LateSummerBankHolidayNotScotland",
-					DateTimeHelper.GetLastMondayInMonth(operatingPeriodStart.Year, 8).ToString("dd/MM/yy")
+					DateTimeHelper.GetLastMondayInMonth(operatingPeriodStart.Year, 8).ToString("yyyy-MM-dd")
 				},
 				{
-					"ChristmasDay", new DateTime(operatingPeriodStart.Year, 12, 25).ToString("dd/MM/yy")
+					"ChristmasDay", new DateTime(operatingPeriodStart.Year, 12, 25).ToString("yyyy-MM-dd")
 				},
 				{
-					"BoxingDay", new DateTime(operatingPeriodStart.Year, 12, 26).ToString("dd/MM/yy")
+					"BoxingDay", new DateTime(operatingPeriodStart.Year, 12, 26).ToString("yyyy-MM-dd")
 				},
-				{ "GoodFriday", new DateTime(operatingPeriodStart.Year, 4, 6).ToString("dd/MM/yy") },
-				{ "EasterMonday", new DateTime(operatingPeriodStart.Year, 4, 9).ToString("dd/MM/yy") }
+				{ "GoodFriday", new DateTime(operatingPeriodStart.Year, 4, 6).ToString("yyyy-MM-dd") },
+				{ "EasterMonday", new DateTime(operatingPeriodStart.Year, 4, 9).ToString("yyyy-MM-dd") }
 			};
 
 			// For a year missing from the table, Good Friday is computed from the Easter date.
 			if (!_easterkHolydaysPerYear.Keys.Contains(operatingPeriodStart.Year))
 				_easterkHolydaysPerYear[operatingPeriodStart.Year] = new Dictionary<string, DateTime> { { "GoodFriday", DateTimeHelper.EasterSunday(operatingPeriodStart.Year).AddDays(-2) } };
 
-			_bankHolydays["GoodFriday"] = _easterkHolydaysPerYear[operatingPeriodStart.Year]["GoodFriday"].ToString("dd/MM/yy");
+			_bankHolydays["GoodFriday"] = _easterkHolydaysPerYear[operatingPeriodStart.Year]["GoodFriday"].ToString("yyyy-MM-dd");
 			// Easter Monday is taken as the stored Good Friday plus three days.
 			_bankHolydays["EasterMonday"] =
-				_easterkHolydaysPerYear[operatingPeriodStart.Year]["GoodFriday"].AddDays(3).ToString("dd/MM/yy");
+				_easterkHolydaysPerYear[operatingPeriodStart.Year]["GoodFriday"].AddDays(3).ToString("yyyy-MM-dd");
 
 			// A holiday that falls before the operating period starts takes its date in the next
 			// year, as one that runs from September takes Christmas of that year and Easter of the next.
 			if (operatingPeriodStart.DayOfYear > 1)
 			{
 				var nextYearBankHolydays = new QSConverter(new DateTime(operatingPeriodStart.Year + 1, 1, 1))._bankHolydays;
-				foreach (var holiday in _bankHolydays.Keys.Where(h => DateTime.ParseExact(_bankHolydays[h], "dd/MM/yy", null) < operatingPeriodStart).ToList())
+				foreach (var holiday in _bankHolydays.Keys.Where(h => DateTime.ParseExact(_bankHolydays[h], "yyyy-MM-dd", null) < operatingPeriodStart).ToList())
 					_bankHolydays[holiday] = nextYearBankHolydays[holiday];
 			}
 		}
@@ -649,7 +650,7 @@ namespace Privora.IO.Core.Helper.TXCToCIF
 			        {
 				        // Holiday dates come from the dictionary built for the operating period
 				        // the converter was made for. Each holiday is emitted as a single-day
-				        // range in dd/MM/yy form.
+				        // range in yyyy-MM-dd form.
 				        foreach (var nonOperatingHolidaySet in specialDay.DaysOfNonOperations.OrEmptyIfNull())
 				        {
 					        if (nonOperatingHolidaySet.BoxingDay != null)
