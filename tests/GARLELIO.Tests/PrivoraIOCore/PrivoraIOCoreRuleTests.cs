@@ -387,5 +387,24 @@ namespace GARLELIO.Tests.PrivoraIOCore
             Assert.Equal(120, fares[3][3]);
             Assert.Equal(200, fares[3][1]);
         }
+
+        /// <summary>
+        /// A stop whose stage is not a number takes the stage of the stop above, also when it is
+        /// the last stop of a sheet whose other stages are numbers.
+        /// </summary>
+        [Fact]
+        public void StopSheet_LastStopWithoutAStageNumberTakesTheStageAbove()
+        {
+            var outbound = SampleFiles.StopSheet(("Alpha", "1", "1800A"), ("Beta", "2", "1800B"), ("Gamma", "-", "1800C"));
+            outbound[0][15] = 1.0;
+            outbound[1][15] = 2.0;
+            var book = SampleFiles.Workbook(Folder, "fares.xlsx", ("Outbound", outbound),
+                ("Inbound", SampleFiles.StopSheet(("Gamma", "2", "1800C"), ("Alpha", "1", "1800A"))),
+                ("Adult", new[] { new object[] { "Stage" }, new object[] { "1", "(1)Alpha" }, new object[] { "2", "150", "(2)Beta" } }));
+
+            var service = new TicketerFareReader(book, "Inbound", "Outbound", new[] { "Inbound", "Outbound" }, new HashSet<string>(SampleFiles.Stops)).ReadFareData();
+
+            Assert.Equal(new[] { 1, 2, 2 }, service.OutboundStops.Select(s => s.StageId));
+        }
     }
 }

@@ -408,7 +408,7 @@ namespace Privora.IO.Core.Importers.TicketMachine
             CellType currentCellType = CellType.Unknown; // default value - this is not valid
 
             var currentCell = (ICell)null;
-            for (var i = 0; i < sheet.LastRowNum; i++) // yes, iterate through every row in the sheet, because the first few rows might all be null
+            for (var i = 0; i <= sheet.LastRowNum; i++) // yes, iterate through every row in the sheet, because the first few rows might all be null
             {
                 IRow row = sheet.GetRow(i);
                 if (row != null)
