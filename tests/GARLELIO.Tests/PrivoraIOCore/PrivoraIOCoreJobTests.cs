@@ -117,6 +117,21 @@ namespace GARLELIO.Tests.PrivoraIOCore
         }
 
         [Fact]
+        public void DataFiles_CsvAppendedInBatchesKeepsOneHeader()
+        {
+            var path = Path.Combine(Folder, "batches.csv");
+            using var csv = AutofacDependencyInjector.ResolveService<ICSVFileService>();
+
+            foreach (var name in new[] { "Alpha", "Beta" })
+            {
+                csv.AddContent("Name", name);
+                csv.SaveWithAppendAllText(path, true);
+            }
+
+            Assert.Equal(new[] { "Name", "Alpha", "Beta" }, File.ReadAllLines(path));
+        }
+
+        [Fact]
         public void DataFiles_ExcelLoadsEmptySheetsAndEmptyRows()
         {
             var book = SampleFiles.Workbook(Folder, "book.xlsx",

@@ -165,14 +165,15 @@ namespace Privora.IO.Core.Services.DataFile
         }
 
         /// <summary>
-        /// Appends the header line on every call, so repeated calls write the header again before
-        /// each batch.
+        /// Appends the header line only to a new or empty file, so repeated calls add each batch
+        /// under the one header.
         /// </summary>
         public void SaveWithAppendAllText(string filePath, bool clearContent = false)
         {
             CreateCSVContent();
 
-            File.AppendAllText(filePath, CSVContent);
+            var header = String.Join(Delimeter, Content.Keys) + Environment.NewLine;
+            File.AppendAllText(filePath, File.Exists(filePath) && new FileInfo(filePath).Length > 0 ? CSVContent.Substring(header.Length) : CSVContent);
 
             if (clearContent)
             {
